@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Text.RegularExpressions;
+using RCPData.Exceptions;
+
+namespace RCPData.Import
+{
+    public static class ImportUtil
+    {
+        /// <summary>
+        /// Picks the loader by source type id (3 terminal, 2 Access, 1 Firebird, 6 SQLite) and
+        /// loads events strictly between the two dates. Any other type id returns null, not an
+        /// empty list.
+        /// </summary>
+        public static IEnumerable<Model.RecordImportLog> GetEventsFromSource(Model.Source source, DateTime dateFrom, DateTime dateTo)
+        {
+            switch (source.SourceTypeID)
+            {
+                // OC500
+                case 3:
+                    {
+                        // Each loader checks the type id again and throws if it differs, so the
+                        // case number must match the id the loader checks.
+                        var eventLoader = new Oc500DevEventLoader(source);
+                        var recordList = new Model.RecordList(eventLoader);
+                        recordList.GetRecords(dateFrom, dateTo);
+                        return recordList;
+                    }
+                case 2:
+                    {
+                        var eventLoader = new Oc500DbEventLoader(source);
+                        var recordList = new Model.RecordList(eventLoader);
+                        recordList.GetRecords(dateFrom, dateTo);
+                        return recordList;
+                    }
+                // ProxNet
+                case 1:
+                    {
+                        var eventLoader = new ProxNetDbEventLoader(source);
+                        var recordList = new Model.RecordList(eventLoader);
+                        recordList.GetRecords(dateFrom, dateTo);
+                        return recordList;
+                    }
+                // Verde
+                case 6:
+                    {
+                        var eventLoader = new VerdeDbEventLoader(source);
+                        var recordList = new Model.RecordList(eventLoader);
+                        recordList.GetRecords(dateFrom, dateTo);
+                        return recordList;
+                    }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Parses a hex string; anything with non-hex characters, including an empty string, gives
+        /// 0.
+        /// </summary>
+        public static long HexStr2Long(string hex)
+        {
+            if (!Regex.IsMatch(hex, "^[A-Fa-f0-9]+$"))
+            {
+                return 0;
+            }
+            // More than 16 hex digits passes the pattern but overflows long, so Parse throws.
+            return long.Parse(hex, NumberStyles.HexNumber);
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace RCPData.Model
+{
+    public partial class PersonWorkTimeSchemeDay
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RCPData.Model
+{
+    /// <summary>
+    /// Zdroj dat.
+    /// </summary>
+    public partial class Source
+    {
+    }
+}

@@ -1,0 +1,36 @@
+namespace RCPData.Model
+{
+    using System;
+    
+    public partial class ufGetCalcWorkTimeRecords2_Result1
+    {
+        /// <summary>
+        /// Shape with a nullable long RecordID and required IDs.
+        /// </summary>
+        public Nullable<long> RecordID { get; set; }
+        public int PersonID { get; set; }
+        public Nullable<System.DateTime> WorkCalcDate { get; set; }
+        public int StartEventID { get; set; }
+        /// <summary>
+        /// Start and end date-times are non-null here, so a null from the function fails
+        /// materialization.
+        /// </summary>
+        public System.DateTime StartEventDateTime { get; set; }
+        public int StartEventTypeID { get; set; }
+        public int EndEventID { get; set; }
+        public System.DateTime EndEventDateTime { get; set; }
+        public int EndEventTypeID { get; set; }
+        public int CalcResultID { get; set; }
+        public Nullable<System.DateTime> MinStartEventDateTime { get; set; }
+        public Nullable<System.DateTime> MaxStartEventDateTime { get; set; }
+        /// <summary>
+        /// Overtime columns come before-then-after in this shape.
+        /// </summary>
+        public Nullable<int> CalcTime { get; set; }
+        public Nullable<int> OvertimeBefore { get; set; }
+        public Nullable<int> OvertimeAfter { get; set; }
+        public Nullable<int> BreakTime { get; set; }
+        public Nullable<int> DelayTime { get; set; }
+        public Nullable<int> EarlyLeaveTime { get; set; }
+    }
+}
