@@ -56,8 +56,8 @@ namespace RCPCalc
             switch (scheme.CalcDateType)
             {
                 case WorkTimeCalcDateType.EntryDateTime:
-                case WorkTimeCalcDateType.EntryDate:
-                case WorkTimeCalcDateType.EntryTime:
+                case WorkTimeCalcDateType.Const:
+                case WorkTimeCalcDateType.EventDateTime:
                     ReportDate = StartEvent.EventDateTime.Date;
                     break;
 

@@ -4,8 +4,6 @@ using System.Data.SQLite;
 using System.IO;
 using System.Data.SqlClient;
 using FirebirdSql.Data.FirebirdClient;
-using Microsoft.SqlServer.Management.Common;
-using Microsoft.SqlServer.Management.Smo;
 
 namespace RCPData
 {
@@ -104,8 +102,8 @@ namespace RCPData
         }
 
         /// <summary>
-        /// Runs the whole file as one batch through SMO, which understands GO separators, unlike a
-        /// plain SqlCommand. A missing file is silently ignored.
+        /// Runs the whole file as one batch on the SQLite database of the connection string; the
+        /// statements run in order. A missing file is silently ignored.
         /// </summary>
         public static void RunScript(string connectionString, string scriptFileName)
         {
@@ -115,11 +113,12 @@ namespace RCPData
             }
 
             string script = File.ReadAllText(scriptFileName);
-            // The SqlConnection and ServerConnection are not disposed here; SMO opens the
-            // connection on demand.
-            var connection = new ServerConnection(new SqlConnection(connectionString));
-            var server = new Server(connection);
-            server.ConnectionContext.ExecuteNonQuery(script);
+            using (var connection = new SQLiteConnection(connectionString))
+            using (var command = new SQLiteCommand(script, connection) { CommandTimeout = CommandTimeout })
+            {
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
         }
     }
 }

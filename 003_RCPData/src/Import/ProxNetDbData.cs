@@ -3,7 +3,6 @@ using System.Data;
 using FirebirdSql.Data.FirebirdClient;
 using RCPCommunication.Structure;
 using RCPData.Exceptions;
-using RCPUtil.Exceptions;
 
 namespace RCPData.Import
 {

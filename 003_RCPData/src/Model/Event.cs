@@ -1,5 +1,5 @@
 using System;
-using RCPUtil.Util;
+using static RCPUtil.Util;
 
 namespace RCPData.Model
 {

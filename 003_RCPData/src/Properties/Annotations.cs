@@ -111,6 +111,18 @@ namespace RCPData.Properties
         public AspMvcViewLocationFormatAttribute(string format) { }
     }
 
+    /// <summary>
+    /// The value marked can never be null.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.Delegate | AttributeTargets.Field, AllowMultiple = false, Inherited = true)]
+    public sealed class NotNullAttribute : Attribute { }
+
+    /// <summary>
+    /// The parameter is a path to a file or folder, relative to the project or web root.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Parameter)]
+    public class PathReferenceAttribute : Attribute { }
+
     [AttributeUsage(AttributeTargets.Parameter)]
     public sealed class AspMvcMasterAttribute : Attribute { }
 

@@ -1,0 +1,8 @@
+using Xunit;
+
+namespace RCP.Tests
+{
+    public class CalcTests
+    {
+    }
+}
