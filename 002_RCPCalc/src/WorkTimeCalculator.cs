@@ -136,7 +136,7 @@ namespace RCPCalc
                     {
                         dayTypeMismatch = true;
                     }
-                    else if (!DayTypeIdList.Contains((int) dayType))
+                    else if (holiday == null && !DayTypeIdList.Contains((int) dayType))
                     {
                         dayTypeMismatch = true;
                     }

@@ -1,8 +1,8 @@
+using System.Data;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.OleDb;
 using System.Data.SQLite;
 using System.IO;
-using System.Data.SqlClient;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace RCPData
@@ -13,9 +13,6 @@ namespace RCPData
     /// </summary>
     public static class DataUtil
     {
-        private const string LocalInstance = @"(LocalDB)\Corral";
-        private const string EntityAppName = "EntityFramework";
-        private const int ConnectionTimeout = 30;
         /// <summary>
         /// Seconds. Public so callers can apply the same command timeout to long-running queries
         /// and scripts.
@@ -23,10 +20,15 @@ namespace RCPData
         public const int CommandTimeout = 600;
 
         /// <summary>
-        /// Template only: GetRcpEntitiesConnection replaces the data source, application name and
-        /// attach file, so the LocalDB instance named here is never the one used.
+        /// Template only: GetRcpEntitiesConnection replaces the data source, so the file named here
+        /// is never the one used.
         /// </summary>
-        private const string RcpEntitiesConnectionString = "metadata=res://*/Model.RCPModel.csdl|res://*/Model.RCPModel.ssdl|res://*/Model.RCPModel.msl;provider=System.Data.SqlClient;provider connection string=';data source=(LocalDB)\\v11.0;attachdbfilename=|DataDirectory|\\Data\\RCP.mdf;integrated security=True;MultipleActiveResultSets=True;App=EntityFramework';";
+        private const string RcpEntitiesConnectionString = "metadata=res://*/Model.RCPModel.csdl|res://*/Model.RCPModel.ssdl|res://*/Model.RCPModel.msl;provider=System.Data.SQLite.EF6;provider connection string='data source=|DataDirectory|\\Data\\RCP.mdf;foreign keys=True'";
+        /// <summary>
+        /// The script that creates the tables, the view and the lookup rows of a new database. It
+        /// is copied beside the program.
+        /// </summary>
+        public const string CreateScriptFileName = "RCP.sql";
         /// <summary>
         /// Template whose empty User, Password and Database are filled in by GetFbConnection;
         /// pooling, charset and the embedded client library path carry through unchanged.
@@ -38,23 +40,21 @@ namespace RCPData
         public const string WorkTimeDetailReportSummary = "Podsumowanie";
 
         /// <summary>
-        /// Builds the entity connection for the RCP model on the Corral LocalDB instance, attaching
-        /// the given .mdf file. Only the provider part is rewritten; the metadata resource paths
-        /// stay as in the template.
+        /// Builds the entity connection for the RCP model on the SQLite database file given; the
+        /// file is created when it is first opened. Only the provider part is rewritten; the
+        /// metadata resource paths stay as in the template.
         /// </summary>
         public static EntityConnectionStringBuilder GetRcpEntitiesConnection(string attachDbFileName)
         {
             var builder = new EntityConnectionStringBuilder(RcpEntitiesConnectionString);
             // Parsing the existing provider string keeps any keyword not set below, and the
             // builder escapes the file path correctly when it is rebuilt.
-            var providerBuilder = new SqlConnectionStringBuilder(builder.ProviderConnectionString)
+            var providerBuilder = new SQLiteConnectionStringBuilder(builder.ProviderConnectionString)
             {
-                DataSource = LocalInstance,
-                ApplicationName = EntityAppName,
-                IntegratedSecurity = true,
-                MultipleActiveResultSets = true,
-                AttachDBFilename = attachDbFileName,
-                ConnectTimeout = ConnectionTimeout
+                DataSource = attachDbFileName,
+                // A deferred transaction locks only the names it uses; an immediate one would lock
+                // the file under main, rcp and imp at once and fail (see RcpEntities).
+                DefaultIsolationLevel = IsolationLevel.ReadCommitted
             };
             builder.ProviderConnectionString = providerBuilder.ToString();
 

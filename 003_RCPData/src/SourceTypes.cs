@@ -6,6 +6,11 @@ namespace RCPData
     public enum SourceTypes
     {
         /// <summary>
+        /// Nie wybrano typu.
+        /// </summary>
+        Unknown = 0,
+
+        /// <summary>
         /// ProxNetDb SQL.
         /// </summary>
         ProxNetDb = 1,

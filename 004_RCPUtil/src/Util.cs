@@ -261,7 +261,7 @@ namespace RCPUtil
             return helpPath == null ? "" : Path.Combine(helpPath, @"Help");
         }
 
-        public static Point GetFilterFormLocation(ToolStrip ts, ToolStripSplitButton bt, Form filterForm, Form mainForm)
+        public static Point GetFilterFormLocation(this ToolStrip ts, ToolStripSplitButton bt, Form filterForm, Form mainForm)
         {
             var y = ts.PointToScreen(new Point(bt.Bounds.Location.X, bt.Bounds.Location.Y));
             var x = y.X;
@@ -338,7 +338,41 @@ namespace RCPUtil
             }
         }
 
-        public struct CalcParameters
+        public static void ExportToExcel(ObjectListView olvView, string filter, string filePath, string fileName)
+        {
+            var sfDialog = new SaveFileDialog()
+            {
+                Filter = filter,
+                InitialDirectory = filePath,
+                FileName = fileName
+            };
+            if (sfDialog.ShowDialog() != DialogResult.OK) return;
+            var xlApp = new Microsoft.Office.Interop.Excel.Application();
+            var xlWorkBook = xlApp.Workbooks.Add();
+            var xlWorkSheet = xlWorkBook.ActiveSheet;
+            // The first row holds the visible columns' headers, the rows below the list's rows as
+            // shown.
+            for (var col = 0; col < olvView.Columns.Count; col++)
+            {
+                xlWorkSheet.Cells[1, col + 1].Value = olvView.Columns[col].Text;
+            }
+            for (var row = 0; row < olvView.Items.Count; row++)
+            {
+                for (var col = 0; col < olvView.Columns.Count; col++)
+                {
+                    xlWorkSheet.Cells[row + 2, col + 1].Value = olvView.Items[row].SubItems[col].Text;
+                }
+            }
+            xlWorkBook.SaveAs(sfDialog.FileName);
+            xlApp.Quit();
+            // Only Excel's own COM objects have anything to release.
+            if (!Marshal.IsComObject(xlApp)) return;
+            ReleaseObject(xlWorkSheet);
+            ReleaseObject(xlWorkBook);
+            ReleaseObject(xlApp);
+        }
+
+        public class CalcParameters
         {
             public SqlParameter PersonIdList { get; set; }
             public SqlParameter DayTypeIdList { get; set; }

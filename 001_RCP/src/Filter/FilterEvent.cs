@@ -82,9 +82,9 @@ namespace RCP.Filter
             // value, so both places must change together.
             this.WorkCalcDate           = new DateTime(1753, 01, 01);
             this.EventTypeId            = -1;
-            this.ExcludedFromCalc       = RCPUtil.Util.EventFilterExcludedFromCalc.Included;            // 0
-            this.Modified               = RCPUtil.Util.EventFilterModified.Original;                    // 0
-            this.Added                  = RCPUtil.Util.EventFilterAdded.ByComputer;                     // 0
+            this.ExcludedFromCalc       = RCPUtil.Util.EventFilterExcludedFromCalc.All;            // 0
+            this.Modified               = RCPUtil.Util.EventFilterModified.All;                    // 0
+            this.Added                  = RCPUtil.Util.EventFilterAdded.All;                     // 0
             this.SourceId               = -1;
         }
 
@@ -107,9 +107,9 @@ namespace RCP.Filter
                          this.DateRange != RCPUtil.Util.EventFilterDateRange.All ||
                          this.WorkCalcDate != new DateTime( 1753, 01, 01 ) ||
                          this.EventTypeId != -1 ||
-                         this.ExcludedFromCalc != RCPUtil.Util.EventFilterExcludedFromCalc.Included ||
-                         this.Modified != RCPUtil.Util.EventFilterModified.Original ||
-                         this.Added != RCPUtil.Util.EventFilterAdded.ByComputer ||
+                         this.ExcludedFromCalc != RCPUtil.Util.EventFilterExcludedFromCalc.All ||
+                         this.Modified != RCPUtil.Util.EventFilterModified.All ||
+                         this.Added != RCPUtil.Util.EventFilterAdded.All ||
                          this.SourceId != -1 );
             }
         }

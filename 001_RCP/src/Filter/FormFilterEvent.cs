@@ -133,14 +133,14 @@ namespace RCP.Filter
                     firstDate = DateTime.Now.Date;
                     lastDate = firstDate;
                     break;
-                case (int)Util.EventFilterDateRange.ThisMonth:
+                case (int)Util.EventFilterDateRange.CurrentMonth:
                     firstDate = DateTime.Now.Date;
                     while (firstDate.Day > 1) firstDate = firstDate.AddDays(-1);
                     // End of the month, for example 1 March plus one month minus one day gives 31
                     // March.
                     lastDate = firstDate.AddMonths(1).AddDays(-1);
                     break;
-                case (int)Util.EventFilterDateRange.PrevMonth:
+                case (int)Util.EventFilterDateRange.PreviousMonth:
                     lastDate = DateTime.Now.Date;
                     while (lastDate.Day > 1) lastDate = lastDate.AddDays(-1);
                     // For example, today 17 March gives a first date of 1 February and a last date
@@ -150,7 +150,7 @@ namespace RCP.Filter
                     break;
                 // A custom range starts as the current month to date, and the user can then edit
                 // it.
-                case (int)Util.EventFilterDateRange.Periode:
+                case (int)Util.EventFilterDateRange.DateRange:
                     firstDate = DateTime.Now.Date;
                     while (firstDate.Day > 1) firstDate = firstDate.AddDays(-1);
                     lastDate = DateTime.Now.Date;
@@ -170,7 +170,7 @@ namespace RCP.Filter
             }
             // The pickers can be edited only for a custom range; the other choices compute the
             // dates themselves.
-            dtpFrom.Enabled = (int) cmbDateRange.SelectedValue == (int)Util.EventFilterDateRange.Periode;
+            dtpFrom.Enabled = (int) cmbDateRange.SelectedValue == (int)Util.EventFilterDateRange.DateRange;
             dtpTo.Enabled = dtpFrom.Enabled;
         }
 
@@ -190,7 +190,7 @@ namespace RCP.Filter
         {
             // Dates are checked only when the user confirms with a custom range. The close is
             // cancelled so the dialog stays open for correction.
-            if (DialogResult == DialogResult.OK && (int) cmbDateRange.SelectedValue == (int)Util.EventFilterDateRange.Periode && !ValidateDates())
+            if (DialogResult == DialogResult.OK && (int) cmbDateRange.SelectedValue == (int)Util.EventFilterDateRange.DateRange && !ValidateDates())
             {
                 Util.ShowWarning("Data \"Od\" nie może być większa niż data \"Do\"");
                 e.Cancel = true;

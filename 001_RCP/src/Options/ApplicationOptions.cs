@@ -16,7 +16,7 @@ namespace RCP.Options
         public string OptionFilePath { get; set; }
 
         public ApplicationOptions()
-            : base(null, "Options", "Opcje", OptionType.Property)
+            : base(null, "Options", "Opcje", OptionType.OtString)
         {
             SetDefault();
         }
@@ -29,51 +29,61 @@ namespace RCP.Options
         {
             OptionList.Clear();
 
-            //Formularz
-            OptionSet os1 = AddOption(AppOption.Form, "");
-            os1.AddOption(AppOption.FormRemember, "true");
-            os1.AddOption(AppOption.FormReadOnly, "true");
-            os1.AddOption(AppOption.FormFullRecordInData, "true");
-            // "2" selects the third child, FormDoMonthNotWorkingDay.
-            OptionSet os2 = os1.AddOption(AppOption.FormDoMonthInData, OptionType.Container, "2");
-            os2.AddOption(AppOption.FormDoMonthAll);
-            os2.AddOption(AppOption.FormDoMonthWorkingDay);
-            os2.AddOption(AppOption.FormDoMonthNotWorkingDay);
-            os1.AddOption(AppOption.FormHourClear, Res.AppFolder);
-            os1.AddOption(AppOption.FormHourNewColorTransferBack, Res.AppFolder);
-            os1.AddOption(AppOption.FormHourNewColorTransferToDiff, OptionType.Container, "0").AddOption(AppOption.FormHourNewColorTransferToDiffYes);
-            OptionSet osSource = os1.AddOption(AppOption.FormDateSource, OptionType.Container, "2");
-            osSource.AddOption(AppOption.FormDateSourceConfigSet);
-            osSource.AddOption(AppOption.FormDateSourceClear);
-            osSource.AddOption(AppOption.FormDateSourceBackFromClear);
-            os1.AddOption(AppOption.FormHourAdd, OptionType.Container, "0").AddOption(AppOption.FormHourAddYes);
-            os1.AddOption(AppOption.FormDaysEditInTimeGridDisable, "false");
+            //Ogólne
+            OptionSet os1 = AddOption(AppOption.General, "");
+            os1.AddOption(AppOption.PersonShowDetails, "true");
+            os1.AddOption(AppOption.PersonGroupShowDetails, "true");
+            os1.AddOption(AppOption.Paging, "false");
+            OptionSet osPageSize = os1.AddOption(AppOption.PageSize, OptionType.OtListItem, "0");
+            osPageSize.AddOption(AppOption.PageSize20);
+            osPageSize.AddOption(AppOption.PageSize50);
+            osPageSize.AddOption(AppOption.PageSize100);
+            // Selects the child that shows Util.DefPageSize.
+            foreach (var os in osPageSize.OptionList)
+                if (os.Value.Value == Util.DefPageSize.ToString()) osPageSize.Value = os.Value.Index;
+            os1.AddOption(AppOption.ExportFilePath, Path.Combine(Res.AppFolder, "Export"));
+            os1.AddOption(AppOption.ReportPath, Path.Combine(Res.AppFolder, "Reports"));
+            // "2" selects the third child, SearchModeSearch: the list is filled when first shown.
+            OptionSet osSearchMode = os1.AddOption(AppOption.SearchMode, OptionType.OtListItem, "2");
+            osSearchMode.AddOption(AppOption.SearchModeNone);
+            osSearchMode.AddOption(AppOption.SearchModeShowFilter);
+            osSearchMode.AddOption(AppOption.SearchModeSearch);
+            OptionSet osLanguage = os1.AddOption(AppOption.Language, OptionType.OtListItem, "0");
+            osLanguage.AddOption(AppOption.LanguagePl);
+            osLanguage.AddOption(AppOption.LanguageEn);
+            OptionSet osDateFormat = os1.AddOption(AppOption.DateFormat, OptionType.OtListItem, "0");
+            osDateFormat.AddOption(AppOption.DateFormatYmd);
+            osDateFormat.AddOption(AppOption.DateFormatDmy);
+            osDateFormat.AddOption(AppOption.DateFormatDm);
+            os1.AddOption(AppOption.GroupedReport, "false");
 
             //Baza danych
-            OptionSet os3 = AddOption(AppOption.Database, "");
-            os3.AddOption(AppOption.DBMDF, Path.Combine(Res.DataFolder, "MyTime.mdf"));
-            os3.AddOption(AppOption.DBConnectTimeout, "300");
-            os3.AddOption(AppOption.DBCreateId, "");
-            os3.AddOption(AppOption.DBUpdateId, "");
-            os3.AddOption(AppOption.BackupFolder, Path.Combine(Res.DataFolder, "Backup"));
+            OptionSet os2 = AddOption(AppOption.Database, "");
+            os2.AddOption(AppOption.DatabasePath, Path.Combine(Res.DataFolder, Res.DataFile));
+            os2.AddOption(AppOption.DatabaseTimeout, "300");
+            os2.AddOption(AppOption.DatabaseUser, "");
+            os2.AddOption(AppOption.DatabasePassword, "");
+            os2.AddOption(AppOption.DatabaseBackupPath, Path.Combine(Res.AppFolder, Res.BackupFolder));
 
-            //Użytkownik
-            OptionSet os4 = AddOption(AppOption.User, "");
-            os4.AddOption(AppOption.UserGroupIdName, "Domyślna grupa");
-            os4.AddOption(AppOption.UserGroupCode, "-");
-            os4.AddOption(AppOption.UserGroupDefault, "false");
-            os4.AddOption(AppOption.Login2014, "false");
+            //Zdarzenia
+            OptionSet os3 = AddOption(AppOption.Event, "");
+            os3.AddOption(AppOption.DefaultGroupName, "Domyślna grupa");
+            os3.AddOption(AppOption.DefaultPersonFirstName, "Nieznane");
+            os3.AddOption(AppOption.WorkTimeShowDetails, "true");
+            os3.AddOption(AppOption.WorkTimeCalcMulti, "false");
+            os3.AddOption(AppOption.AutoImport, "false");
+            os3.AddOption(AppOption.AutoImportFreq, "60");
 
-            //Używane w aplikacjach
-            OptionSet os5 = AddOption(AppOption.Use, "");
-            os5.AddOption(AppOption.UseAddress, "");
-            os5.AddOption(AppOption.UseCode1, "");
-            os5.AddOption(AppOption.UseEmail, "");
-            os5.AddOption(AppOption.UseSms, "");
-            os5.AddOption(AppOption.UseRpcCode, "");
-            os5.AddOption(AppOption.UseRpcDeclaration, "");
-            os5.AddOption(AppOption.UseRpcFile, "");
-            os5.AddOption(AppOption.UseChat, "");
+            //Rejestracja
+            OptionSet os4 = AddOption(AppOption.Registration, "");
+            os4.AddOption(AppOption.CompanyNip, "");
+            os4.AddOption(AppOption.RegistrationKey, "");
+            os4.AddOption(AppOption.CompanyName, "");
+            os4.AddOption(AppOption.CompanyAddress, "");
+            os4.AddOption(AppOption.CompanyPostCode, "");
+            os4.AddOption(AppOption.CompanyCity, "");
+            os4.AddOption(AppOption.CompanyEmail, "");
+            os4.AddOption(AppOption.CompanyPhone, "");
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace RCP.Options
 
         public OptionSet AddOption(AppOption appOption, string value)
         {
-            return AddOption(appOption, OptionType.Property, value);
+            return AddOption(appOption, OptionType.OtString, value);
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace RCP.Options
         public OptionSet AddOption(AppOption appOption)
         {
             string value = Util.AppOptionDict[appOption];
-            return AddOption(appOption, OptionType.Property, value);
+            return AddOption(appOption, OptionType.OtString, value);
         }
 
         /// <summary>

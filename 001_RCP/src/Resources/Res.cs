@@ -92,11 +92,11 @@ namespace RCP.Resources
         public static readonly System.Collections.Generic.Dictionary<RCPUtil.Util.ProblemType, string> ProblemTypeDict
             = new System.Collections.Generic.Dictionary<RCPUtil.Util.ProblemType, string>
             {
-                { RCPUtil.Util.ProblemType.IntegrationEmpty, "Nie zdefiniowano żadnego źródła importu." },
-                { RCPUtil.Util.ProblemType.IntegrationDefaultEmpty, "Nie zdefiniowano żadnej aktywności." },
-                { RCPUtil.Util.ProblemType.CalendarEmpty, "Nie zdefiniowano domyślnego kalendarza."  },
-                { RCPUtil.Util.ProblemType.WorkTimeSchemeEmpty, "Nie zdefiniowano domyślnego schematu czasu pracy." },
-                { RCPUtil.Util.ProblemType.PersonGroupEmpty, "Nie zdefiniowano domyślnej grupy" }
+                { RCPUtil.Util.ProblemType.NoSources, "Nie zdefiniowano żadnego źródła importu." },
+                { RCPUtil.Util.ProblemType.NoActivities, "Nie zdefiniowano żadnej aktywności." },
+                { RCPUtil.Util.ProblemType.NoDefaultCalendar, "Nie zdefiniowano domyślnego kalendarza."  },
+                { RCPUtil.Util.ProblemType.NoDefaultWorkTimeScheme, "Nie zdefiniowano domyślnego schematu czasu pracy." },
+                { RCPUtil.Util.ProblemType.NoDefaultPersonGroup, "Nie zdefiniowano domyślnej grupy" }
            };
 
         #endregion Messages dictionary

@@ -755,7 +755,7 @@ namespace RCP.View
             // 
             // btPersonWorkTimeSchemeDayDelete
             // 
-            btPersonWorkTimeSchemeDayDelete.Image = Resources.calculator_delete;
+            btPersonWorkTimeSchemeDayDelete.Image = Properties.Resources.calculator_delete;
             btPersonWorkTimeSchemeDayDelete.ImageAlign = ContentAlignment.MiddleLeft;
             btPersonWorkTimeSchemeDayDelete.Location = new Point(698, 275);
             btPersonWorkTimeSchemeDayDelete.Name = "btPersonWorkTimeSchemeDayDelete";
@@ -768,7 +768,7 @@ namespace RCP.View
             // 
             // btPersonWorkTimeSchemeDayAdd
             // 
-            btPersonWorkTimeSchemeDayAdd.Image = Resources.calculator_add;
+            btPersonWorkTimeSchemeDayAdd.Image = Properties.Resources.calculator_add;
             btPersonWorkTimeSchemeDayAdd.ImageAlign = ContentAlignment.MiddleLeft;
             btPersonWorkTimeSchemeDayAdd.Location = new Point(631, 275);
             btPersonWorkTimeSchemeDayAdd.Name = "btPersonWorkTimeSchemeDayAdd";
@@ -922,7 +922,7 @@ namespace RCP.View
             // 
             // btWorkTimeSchemeDelete
             // 
-            btWorkTimeSchemeDelete.Image = Resources.calculator_delete;
+            btWorkTimeSchemeDelete.Image = Properties.Resources.calculator_delete;
             btWorkTimeSchemeDelete.ImageAlign = ContentAlignment.MiddleLeft;
             btWorkTimeSchemeDelete.Location = new Point(653, 29);
             btWorkTimeSchemeDelete.Name = "btWorkTimeSchemeDelete";
@@ -935,7 +935,7 @@ namespace RCP.View
             // 
             // btWorkTimeSchemeAdd
             // 
-            btWorkTimeSchemeAdd.Image = Resources.calculator_add;
+            btWorkTimeSchemeAdd.Image = Properties.Resources.calculator_add;
             btWorkTimeSchemeAdd.ImageAlign = ContentAlignment.MiddleLeft;
             btWorkTimeSchemeAdd.Location = new Point(544, 29);
             btWorkTimeSchemeAdd.Name = "btWorkTimeSchemeAdd";
@@ -960,7 +960,7 @@ namespace RCP.View
             // 
             // btPersonCodeDelete
             // 
-            btPersonCodeDelete.Image = Resources.vcard_delete;
+            btPersonCodeDelete.Image = Properties.Resources.vcard_delete;
             btPersonCodeDelete.ImageAlign = ContentAlignment.MiddleLeft;
             btPersonCodeDelete.Location = new Point(204, 227);
             btPersonCodeDelete.Name = "btPersonCodeDelete";
@@ -982,7 +982,7 @@ namespace RCP.View
             // 
             // btPersonCodeAdd
             // 
-            btPersonCodeAdd.Image = Resources.vcard_add;
+            btPersonCodeAdd.Image = Properties.Resources.vcard_add;
             btPersonCodeAdd.ImageAlign = ContentAlignment.MiddleLeft;
             btPersonCodeAdd.Location = new Point(123, 227);
             btPersonCodeAdd.Name = "btPersonCodeAdd";

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Entity;
-using RCP.Lists;
 using RCPCalc;
 using RCPComponents;
 using RCPData;

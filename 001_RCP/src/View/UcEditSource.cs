@@ -9,6 +9,7 @@ using RCPData;
 using RCPData.Import;
 using RCPData.Model;
 using RCPUtil;
+using SourceTypes = RCPData.SourceTypes;
 
 namespace RCP.View
 {
@@ -81,16 +82,16 @@ namespace RCP.View
         source.SourceName != "" &&
         (
           //sprawdz czy dla wybranego typu podano sciezke do bazy
-          ((source.SourceTypeID == (int)SourceType.FirebirdRcpSoftware ||
-            source.SourceTypeID == (int)SourceType.AccessOc500Software ||
-            source.SourceTypeID == (int)SourceType.SqLitePontSoftware)
+          ((source.SourceTypeID == (int)SourceTypes.ProxNetDb ||
+            source.SourceTypeID == (int)SourceTypes.Oc500Db ||
+            source.SourceTypeID == (int)SourceTypes.VerdeDb)
            && source.DatabasePath != "") ||
           //sprawdz czy wprowadzono adres IP dla czytnika TCP/IP AC
-          (source.SourceTypeID == (int)SourceType.Oc500TcpIpAcReader && ip && source.DeviceID != -1) ||
+          (source.SourceTypeID == (int)SourceTypes.Oc500Lan && ip && source.DeviceID != -1) ||
           //sprawdz czy wprowadzono nr portu dla czytnika RS232 AC
-          (source.SourceTypeID == (int)SourceType.Oc500Rs232AcReader && source.DeviceCOMPort != "" && source.DeviceID != -1)
+          (source.SourceTypeID == (int)SourceTypes.Oc500Usb && source.DeviceCOMPort != "" && source.DeviceID != -1)
         ) &&
-        source.SourceTypeID != (int)SourceType.Unknown;
+        source.SourceTypeID != (int)SourceTypes.Unknown;
     }
 
     public override bool SaveObject()
@@ -143,7 +144,7 @@ namespace RCP.View
       var sourceType = cmbSourceType.SelectedIndex != -1 ? (int)cmbSourceType.SelectedValue : 0;
       // The device number is read only for types whose value lies between the two reader types.
       // For other types, or when the box does not parse, it stays -1.
-      if (sourceType >= (int)SourceType.Oc500TcpIpAcReader && sourceType <= (int)SourceType.Oc500Rs232AcReader)
+      if (sourceType >= (int)SourceTypes.Oc500Lan && sourceType <= (int)SourceTypes.Oc500Usb)
         Int32.TryParse(tbDeviceID.Text, out deviceId);
 
       var s = new Source
@@ -183,11 +184,11 @@ namespace RCP.View
       var sourceTypeId = (int)cmbSourceType.SelectedValue;
       // Reader types start with device number 0. Database-file types clear it, so the box then
       // yields no number.
-      if (sourceTypeId == (int)SourceType.AccessOc500Software ||
-          sourceTypeId == (int)SourceType.FirebirdRcpSoftware)
+      if (sourceTypeId == (int)SourceTypes.Oc500Db ||
+          sourceTypeId == (int)SourceTypes.ProxNetDb)
         tbDeviceID.Clear();
-      else if (sourceTypeId == (int)SourceType.Oc500TcpIpAcReader ||
-               sourceTypeId == (int)SourceType.Oc500Rs232AcReader)
+      else if (sourceTypeId == (int)SourceTypes.Oc500Lan ||
+               sourceTypeId == (int)SourceTypes.Oc500Usb)
         tbDeviceID.Text = "0";
 
       // Switching type discards details entered for the previous type.
@@ -200,32 +201,32 @@ namespace RCP.View
 
       switch (sourceTypeId)
       {
-        case (int)SourceType.FirebirdRcpSoftware:
+        case (int)SourceTypes.ProxNetDb:
           pnDb.Show();
           pnDbExt.Show();
           pnDevice.Hide();
           ofdDatabasePath.Filter = "Pliki Firebird (*.fdb)|*.fdb";
           break;
-        case (int)SourceType.AccessOc500Software:
+        case (int)SourceTypes.Oc500Db:
           pnDb.Show();
           pnDbExt.Show();
           pnDevice.Hide();
           ofdDatabasePath.Filter = "Pliki MS Access (*.mdb;*.accdb)|*.mdb;*.accdb";
           break;
-        case (int)SourceType.SqLitePontSoftware:
+        case (int)SourceTypes.VerdeDb:
           pnDb.Show();
           pnDbExt.Hide();
           pnDevice.Hide();
           ofdDatabasePath.Filter = "Pliki SQLite (*.sqlite)|*.sqlite";
           break;
-        case (int)SourceType.Oc500TcpIpAcReader:
-        case (int)SourceType.Oc500Rs232AcReader:
+        case (int)SourceTypes.Oc500Lan:
+        case (int)SourceTypes.Oc500Usb:
           pnDb.Hide();
           pnDevice.Show();
           // Only one of the address and port boxes is editable: the address for the network
           // reader, the port for the serial reader.
-          tbDeviceAddressIP.ReadOnly = (sourceTypeId == (int)SourceType.Oc500Rs232AcReader);
-          tbDeviceCOMPort.ReadOnly = (sourceTypeId == (int)SourceType.Oc500TcpIpAcReader);
+          tbDeviceAddressIP.ReadOnly = (sourceTypeId == (int)SourceTypes.Oc500Usb);
+          tbDeviceCOMPort.ReadOnly = (sourceTypeId == (int)SourceTypes.Oc500Lan);
           break;
         default:
           pnDb.Hide();
@@ -247,19 +248,19 @@ namespace RCP.View
       {
         switch (source.SourceTypeID)
         {
-          case (int)SourceType.Oc500TcpIpAcReader:
+          case (int)SourceTypes.Oc500Lan:
             // The device number is null when the box was empty or unparsable, and then the test is
             // skipped and reported as failed.
             if (source.DeviceID != null)
               result = Oc500.TestConnection((int)source.DeviceID, source.DeviceAddressIP);
             break;
-          case (int)SourceType.AccessOc500Software:
+          case (int)SourceTypes.Oc500Db:
             result = Oc500DbData.TestConnection(source.DatabasePath);
             break;
-          case (int)SourceType.SqLitePontSoftware:
+          case (int)SourceTypes.VerdeDb:
             result = VerdeDbData.TestConnection(source.DatabasePath);
             break;
-          case (int)SourceType.FirebirdRcpSoftware:
+          case (int)SourceTypes.ProxNetDb:
             result = ProxNetDbData.TestConnection(source.DatabasePath, source.DatabaseUserName,
               source.DatabasePassword, source.IsRemote, source.ServerName);
             break;

@@ -6,7 +6,6 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
-using RCP.Const;
 using RCPComponents;
 using RCPData.Model;
 using RCPUtil;
@@ -512,10 +511,10 @@ namespace RCP.View
             // use the normal text colour.
             switch (row.WeekDayTypeID)
             {
-                case (int)DayTypeEnum.Saturday:
+                case (int)WeekDayTypes.Saturday:
                     e.SubItem.ForeColor = System.Drawing.Color.Green;
                     break;
-                case (int)DayTypeEnum.Sunday:
+                case (int)WeekDayTypes.Sunday:
                     e.SubItem.ForeColor = System.Drawing.Color.Red;
                     break;
                 default:
@@ -934,17 +933,18 @@ namespace RCP.View
                 return;
             }
 
-            // Biostar types show the database panel and Suprema types show the device panel. Any
+            // Database types show the database panel and reader types show the device panel. Any
             // other type leaves both panels as they were.
             switch (source.SourceTypeID)
             {
-                case (int)SourceTypeEnum.Biostar1:
-                case (int)SourceTypeEnum.Biostar1p:
+                case (int)RCPData.SourceTypes.ProxNetDb:
+                case (int)RCPData.SourceTypes.Oc500Db:
+                case (int)RCPData.SourceTypes.VerdeDb:
                     pnSourceInfoDb.Show();
                     pnSourceInfoDevice.Hide();
                     break;
-                case (int)SourceTypeEnum.Suprema:
-                case (int)SourceTypeEnum.SupremaWeb:
+                case (int)RCPData.SourceTypes.Oc500Lan:
+                case (int)RCPData.SourceTypes.Oc500Usb:
                     pnSourceInfoDb.Hide();
                     pnSourceInfoDevice.Show();
                     break;

@@ -87,13 +87,13 @@ namespace RCP.View
             if (IsNew)
             {
                 IsNew = false; //blokuje wielokrotne tworzenie
-                var sModeValue = Program.MainForm.AppOptions.FindOption(Util.AppOption.FilterAsDefault);
+                var sModeValue = Program.MainForm.AppOptions.FindOption(Util.AppOption.SearchMode);
                 var filterMode =
                  sModeValue.OptionList.FirstOrDefault(x => x.Value.Index == sModeValue.Value);
                 // The option value is matched to an entry by its Index; if none matches,
                 // FirstOrDefault gives a default pair and neither branch runs.
-                if (filterMode.Key == Util.AppOption.ExpandFilter.ToString()) btEventFilter_DropDownOpening(null, null);
-                else if (filterMode.Key == Util.AppOption.CurrentFilter.ToString()) SearchEvents();
+                if (filterMode.Key == Util.AppOption.SearchModeShowFilter.ToString()) btEventFilter_DropDownOpening(null, null);
+                else if (filterMode.Key == Util.AppOption.SearchModeSearch.ToString()) SearchEvents();
             }
         }
 
@@ -107,7 +107,7 @@ namespace RCP.View
             {
                 _eventFilter.LastName = ((Person)person).PersonLastName;
                 _eventFilter.FirstName = ((Person)person).PersonFirstName;
-                _eventFilter.DateRange = Util.EventFilterDateRange.None;
+                _eventFilter.DateRange = Util.EventFilterDateRange.All;
                 SearchEvents();
             }
         }
@@ -121,7 +121,7 @@ namespace RCP.View
             {
                 _eventFilter.LastName = ((Person)person).PersonLastName;
                 _eventFilter.FirstName = ((Person)person).PersonFirstName;
-                _eventFilter.DateRange = Util.EventFilterDateRange.None;
+                _eventFilter.DateRange = Util.EventFilterDateRange.All;
                 _eventFilter.WorkCalcDate = dt;
                 SearchEvents();
             }
@@ -152,7 +152,7 @@ namespace RCP.View
                     if (!_eventFilter.CodeValue.Trim().Equals(""))
                         q = q.Where(ev => ev.PersonCode.CodeValue.Contains(_eventFilter.CodeValue));
 
-                    if (_eventFilter.DateRange != Util.EventFilterDateRange.None)
+                    if (_eventFilter.DateRange != Util.EventFilterDateRange.All)
                     {
                         // Copied into locals so the query expression holds plain values instead of
                         // reading the filter object's properties.
@@ -178,34 +178,34 @@ namespace RCP.View
                     var eTypeId = _eventFilter.EventTypeId;
                     if (eTypeId != -1) q = q.Where(et => et.EventTypeID == eTypeId);
 
-                    // Only Yes and No narrow the query; any other value of these three filter
+                    // Only the ...Only values narrow the query; any other value of these three filter
                     // enums leaves the column unfiltered.
                     switch (_eventFilter.ExcludedFromCalc)
                     {
-                        case Util.EventFilterExcludedFromCalc.Yes:
+                        case Util.EventFilterExcludedFromCalc.ExcludedOnly:
                             q = q.Where(m => m.IsExcludedFromCalc);
                             break;
-                        case Util.EventFilterExcludedFromCalc.No:
+                        case Util.EventFilterExcludedFromCalc.NonExcludedOnly:
                             q = q.Where(m => m.IsExcludedFromCalc == false);
                             break;
                     }
 
                     switch (_eventFilter.Modified)
                     {
-                        case Util.EventFilterModified.Yes:
+                        case Util.EventFilterModified.ModifiedOnly:
                             q = q.Where(m => m.IsModified);
                             break;
-                        case Util.EventFilterModified.No:
+                        case Util.EventFilterModified.NonModifiedOnly:
                             q = q.Where(m => m.IsModified == false);
                             break;
                     }
 
                     switch (_eventFilter.Added)
                     {
-                        case Util.EventFilterAdded.Yes:
+                        case Util.EventFilterAdded.AddedOnly:
                             q = q.Where(m => m.IsAdded);
                             break;
-                        case Util.EventFilterAdded.No:
+                        case Util.EventFilterAdded.NonAddedOnly:
                             q = q.Where(m => m.IsAdded == false);
                             break;
                     }
@@ -428,7 +428,7 @@ namespace RCP.View
             try
             {
                 // The export dialog starts in the directory set in the ImportDirectory option.
-                var dir = Program.MainForm.AppOptions.FindOption(Util.AppOption.ImportDirectory).Value;
+                var dir = Program.MainForm.AppOptions.FindOption(Util.AppOption.ExportFilePath).Value;
                 // File name gets a minute stamp, e.g. MyTime_zdarzenia_20240310_1425.csv.
                 var fName = $@"MyTime_zdarzenia_{DateTime.Now.ToString("yyyyMMdd_HHmm")}.csv";
 

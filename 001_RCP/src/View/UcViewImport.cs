@@ -282,8 +282,8 @@ namespace RCP.View
                         // records into work events. The break-time and ignore-time options are
                         // passed through from the application settings.
                         context.uspRecordsToEvents(_importLogId, null,
-                                                   Program.MainForm.AppOptions.FindOption(Util.AppOption.Option6_BreakTime).Value,
-                                                   Program.MainForm.AppOptions.FindOption(Util.AppOption.Option7_IgnoreTime).Value);
+                                                   Program.MainForm.AppOptions.FindOption(Util.AppOption.DefaultGroupName).Value,
+                                                   Program.MainForm.AppOptions.FindOption(Util.AppOption.DefaultPersonFirstName).Value);
 
                         foreach (var checkedObject in olvSource.CheckedObjects)
                         {

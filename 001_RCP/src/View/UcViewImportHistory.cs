@@ -327,8 +327,8 @@ namespace RCP.View
                 {
                     // The stored procedure receives the import ids plus two application option
                     // values that control how records are assigned to person days.
-                    dc.uspRecordsToEvents(importLogId, sourceImportLogId, Program.MainForm.AppOptions.FindOption(Util.AppOption.AssignRecordToPersonDay).Value,
-                        Program.MainForm.AppOptions.FindOption(Util.AppOption.NotAssignRecordToNextPersonDay).Value);
+                    dc.uspRecordsToEvents(importLogId, sourceImportLogId, Program.MainForm.AppOptions.FindOption(Util.AppOption.DefaultGroupName).Value,
+                        Program.MainForm.AppOptions.FindOption(Util.AppOption.DefaultPersonFirstName).Value);
                 }
             }
 

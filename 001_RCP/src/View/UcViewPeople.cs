@@ -89,8 +89,8 @@ namespace RCP.View
         public override void MyInitialize()
         {
             // Paging:
-            _paging = Program.MainForm.AppOptions.FindOption(AppOption.LISTVIEW_PAGING).GetValueBool();
-            var sPageSize = Program.MainForm.AppOptions.FindOption(AppOption.LISTVIEW_PAGESIZE);
+            _paging = Program.MainForm.AppOptions.FindOption(AppOption.Paging).GetValueBool();
+            var sPageSize = Program.MainForm.AppOptions.FindOption(AppOption.PageSize);
             // Finds the option entry whose Index equals the stored value, then parses that entry's
             // text as the page size.
             var d = sPageSize.OptionList.FirstOrDefault(x => x.Value.Index == sPageSize.Value);
@@ -107,21 +107,21 @@ namespace RCP.View
 
                 try
                 {
-                    this.PersonDetailsVisible = Program.MainForm.AppOptions.FindOption(AppOption.SHOW_PERSON_DETAILS).GetValueBool();
-                    this.PersonGroupDetailsVisible = Program.MainForm.AppOptions.FindOption(AppOption.SHOW_PERSONGROUP_DETAILS).GetValueBool();                    
+                    this.PersonDetailsVisible = Program.MainForm.AppOptions.FindOption(AppOption.PersonShowDetails).GetValueBool();
+                    this.PersonGroupDetailsVisible = Program.MainForm.AppOptions.FindOption(AppOption.PersonGroupShowDetails).GetValueBool();                    
 
                     //Rodzaj widoku:
-                    var sModeValue = Program.MainForm.AppOptions.FindOption(AppOption.SEARCH_MODE);
+                    var sModeValue = Program.MainForm.AppOptions.FindOption(AppOption.SearchMode);
                     var d1 = sModeValue.OptionList.FirstOrDefault(x => x.Value.Index == sModeValue.Value);
 
                     // The search-mode option decides the first load. One setting opens the filter
                     // dialog, another runs an unfiltered search, and any other value leaves the
                     // list empty.
-                    if (d1.Key == AppOption.SHOW_FULL_LIST.ToString())
+                    if (d1.Key == AppOption.SearchModeShowFilter.ToString())
                     {
                         btPersonFilter_DropDownOpening(null, null);
                     }
-                    else if (d1.Key == AppOption.SEARCH_BY_EMPTY_FILTER.ToString())
+                    else if (d1.Key == AppOption.SearchModeSearch.ToString())
                     {
                         SearchPeople();
                     }

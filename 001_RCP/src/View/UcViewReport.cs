@@ -52,7 +52,7 @@ namespace RCP.View
             // holiday pair.
             switch (_reportType)
             {
-                case ReportType.WorkTime:
+                case ReportType.RepWorkTime:
                     reportViewer.LocalReport.ReportPath = GetReportPath() + @"\WorkTimeReport.rdlc";
                     // The display name carries a timestamp to the minute and later becomes the
                     // default export file name, so two exports within the same minute propose the
@@ -60,22 +60,22 @@ namespace RCP.View
                     reportViewer.LocalReport.DisplayName = string.Format("MyTime_Czas_pracy_{0}", DateTime.Now.ToString("yyyyMMdd_HHmm"));
                     reportViewer.LocalReport.SetParameters(new[] { personIdParam, dateFromParam, dateToParam, dayTypesParam, workTimeSchemeParam });
                     break;
-                case ReportType.WorkTimeSummary:
+                case ReportType.RepWorkTimeSummary:
                     reportViewer.LocalReport.ReportPath = GetReportPath() + @"\WorkTimeSummaryReport.rdlc";
                     reportViewer.LocalReport.DisplayName = string.Format("MyTime_Czas_pracy_razem_{0}", DateTime.Now.ToString("yyyyMMdd_HHmm"));
                     reportViewer.LocalReport.SetParameters(new[] { personIdParam, dateFromParam, dateToParam, dayTypesParam, workTimeSchemeParam });
                     break;
-                case ReportType.PersonHoliday:
+                case ReportType.RepPersonHoliday:
                     reportViewer.LocalReport.ReportPath = GetReportPath() + @"\PersonHolidayReport.rdlc";
                     reportViewer.LocalReport.DisplayName = string.Format("MyTime_Dni_wolne_{0}", DateTime.Now.ToString("yyyyMMdd_HHmm"));
                     reportViewer.LocalReport.SetParameters(new[] { holidayStartParam, holidayEndParam });
                     break;
-                case ReportType.WorkTimeSalary:
+                case ReportType.RepWorkTimeSalary:
                     reportViewer.LocalReport.ReportPath = GetReportPath() + @"\WorkTimeSalaryReport.rdlc";
                     reportViewer.LocalReport.DisplayName = string.Format("MyTime_Koszt_pracy_{0}", DateTime.Now.ToString("yyyyMMdd_HHmm"));
                     reportViewer.LocalReport.SetParameters(new[] { personIdParam, dateFromParam, dateToParam, dayTypesParam, workTimeSchemeParam });
                     break;
-                case ReportType.WorkTimeSalarySummary:
+                case ReportType.RepWorkTimeSalarySummary:
                     reportViewer.LocalReport.ReportPath = GetReportPath() + @"\WorkTimeSalarySummaryReport.rdlc";
                     reportViewer.LocalReport.DisplayName = string.Format("MyTime_Koszt_pracy_razem_{0}", DateTime.Now.ToString("yyyyMMdd_HHmm"));
                     reportViewer.LocalReport.SetParameters(new[] { personIdParam, dateFromParam, dateToParam, dayTypesParam,
@@ -118,7 +118,7 @@ namespace RCP.View
 
             dlgReportSave.FileName = reportFileName;
             // The dialog opens in the folder stored in the application options.
-            dlgReportSave.InitialDirectory = Program.MainForm.AppOptions.FindOption(AppOption.SaveReportInitialDir).Value;
+            dlgReportSave.InitialDirectory = Program.MainForm.AppOptions.FindOption(AppOption.ReportPath).Value;
             if (dlgReportSave.ShowDialog() != DialogResult.OK)
                 return;
 

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using RCP.Reports;
-using RCP.View.Component;
 using RCPComponents;
 using RCPData.Model;
 using static RCPUtil.Util;

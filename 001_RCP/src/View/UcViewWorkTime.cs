@@ -14,6 +14,7 @@ using RCPCalc;
 using RCPComponents;
 using RCPData.Model;
 using RCPUtil;
+using WeekDayType = RCPCalc.WeekDayType;
 
 namespace RCP.View
 {
@@ -55,7 +56,7 @@ namespace RCP.View
         _showWorkTimeDetails = Program.MainForm.AppOptions.FindOption(Util.AppOption.WorkTimeShowDetails).GetValueBool();
         scCalcDetail.Panel2Collapsed = !_showWorkTimeDetails;
 
-        _groupedReportGenerate = Program.MainForm.AppOptions.FindOption(Util.AppOption.WorkTimeGroupedReportGenerate).GetValueBool();
+        _groupedReportGenerate = Program.MainForm.AppOptions.FindOption(Util.AppOption.GroupedReport).GetValueBool();
         if (_groupedReportGenerate && !tcWorkTime.TabPages.Contains(tpGroupedReport))
         {
           // Math.Min keeps the insert index within the current tab count, so Insert does not throw
@@ -367,7 +368,7 @@ namespace RCP.View
       switch (period)
       {
         case 0: //MonthRange
-          _workTimeFilter.CalcPeriod = Util.WorkCalcPeriod.MonthRange;
+          _workTimeFilter.CalcPeriod = Util.WorkCalcPeriod.Month;
           // First day of the current month. Example: on the 17th, AddDays(1 - 17) goes back 16
           // days.
           _workTimeFilter.DateFrom = DateTime.Today.AddDays(1 - DateTime.Today.Day);
@@ -379,7 +380,7 @@ namespace RCP.View
           break;
 
         case 1: //WeekRange
-          _workTimeFilter.CalcPeriod = Util.WorkCalcPeriod.WeekRange;
+          _workTimeFilter.CalcPeriod = Util.WorkCalcPeriod.Week;
           // Steps back to Monday. DayOfWeek counts Sunday as 0, so (d + 6) % 7 gives Monday 0
           // through Sunday 6. Example: Sunday is (0 + 6) % 7 = 6, so it goes back 6 days;
           // Wednesday is 2, so it goes back 2 days.
@@ -390,7 +391,7 @@ namespace RCP.View
           break;
 
         case 2: //WorkWeekRange
-          _workTimeFilter.CalcPeriod = Util.WorkCalcPeriod.WorkWeekRange;
+          _workTimeFilter.CalcPeriod = Util.WorkCalcPeriod.WorkWeek;
           _workTimeFilter.DateFrom = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
           // A work week is Monday through Friday, which is DateFrom plus 4 days.
           _workTimeFilter.DateTo = _workTimeFilter.DateFrom.AddDays(4);
@@ -407,7 +408,7 @@ namespace RCP.View
           break;
 
         case 4: //DayRange
-          _workTimeFilter.CalcPeriod = Util.WorkCalcPeriod.DayRange;
+          _workTimeFilter.CalcPeriod = Util.WorkCalcPeriod.CustomPeriod;
           // DayRange leaves the current dates as they are and only shows the extra buttons that
           // adjust each end separately.
           btPeriodPrev2.Visible = true;
@@ -606,7 +607,7 @@ namespace RCP.View
         };
 
       var datasourceWorkTimeReport = new ReportDataSource("dsWorkTimeReport", data);
-      var uc = new UcViewReport(Util.ReportType.WorkTime, datasourceWorkTimeReport, calcParameters);
+      var uc = new UcViewReport(Util.ReportType.RepWorkTime, datasourceWorkTimeReport, calcParameters);
 
       var frmView = new FormView(uc);
       frmView.ShowDialog();
@@ -630,7 +631,7 @@ namespace RCP.View
         }).ToList();
 
       var datasourceWorkTimeReport = new ReportDataSource("dsWorkTimeSummaryReport", data);
-      var uc = new UcViewReport(Util.ReportType.WorkTimeSummary, datasourceWorkTimeReport, calcParameters);
+      var uc = new UcViewReport(Util.ReportType.RepWorkTimeSummary, datasourceWorkTimeReport, calcParameters);
 
       var frmView = new FormView(uc);
       frmView.ShowDialog();
@@ -655,7 +656,7 @@ namespace RCP.View
         };
 
       var datasourceWorkTimeReport = new ReportDataSource("dsWorkTimeReport", data);
-      var uc = new UcViewReport(Util.ReportType.WorkTimeWithSalary, datasourceWorkTimeReport, calcParameters);
+      var uc = new UcViewReport(Util.ReportType.RepWorkTimeSalary, datasourceWorkTimeReport, calcParameters);
 
       var frmView = new FormView(uc);
       frmView.ShowDialog();
@@ -681,7 +682,7 @@ namespace RCP.View
         }).ToList();
 
       var datasourceWorkTimeReport = new ReportDataSource("dsWorkTimeSummaryReport", data);
-      var uc = new UcViewReport(Util.ReportType.WorkTimeWithSalarySummary, datasourceWorkTimeReport, calcParameters);
+      var uc = new UcViewReport(Util.ReportType.RepWorkTimeSalarySummary, datasourceWorkTimeReport, calcParameters);
 
       var frmView = new FormView(uc);
       frmView.ShowDialog();
@@ -726,7 +727,7 @@ namespace RCP.View
           var dataList = data.ToList();
 
           var datasourceWorkTimeReport = new ReportDataSource("dsPersonHolidayReport", dataList);
-            var uc = new UcViewReport(Util.ReportType.Absence, datasourceWorkTimeReport, calcParameters);
+            var uc = new UcViewReport(Util.ReportType.RepPersonHoliday, datasourceWorkTimeReport, calcParameters);
 
           var frmView = new FormView(uc);
           frmView.ShowDialog();
@@ -744,7 +745,7 @@ namespace RCP.View
       try
       {
         // Starting folder for the save dialog, taken from the stored last export path.
-        var exportPath = Program.MainForm.AppOptions.FindOption(Util.AppOption.LastExportPath).Value;
+        var exportPath = Program.MainForm.AppOptions.FindOption(Util.AppOption.ExportFilePath).Value;
         // Exports whichever tab is active. Any other tab does nothing.
         if (tcWorkTime.SelectedTab == tpWorkTimeCalc)
         {
@@ -766,7 +767,7 @@ namespace RCP.View
     {
       try
       {
-        var exportPath = Program.MainForm.AppOptions.FindOption(Util.AppOption.LastExportPath).Value;
+        var exportPath = Program.MainForm.AppOptions.FindOption(Util.AppOption.ExportFilePath).Value;
         if (tcWorkTime.SelectedTab == tpWorkTimeCalc)
         {
           var fileName = $"MyTime_czas_pracy_{DateTime.Now:yyyyMMdd_HHmm}.xls";
@@ -991,11 +992,11 @@ namespace RCP.View
         } else if (obj.CalcDayDescription.ToUpper()
                      .Contains(WorkTimeCalcUtil.WeekDayTypeDict[WeekDayType.Sunday].ToUpper()) ||
                    obj.CalcDayDescription.ToUpper()
-                     .Contains(WorkTimeCalcUtil.CalendarHolidayDayTypeDict[CalendarHolidayDayType.Holiday].ToUpper()))
+                     .Contains(WorkTimeCalcUtil.CalendarHolidayDayTypeDict[CalendarHolidayDayType.PublicHoliday].ToUpper()))
         {
           e.SubItem.ForeColor = Color.Red;
         } else if (obj.CalcDayDescription.ToUpper()
-                     .Contains(WorkTimeCalcUtil.CalendarHolidayDayTypeDict[CalendarHolidayDayType.HolidayTable]
+                     .Contains(WorkTimeCalcUtil.CalendarHolidayDayTypeDict[CalendarHolidayDayType.CompanyHoliday]
                        .ToUpper()))
         {
           e.SubItem.ForeColor = Color.Blue;

@@ -1,0 +1,142 @@
+using System;
+using System.Data.Entity;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using RCPComponents;
+using RCPData.Model;
+using RCPUtil;
+using Calendar = RCPData.Model.Calendar;
+
+namespace RCP.View
+{
+    public partial class UcEditCalendar : EditUserControl
+    {
+        private int _calendarId;
+        private bool _isDefault;
+        /// <summary>
+        /// The week day type combos in week day order: the combo of WeekDayID n is at index n - 1.
+        /// </summary>
+        private readonly ComboBox[] _weekDayTypeCombos;
+
+        /// <summary>
+        ///     Kontroler komponentu.
+        /// </summary>
+        public UcEditCalendar()
+        {
+            InitializeComponent();
+            _weekDayTypeCombos = new[] { cmbWeekDayType1, cmbWeekDayType2, cmbWeekDayType3, cmbWeekDayType4, cmbWeekDayType5, cmbWeekDayType6, cmbWeekDayType7 };
+        }
+
+        #region abstract methods
+
+        /// <summary>
+        ///     Załadowanie obiektu przekazanego z kontrolera.
+        /// </summary>
+        /// <param name="editedObjectId">object, id edytowanego obiektu</param>
+        public override void LoadObject(int editedObjectId)
+        {
+            _calendarId = editedObjectId;
+            try
+            {
+                using (var dc = new RcpEntities(Program.RcpConnString))
+                {
+                    var weekDayTypes = dc.WeekDayTypes.Include(w => w.DayType).OrderBy(o => o.WeekDayTypeID).Select(w => new { w.WeekDayTypeID, w.DayType.DayTypeName }).ToList();
+                    // Each combo gets its own copy of the list: combos bound to one list share its
+                    // position and would all show the same type. A new calendar keeps the combos
+                    // empty, so its week days keep the types the procedure gives them on save.
+                    foreach (var combo in _weekDayTypeCombos)
+                    {
+                        combo.DataSource = weekDayTypes.ToList();
+                        combo.SelectedIndex = -1;
+                    }
+                    if (_calendarId > 0)
+                    {
+                        var calendar = dc.Calendars.Include(c => c.CalendarWeekDays).FirstOrDefault(c => c.CalendarID == _calendarId);
+                        if (calendar != null)
+                        {
+                            _isDefault = calendar.IsDefault;
+                            tbCalendarID.Text = calendar.CalendarID.ToString(CultureInfo.InvariantCulture);
+                            tbCalendarName.Text = calendar.CalendarName;
+                            tbCalendarInfo.Text = calendar.CalendarInfo;
+                            foreach (var calendarWeekDay in calendar.CalendarWeekDays)
+                                _weekDayTypeCombos[calendarWeekDay.WeekDayID - 1].SelectedValue = calendarWeekDay.WeekDayTypeID;
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                var frmErr = new FormError();
+                frmErr.ShowDialog(ex);
+            }
+        }
+
+        /// <summary>
+        /// Walidacja danych w kontrolerze.
+        /// </summary>
+        /// <param name="calendar">Calendar, obiekt do walidacji</param>
+        /// <returns></returns>
+        public bool ValidateCalendar(Calendar calendar)
+        {
+            // Only an exact empty name fails; a name of spaces passes.
+            return calendar.CalendarName != "";
+        }
+
+        /// <summary>
+        /// Operacja zapisu obiektu.
+        /// </summary>
+        /// <returns></returns>
+        public override bool SaveObject()
+        {
+            // A detached calendar built from the form; IsDefault is carried over from load so the
+            // Modified save does not reset it.
+            var calendar = new Calendar { IsDefault = _isDefault, CalendarID = _calendarId, CalendarName = tbCalendarName.Text, CalendarInfo = tbCalendarInfo.Text };
+            if (!ValidateCalendar(calendar))
+            {
+                Util.ShowWarning("Nieprawidłowe lub niekompletne dane.");
+                return false;
+            }
+            try
+            {
+                using (var dc = new RcpEntities(Program.RcpConnString))
+                {
+                    if (calendar.CalendarID > 0)
+                    {
+                        dc.Calendars.Attach(calendar);
+                        dc.Entry(calendar).State = EntityState.Modified;
+                        dc.SaveChanges();
+                    }
+                    else
+                    {
+                        // The first calendar becomes the default one.
+                        calendar.IsDefault = dc.Calendars.Where(d => d.IsDefault).ToList().Count == 0;
+                        dc.Calendars.Add(calendar);
+                        dc.Entry(calendar).State = EntityState.Added;
+                        dc.SaveChanges();
+                        // Runs after SaveChanges, so the id generated by the database is passed
+                        // to the procedure, which creates the new calendar's week days.
+                        dc.uspCalendarSetWeekDays(calendar.CalendarID);
+                    }
+                    // A combo without a selection leaves its week day as it is; the rows are
+                    // tracked, so only the types that differ are written.
+                    foreach (var calendarWeekDay in dc.CalendarWeekDays.Where(d => d.CalendarID == calendar.CalendarID).ToList())
+                    {
+                        var combo = _weekDayTypeCombos[calendarWeekDay.WeekDayID - 1];
+                        if (combo.SelectedIndex != -1)
+                            calendarWeekDay.WeekDayTypeID = (int)combo.SelectedValue;
+                    }
+                    dc.SaveChanges();
+                    return true;
+                }
+            }
+            catch (Exception ex)
+            {
+                var frmErr = new FormError();
+                frmErr.ShowDialog(ex);
+                return false;
+            }
+        }
+        #endregion
+    }
+}
