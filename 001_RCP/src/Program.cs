@@ -17,9 +17,9 @@ namespace RCP
         /// <summary>
         /// Entity connection string of the RCP database named by the DatabasePath option.
         /// </summary>
-        public static string RcpConnString { get; private set; }
+        public static string RcpConnString { get; set; }
 
-        public static FormMain MainForm { get; private set; }
+        public static FormMain MainForm { get; set; }
 
         [STAThread]
         public static void Main()
