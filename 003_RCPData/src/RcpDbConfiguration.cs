@@ -1,3 +1,4 @@
+using System;
 using System.Data.Common;
 using System.Data.Entity;
 using System.Data.Entity.Core.EntityClient;
@@ -24,7 +25,23 @@ namespace RCPData
             SetProviderServices("System.Data.SQLite.EF6", providerServices);
             // Mono answers null when asked for the factory of a connection, so it is given here.
             SetProviderFactoryResolver(new ProviderFactoryResolver());
-            AddInterceptor(new SQLiteTimeInterceptor());
+            AddInterceptor(new SQLiteCommandInterceptor());
+            SQLiteFunction.RegisterFunction(typeof(CharIndex));
+        }
+
+        /// <summary>
+        /// String.Contains becomes CHARINDEX(part, text) &gt; 0 here. SQLite's own CHARINDEX gives 0
+        /// for an empty part, so an empty filter field matched nothing; this one finds the empty
+        /// part at 1 and, as the case-insensitive SQL Server collation did, ignores case.
+        /// </summary>
+        [SQLiteFunction(Name = "CHARINDEX", Arguments = 2, FuncType = FunctionType.Scalar)]
+        private class CharIndex : SQLiteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                if (args[0] is DBNull || args[1] is DBNull) return null;
+                return System.Globalization.CultureInfo.CurrentCulture.CompareInfo.IndexOf((string)args[1], (string)args[0], System.Globalization.CompareOptions.IgnoreCase) + 1;
+            }
         }
 
         private class ProviderFactoryResolver : IDbProviderFactoryResolver

@@ -41,15 +41,17 @@ namespace RCP.Tests
                     var events = context.Events.ToList().Select(e => $"{e.PersonCode.CodeValue} {e.EventTypeID} {e.EventDateTime:HH:mm} {e.WorkCalcDate:yyyy-MM-dd} {e.Source.SourceName}");
                     Assert.Equal(new[] { "A1 1 08:00 2024-05-06 Czytnik", "A1 2 16:00 2024-05-06 Czytnik", "B2 1 09:00 2024-05-06 Czytnik", "C3 1 10:00 2024-05-06 Czytnik" }, events.OrderBy(e => e));
                     var created = context.People.Where(p => p.PersonFirstName == "Nieznane").OrderBy(p => p.PersonLastName).ToList();
-                    Assert.Equal(new[] { "B2", "C3" }, created.Select(p => p.PersonCodes.Single().CodeValue + p.PersonGroup.PersonGroupName.Replace("Nowi", "")));
+                    Assert.Equal(new[] { "B2 B2 Nowi", "C3 C3 Nowi" }, created.Select(p => $"{p.PersonLastName} {p.PersonCodes.Single().CodeValue} {p.PersonGroup.PersonGroupName}"));
                     Assert.All(created, p => Assert.Equal(scheme.WorkTimeSchemeID, p.PersonWorkTimeSchemes.Single().WorkTimeSchemeID));
+                    // The import report lists every record, with the event type of the mapped ones.
+                    Assert.Equal(new[] { "", "Wejście", "Wejście", "Wejście", "Wyjście" }, context.ReportImportViews.ToList().Select(v => v.EventTypeName ?? "").OrderBy(n => n));
                 }
             }
         }
 
         private static RecordImportLog Record(string code, DateTime time, int recordType)
         {
-            return new RecordImportLog { CodeValue = code, RecordDateTime = time, RecordType = recordType, PersonName = "Osoba " + code };
+            return new RecordImportLog { RecordID = time.Hour, CodeValue = code, RecordDateTime = time, RecordType = recordType, PersonName = "Osoba " + code };
         }
 
         [Fact]

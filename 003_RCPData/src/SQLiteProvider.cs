@@ -1,9 +1,12 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Data;
 using System.Data.Common;
 using System.Data.Entity.Core.Common;
 using System.Data.Entity.Core.Common.CommandTrees;
+using System.Data.Entity.Core.Common.CommandTrees.ExpressionBuilder;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Infrastructure.Interception;
 using System.Data.SQLite;
@@ -18,7 +21,7 @@ namespace RCPData
     /// <summary>
     /// The SQLite provider for Entity Framework has no store type for TimeSpan. These classes add
     /// the store type "time": its values are kept as text ("08:00:00", TimeSpan format "c"),
-    /// written from TimeSpan parameters and read back as TimeSpan.
+    /// written as text and read back as TimeSpan. Everything else is left to the SQLite provider.
     /// </summary>
     internal sealed class SQLiteTimeProviderServices : DbProviderServices
     {
@@ -41,7 +44,33 @@ namespace RCPData
 
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
         {
-            return _inner.CreateCommandDefinition(((SQLiteTimeProviderManifest)providerManifest).Inner, commandTree);
+            return _inner.CreateCommandDefinition(((SQLiteTimeProviderManifest)providerManifest).Inner, WithTimeAsText(commandTree));
+        }
+
+        /// <summary>
+        /// The SQLite SQL generator stops at a TimeSpan value, so the values that an insert or an
+        /// update writes are handed to it as their text.
+        /// </summary>
+        private static DbCommandTree WithTimeAsText(DbCommandTree commandTree)
+        {
+            var insert = commandTree as DbInsertCommandTree;
+            if (insert != null)
+                return new DbInsertCommandTree(insert.MetadataWorkspace, insert.DataSpace, insert.Target, WithTimeAsText(insert.SetClauses), insert.Returning);
+            var update = commandTree as DbUpdateCommandTree;
+            if (update != null)
+                return new DbUpdateCommandTree(update.MetadataWorkspace, update.DataSpace, update.Target, update.Predicate, WithTimeAsText(update.SetClauses), update.Returning);
+            return commandTree;
+        }
+
+        private static ReadOnlyCollection<DbModificationClause> WithTimeAsText(IEnumerable<DbModificationClause> setClauses)
+        {
+            return setClauses.Cast<DbSetClause>().Select(clause =>
+            {
+                var constant = clause.Value as DbConstantExpression;
+                return constant?.Value is TimeSpan
+                    ? DbExpressionBuilder.SetClause(clause.Property, DbExpression.FromString(((TimeSpan)constant.Value).ToString("c", CultureInfo.InvariantCulture)))
+                    : clause;
+            }).Cast<DbModificationClause>().ToList().AsReadOnly();
         }
 
         protected override void SetDbParameterValue(DbParameter parameter, TypeUsage parameterType, object value)
@@ -108,40 +137,26 @@ namespace RCPData
     }
 
     /// <summary>
-    /// Writes TimeSpan parameters as text and hands every SQLite reader on through
-    /// SQLiteTimeDataReader.
+    /// Hands every SQLite reader on through SQLiteTimeDataReader. A command that failed is disposed at once: Entity Framework leaves it
+    /// to the garbage collector, and until then its statement keeps the database file locked.
     /// </summary>
-    internal sealed class SQLiteTimeInterceptor : DbCommandInterceptor
+    internal sealed class SQLiteCommandInterceptor : DbCommandInterceptor
     {
-        public override void NonQueryExecuting(DbCommand command, DbCommandInterceptionContext<int> interceptionContext)
+        public override void NonQueryExecuted(DbCommand command, DbCommandInterceptionContext<int> interceptionContext)
         {
-            BindTimeParameters(command);
+            if (interceptionContext.Exception != null) command.Dispose();
         }
 
-        public override void ScalarExecuting(DbCommand command, DbCommandInterceptionContext<object> interceptionContext)
+        public override void ScalarExecuted(DbCommand command, DbCommandInterceptionContext<object> interceptionContext)
         {
-            BindTimeParameters(command);
-        }
-
-        public override void ReaderExecuting(DbCommand command, DbCommandInterceptionContext<DbDataReader> interceptionContext)
-        {
-            BindTimeParameters(command);
+            if (interceptionContext.Exception != null) command.Dispose();
         }
 
         public override void ReaderExecuted(DbCommand command, DbCommandInterceptionContext<DbDataReader> interceptionContext)
         {
+            if (interceptionContext.Exception != null) command.Dispose();
             if (interceptionContext.Result is SQLiteDataReader)
                 interceptionContext.Result = new SQLiteTimeDataReader(interceptionContext.Result);
-        }
-
-        private static void BindTimeParameters(DbCommand command)
-        {
-            foreach (DbParameter parameter in command.Parameters)
-            {
-                if (!(parameter.Value is TimeSpan)) continue;
-                parameter.DbType = DbType.String;
-                parameter.Value = ((TimeSpan)parameter.Value).ToString("c", CultureInfo.InvariantCulture);
-            }
         }
     }
 
