@@ -1239,8 +1239,8 @@ namespace RCP.View
             {
                 switch (((OLVColumn)olvPerson.Columns[e.Column]).AspectName)
                 {
-                    case "Person.PersonLastName": _currPersonList = _currPersonList.OrderBy(x => x.PersonLastName); break;
-                    case "Person.PersonFirstName": _currPersonList = _currPersonList.OrderBy(x => x.PersonFirstName); break;
+                    case "PersonLastName": _currPersonList = _currPersonList.OrderBy(x => x.PersonLastName); break;
+                    case "PersonFirstName": _currPersonList = _currPersonList.OrderBy(x => x.PersonFirstName); break;
                     case "PersonGroup.PersonGroupName": _currPersonList = _currPersonList.OrderBy(x => x.PersonGroup.PersonGroupName); break;
                 }
             }
@@ -1248,8 +1248,8 @@ namespace RCP.View
             {
                 switch (((OLVColumn)olvPerson.Columns[e.Column]).AspectName)
                 {
-                    case "Person.PersonLastName": _currPersonList = _currPersonList.OrderByDescending(x => x.PersonLastName); break;
-                    case "Person.PersonFirstName": _currPersonList = _currPersonList.OrderByDescending(x => x.PersonFirstName); break;
+                    case "PersonLastName": _currPersonList = _currPersonList.OrderByDescending(x => x.PersonLastName); break;
+                    case "PersonFirstName": _currPersonList = _currPersonList.OrderByDescending(x => x.PersonFirstName); break;
                     case "PersonGroup.PersonGroupName": _currPersonList = _currPersonList.OrderByDescending(x => x.PersonGroup.PersonGroupName); break;
                 }
             }
