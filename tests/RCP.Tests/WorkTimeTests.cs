@@ -1,0 +1,471 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using BrightIdeasSoftware;
+using ClosedXML.Excel;
+using Microsoft.Reporting.WinForms;
+using RCP.Filter;
+using RCP.View;
+using RCPCalc;
+using RCPData.Model;
+using RCPUtil;
+using Xunit;
+using PersonHoliday = RCPData.Model.PersonHoliday;
+
+namespace RCP.Tests
+{
+    /// <summary>
+    /// The work-time view of the main window (UcWorkTime) as a user runs it, on people, a scheme,
+    /// a calendar and events entered in a new database.
+    /// </summary>
+    public class WorkTimeTests
+    {
+        /// <summary>
+        /// The first Monday of the month before this one: the view's month steps back to it with ◄.
+        /// </summary>
+        private static readonly DateTime Monday = FirstMonday(DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-1));
+
+        private static DateTime FirstMonday(DateTime date)
+        {
+            while (date.DayOfWeek != DayOfWeek.Monday) date = date.AddDays(1);
+            return date;
+        }
+
+        /// <summary>
+        /// Scheme "Biuro" (08:00-16:00, limit 480, overtime, first and last event) with its reader and
+        /// a Monday-Friday calendar, and a work activity of 30 an hour, 45 an hour overtime. Nowak Jan works
+        /// Monday 07:55-16:40 and Tuesday 08:10-15:50; Kowal Ewa Monday 08:00-12:00.
+        /// </summary>
+        private static Person[] AddData(DataTestDatabase db)
+        {
+            var source = new Source { SourceName = "Czytnik", SourceTypeID = 6, IsActive = true };
+            var scheme = DataTestDatabase.NewScheme("Biuro");
+            for (var weekDay = 1; weekDay <= 7; weekDay++)
+                scheme.Calendar.CalendarWeekDays.Add(new CalendarWeekDay { WeekDayID = weekDay, WeekDayTypeID = weekDay <= 5 ? 1 : weekDay - 4 });
+            scheme.WorkTimeSchemeSources.Add(new WorkTimeSchemeSource { Source = source });
+            scheme.WorkTimeSchemeDayTypes.Add(new WorkTimeSchemeDayType
+            {
+                DayTypeID = 1,
+                Activity = new Activity { ActivityTypeID = 1, ActivityName = "Praca", UnitTypeID = 1, UnitAmount = 1, UnitPrice = 30, SecondaryUnitTypeID = 1, SecondaryUnitAmount = 1, SecondaryUnitPrice = 45 }
+            });
+            var group = new PersonGroup { PersonGroupName = "Biuro" };
+            return db.Add(Worker("Nowak Jan", "A1", group, scheme, source, "07:55", "16:40", "1.08:10", "1.15:50"),
+                Worker("Kowal Ewa", "B2", group, scheme, source, "08:00", "12:00"));
+        }
+
+        /// <summary>
+        /// A person with a code and the scheme, and an entry and an exit for each pair of times
+        /// ("d.hh:mm" is d days after Monday).
+        /// </summary>
+        private static Person Worker(string name, string code, PersonGroup group, WorkTimeScheme scheme, Source source, params string[] times)
+        {
+            var personCode = new PersonCode { CodeValue = code };
+            for (var i = 0; i < times.Length; i++)
+            {
+                var at = Monday + TimeSpan.Parse(times[i]);
+                personCode.Events.Add(new Event { EventDateTime = at, WorkCalcDate = at.Date, EventTypeID = i % 2 + 1, Source = source });
+            }
+            return new Person { PersonLastName = name.Split(' ')[0], PersonFirstName = name.Split(' ')[1], PersonGroup = group, PersonCodes = { personCode }, PersonWorkTimeSchemes = { new PersonWorkTimeScheme { WorkTimeScheme = scheme } } };
+        }
+
+        /// <summary>
+        /// Shows the main window on its work-time view, as the "Czas pracy" button does.
+        /// </summary>
+        private static UcViewWorkTime ShowWorkTime()
+        {
+            Program.MainForm.Show();
+            Program.MainForm.ShowView(Ui.Get<ToolStripButton>(Program.MainForm, "btWorkTime"));
+            return Program.MainForm.UcWorkTime;
+        }
+
+        private static List<WorkTimeCalcSummary> Results(UcViewWorkTime view)
+        {
+            return Ui.Get<ObjectListView>(view, "olvWorkTimeCalc").Objects.Cast<WorkTimeCalcSummary>().ToList();
+        }
+
+        private static T Find<T>(Control parent) where T : Control
+        {
+            return parent as T ?? parent.Controls.Cast<Control>().Select(Find<T>).FirstOrDefault(c => c != null);
+        }
+
+        /// <summary>
+        /// Types the path into a save dialog and presses its accept button.
+        /// </summary>
+        private static void SaveAs(Form dialog, string path)
+        {
+            dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ((Button)dialog.AcceptButton).PerformClick();
+        }
+
+        /// <summary>
+        /// While alive, does in each modal window the code shows, in turn, what a user does there: a
+        /// step names the window it expects and ends by closing it. A window no step expects, or whose
+        /// step fails, is closed with Cancel and named in Unexpected. The wait window closes itself.
+        /// </summary>
+        private sealed class User : IDisposable
+        {
+            private readonly Timer _timer = new Timer { Interval = 50 };
+            private readonly Queue<Func<Form, bool>> _steps = new Queue<Func<Form, bool>>();
+            private readonly HashSet<Form> _done = new HashSet<Form>();
+
+            public User()
+            {
+                _timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !(f is FormWait) && !_done.Contains(f));
+                    if (form == null) return;
+                    _done.Add(form);
+                    try
+                    {
+                        if (_steps.Count > 0 && _steps.Dequeue()(form)) return;
+                        Unexpected.Add(form.GetType().Name + ": " + form.Text);
+                    }
+                    catch (Exception ex)
+                    {
+                        Unexpected.Add(form.GetType().Name + ": " + ex.Message);
+                    }
+                    form.DialogResult = DialogResult.Cancel;
+                };
+                _timer.Start();
+            }
+
+            public List<string> Unexpected { get; } = new List<string>();
+
+            public User Then<T>(Action<T> step) where T : Form
+            {
+                _steps.Enqueue(form =>
+                {
+                    if (!(form is T)) return false;
+                    step((T)form);
+                    return true;
+                });
+                return this;
+            }
+
+            public void Dispose()
+            {
+                _timer.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CalcForPreviousMonthGivesEachPersonsDays()
+        {
+            using (var context = new ProgramTestContext())
+            using (var dialogs = new DialogAnswerer())
+            {
+                AddData(context.Database);
+                var view = ShowWorkTime();
+                Ui.Run(view, "btPeriodPrev_Click");
+                Ui.Run(view, "btCalc_Click");
+
+                var rows = Results(view);
+                var days = DateTime.DaysInMonth(Monday.Year, Monday.Month);
+                Assert.Equal(new[] { days, days }, rows.GroupBy(r => r.Person.PersonName).Select(g => g.Count()));
+                // 07:55-16:40 is 525 minutes: 480 basic at 0.50 a minute, 45 overtime at 0.75.
+                var monday = rows.Single(r => r.Person.PersonName == "Nowak Jan" && r.CalcDate.Date == Monday);
+                Assert.Equal(new object[] { 480, 45, 0, 240m, 33.75m }, new object[] { monday.BasicTimeMinutes, monday.OvertimeMinutes, monday.DelayMinutes, monday.BasicSalary, monday.OvertimeSalary });
+                Assert.All(dialogs.Messages, m => Assert.StartsWith("Przetwarzanie", m));
+            }
+        }
+
+        [Fact]
+        public void CalcWithoutSchemeOrDataShowsTheProgramsMessage()
+        {
+            using (var context = new ProgramTestContext())
+            using (var dialogs = new DialogAnswerer())
+            {
+                var view = ShowWorkTime();
+                Ui.Run(view, "btCalc_Click");
+                context.Database.Add(DataTestDatabase.NewScheme("Pusty"));
+                view = ShowWorkTime();
+                Ui.Run(view, "btCalc_Click");
+
+                Assert.Equal(new[] { "Nie wybrano schematu", "Brak danych do obliczenia czasu pracy.\r\nSprawdź ustawienia filtru, schematu oraz okresu." },
+                    dialogs.Messages.Where(m => !m.StartsWith("Przetwarzanie")));
+            }
+        }
+
+        [Fact]
+        public void OpenedForAPersonFromPeopleCalculatesOnlyThatPerson()
+        {
+            using (var context = new ProgramTestContext())
+            {
+                // Both work 08:00-09:00 today, in the month the view opens on.
+                foreach (var code in AddData(context.Database).Select(p => p.PersonCodes.Single()))
+                    context.Database.Add(new[] { 8, 9 }.Select((hour, i) => new Event { PersonCodeID = code.PersonCodeID, EventDateTime = DateTime.Today.AddHours(hour), WorkCalcDate = DateTime.Today, EventTypeID = i + 1, SourceID = code.Events.First().SourceID }).ToArray());
+                Program.MainForm.Show();
+                var people = Find<UcViewPeople>(Program.MainForm);
+                var list = Ui.Get<ObjectListView>(people, "olvPerson");
+                list.SelectedIndex = list.Objects.Cast<Person>().ToList().FindIndex(p => p.PersonLastName == "Kowal");
+                var shown = new List<WorkTimeCalcSummary>();
+                using (var user = new User().Then<FormView>(f =>
+                    {
+                        shown.AddRange(Results(Find<UcViewWorkTime>(f)));
+                        f.Close();
+                    }))
+                {
+                    Ui.Run(people, "btPersonWorkTime_Click");
+                    Assert.Empty(user.Unexpected);
+                }
+
+                Assert.Equal(DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month), shown.Count);
+                Assert.Equal(new[] { "Kowal Ewa" }, shown.Select(r => r.Person.PersonName).Distinct());
+                Assert.Equal(60, shown.Sum(r => r.BasicTimeMinutes + r.OvertimeMinutes));
+            }
+        }
+
+        [Fact]
+        public void FilterLimitsCalcToCheckedPeopleAndIsKeptAsRecent()
+        {
+            using (var context = new ProgramTestContext())
+            using (var recent = new KeptFile(Resources.Res.RecentFilterWorkTimeFile))
+            {
+                AddData(context.Database);
+                var view = ShowWorkTime();
+                Ui.Run(view, "btPeriodPrev_Click");
+                var filterName = "Kowal " + Guid.NewGuid();
+                using (var user = new User()
+                    .Then<FormFilterWorkTime>(f =>
+                    {
+                        var people = Ui.Get<CheckedListBox>(f, "clbPeople");
+                        people.SetItemChecked(people.Items.Cast<Person>().ToList().FindIndex(p => p.PersonLastName == "Kowal"), true);
+                        Ui.Get<TextBox>(f, "tbFilterName").Text = filterName;
+                        Ui.Get<Button>(f, "btFilter").PerformClick();
+                    })
+                    .Then<FormFilterWorkTime>(f =>
+                    {
+                        Ui.Get<ComboBox>(f, "cmbRecentFilters").SelectedItem = filterName;
+                        Ui.Get<Button>(f, "btFilter").PerformClick();
+                    }))
+                {
+                    Ui.Run(view, "btWorkTimeFilter_Click");
+                    Assert.Equal(new[] { "Kowal Ewa" }, Results(view).Select(r => r.Person.PersonName).Distinct());
+                    // The checked filter button clears the filter; the next click opens the dialog again.
+                    Ui.Run(view, "btWorkTimeFilter_Click");
+                    Assert.Empty(Results(view));
+                    Ui.Run(view, "btWorkTimeFilter_Click");
+                    Assert.Equal(new[] { "Kowal Ewa" }, Results(view).Select(r => r.Person.PersonName).Distinct());
+                    Assert.Empty(user.Unexpected);
+                }
+            }
+        }
+
+        [Fact]
+        public void SummaryCalcAddsEachSchemeAndPeriodPair()
+        {
+            using (var context = new ProgramTestContext())
+            using (var recent = new KeptFile(Resources.Res.RecentFilterWorkTimeMultiFile))
+            {
+                AddData(context.Database);
+                Program.MainForm.AppOptions.FindOption(Util.AppOption.WorkTimeCalcMulti).Value = "true";
+                var view = ShowWorkTime();
+                var setName = "Biuro " + Guid.NewGuid();
+                using (var user = new User().Then<FormFilterWorkTimeMulti>(f =>
+                    {
+                        // Monday alone, then Monday and Tuesday: Monday is counted once per pair.
+                        foreach (var days in new[] { 0, 1 })
+                        {
+                            Ui.Get<DateTimePicker>(f, "dtpFrom").Value = Monday;
+                            Ui.Get<DateTimePicker>(f, "dtpTo").Value = Monday.AddDays(days);
+                            Ui.Get<Button>(f, "btAdd").PerformClick();
+                        }
+                        Ui.Get<TextBox>(f, "tbFilterName").Text = setName;
+                        Ui.Get<Button>(f, "btFilter").PerformClick();
+                    }))
+                {
+                    Ui.Run(view, "btCalcMulti_Click");
+                    Assert.Empty(user.Unexpected);
+                }
+
+                var nowak = Results(view).Where(r => r.Person.PersonName == "Nowak Jan").ToList();
+                Assert.Equal(new[] { Monday, Monday, Monday.AddDays(1) }, nowak.Select(r => r.CalcDate.Date).OrderBy(d => d));
+                Assert.Equal(480 + 480 + 460, nowak.Sum(r => r.BasicTimeMinutes));
+                using (var form = new FormFilterWorkTimeMulti())
+                {
+                    Ui.Get<ComboBox>(form, "cmbRecentFilters").SelectedItem = setName;
+                    Assert.Equal(2, form.WorkTimeFilterMultiList.Count);
+                }
+            }
+        }
+
+        [Fact]
+        public void SelectedDayShowsItsPairsAndGroupedReportSumsEachPerson()
+        {
+            using (var context = new ProgramTestContext())
+            using (var dialogs = new DialogAnswerer())
+            {
+                AddData(context.Database);
+                Program.MainForm.AppOptions.FindOption(Util.AppOption.GroupedReport).Value = "true";
+                var view = ShowWorkTime();
+                Ui.Run(view, "btPeriodPrev_Click");
+                Ui.Run(view, "btCalc_Click");
+
+                var list = Ui.Get<ObjectListView>(view, "olvWorkTimeCalc");
+                list.SelectedIndex = Results(view).FindIndex(r => r.Person.PersonName == "Nowak Jan" && r.CalcDate.Date == Monday.AddDays(1));
+                Ui.Run(view, "olvWorkTimeCalc_SelectedIndexChanged");
+                var pair = Ui.Get<ObjectListView>(view, "olvWorkTimeCalcDetail").Objects.Cast<WorkTimeCalcDetail>().Single();
+                Assert.Equal(new[] { 460, 10, 10 }, new[] { pair.TotalTimeMinutes, pair.DelayMinutes, pair.EarlyLeaveMinutes });
+
+                // A day short of 480 minutes adds the shortfall to its delay: Kowal 240, Nowak's Tuesday 20 + 10.
+                var report = Ui.Get<ObjectListView>(view, "olvGroupedReport").Objects.Cast<WorkTimeDetailReport>().ToList();
+                var totals = report.Where(r => r.ShiftName == "Podsumowanie").Select(r => $"{r.WorkTimeMinutes} {r.DelayMinutes} {r.OvertimeMinutes} {r.OvertimeWeekendMinutes}");
+                Assert.Equal(new[] { "240 240 0 0", "940 30 45 0" }, totals);
+            }
+        }
+
+        [Fact]
+        public void DoubleClickOnADayOpensItsEvents()
+        {
+            using (var context = new ProgramTestContext())
+            {
+                AddData(context.Database);
+                var view = ShowWorkTime();
+                using (new DialogAnswerer())
+                {
+                    Ui.Run(view, "btPeriodPrev_Click");
+                    Ui.Run(view, "btCalc_Click");
+                }
+                var list = Ui.Get<ObjectListView>(view, "olvWorkTimeCalc");
+                list.SelectedIndex = Results(view).FindIndex(r => r.Person.PersonName == "Kowal Ewa" && r.CalcDate.Date == Monday);
+                var shown = new List<Event>();
+                using (var user = new User().Then<FormView>(f =>
+                    {
+                        shown.AddRange(Ui.Get<ObjectListView>(Find<UcViewEvents>(f), "olvEvent").Objects.Cast<Event>());
+                        f.Close();
+                    }))
+                {
+                    Ui.Run(view, "olvWorkTimeCalc_DoubleClick");
+                    Assert.Empty(user.Unexpected);
+                }
+
+                Assert.Equal(new[] { "B2 08:00", "B2 12:00" }, shown.Select(e => $"{e.PersonCode.CodeValue} {e.EventDateTime:HH:mm}").OrderBy(t => t));
+            }
+        }
+
+        [Fact]
+        public void ReportsMenuShowsEachReportsFieldsAndExportsThem()
+        {
+            using (var context = new ProgramTestContext())
+            {
+                var kowal = AddData(context.Database)[1].PersonID;
+                context.Database.Add(new PersonHoliday { PersonID = kowal, HolidayStart = Monday.AddDays(7), HolidayEnd = Monday.AddDays(8), PersonHolidayTypeID = 6 });
+                var view = ShowWorkTime();
+                using (new DialogAnswerer())
+                {
+                    Ui.Run(view, "btPeriodPrev_Click");
+                    Ui.Run(view, "btCalc_Click");
+                }
+
+                var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+                var shown = new List<string>();
+                var user = new User().Then<FormView>(f => f.BeginInvoke(new Action(() =>
+                    {
+                        // The viewer's export asks where to save, then writes the rendered report there.
+                        Find<ToolStrip>(Find<ReportViewer>(f)).Items.OfType<ToolStripDropDownButton>().Single().DropDownItems[0].PerformClick();
+                        f.Close();
+                    })))
+                    .Then<Form>(d => SaveAs(d, file));
+                var declared = new List<string>();
+                Action<FormView> show = f =>
+                {
+                    // The shown columns, and the fields that the .rdlc the viewer opens, as it ships in
+                    // Reports beside RCP.exe, declares for the data set of the data source's name.
+                    var report = Find<ReportViewer>(f).LocalReport;
+                    var table = Find<ListView>(Find<ReportViewer>(f));
+                    var name = report.ReportPath.Split('\\').Last() + " " + report.DataSources.Single().Name + ": ";
+                    shown.Add(name + string.Join(",", table.Columns.Cast<ColumnHeader>().Select(c => c.Text)) + " " + table.Items.Count);
+                    var rdlc = Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "Reports", report.ReportPath.Split('\\').Last());
+                    var dataSet = XDocument.Load(rdlc).Descendants().Single(x => x.Name.LocalName == "DataSet" && (string)x.Attribute("Name") == report.DataSources.Single().Name);
+                    declared.Add(name + string.Join(",", dataSet.Descendants().Where(x => x.Name.LocalName == "Field").Select(x => (string)x.Attribute("Name"))) + " " + table.Items.Count);
+                    f.Close();
+                };
+                using (user.Then(show).Then(show).Then(show).Then(show).Then(show))
+                {
+                    foreach (var item in new[] { "miReportWorkTime", "miReportWorkTime", "miReportWorkTimeSummary", "miReportWorkTimeSalary", "miReportWorkTimeSalarySummary", "miReportAbsence" })
+                        Ui.Get<ToolStripMenuItem>(view, item).PerformClick();
+                    Assert.Empty(user.Unexpected);
+                }
+
+                var rows = Results(view).Count;
+                Assert.Equal(new[]
+                {
+                    $"WorkTimeReport.rdlc dsWorkTimeReport: PersonName,CalcDate,CalcDayDescription,BasicTimeMinutes,OvertimeMinutes {rows}",
+                    "WorkTimeSummaryReport.rdlc dsWorkTimeSummaryReport: PersonName,BasicTimeMinutes,OvertimeMinutes,CalcDaysCount 2",
+                    $"WorkTimeSalaryReport.rdlc dsWorkTimeReport: PersonName,CalcDate,CalcDayDescription,BasicTimeMinutes,OvertimeMinutes,BasicSalary,OvertimeSalary {rows}",
+                    "WorkTimeSalarySummaryReport.rdlc dsWorkTimeSummaryReport: PersonName,BasicTimeMinutes,OvertimeMinutes,BasicSalary,OvertimeSalary,CalcDaysCount 2",
+                    "PersonHolidayReport.rdlc dsPersonHolidayReport: PersonName,HolidayStart,HolidayEnd,DayTypeName 1"
+                }, shown);
+                Assert.Equal(shown, declared);
+                var export = File.ReadAllLines(file);
+                File.Delete(file);
+                Assert.Equal(rows + 1, export.Length);
+                Assert.StartsWith("PersonName,CalcDate", export[0]);
+            }
+        }
+
+        [Fact]
+        public void ExportWritesResultsToCsvAndGroupedReportToExcel()
+        {
+            using (var context = new ProgramTestContext())
+            {
+                AddData(context.Database);
+                Program.MainForm.AppOptions.FindOption(Util.AppOption.GroupedReport).Value = "true";
+                var view = ShowWorkTime();
+                using (new DialogAnswerer())
+                {
+                    Ui.Run(view, "btPeriodPrev_Click");
+                    Ui.Run(view, "btCalc_Click");
+                }
+
+                var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+                using (var user = new User().Then<Form>(d => SaveAs(d, file + ".csv")).Then<Form>(d => SaveAs(d, file + ".xls")))
+                {
+                    Ui.Run(view, "miExportToCsv_Click");
+                    Ui.Get<TabControl>(view, "tcWorkTime").SelectedTab = Ui.Get<TabPage>(view, "tpGroupedReport");
+                    Ui.Run(view, "miExportToExcel_Click");
+                    Assert.Empty(user.Unexpected);
+                }
+
+                var csv = File.ReadAllLines(file + ".csv");
+                Assert.Equal(Results(view).Count + 1, csv.Length);
+                Assert.Contains(csv, l => l.Contains("Nowak Jan") && l.Contains("08:00") && l.Contains("00:45"));
+                // The Excel stand-in writes an .xlsx whatever the name says, as Excel's default format does.
+                using (var stream = File.OpenRead(file + ".xls"))
+                using (var book = new XLWorkbook(stream))
+                {
+                    var cells = book.Worksheet(1).RangeUsed().Rows().Select(r => string.Join(";", r.Cells().Select(c => c.GetString()))).ToList();
+                    Assert.Equal(Ui.Get<ObjectListView>(view, "olvGroupedReport").Items.Count + 1, cells.Count);
+                    Assert.Contains(";;;Podsumowanie;;;15:40;00:30;00:45;00:00", cells);
+                }
+                File.Delete(file + ".csv");
+                File.Delete(file + ".xls");
+            }
+        }
+
+        /// <summary>
+        /// Puts the file back as it was, or removes it, on Dispose: the filter dialogs keep their
+        /// recent filters in the program's own folder.
+        /// </summary>
+        private sealed class KeptFile : IDisposable
+        {
+            private readonly string _path;
+            private readonly byte[] _content;
+
+            public KeptFile(string path)
+            {
+                _path = path;
+                _content = File.Exists(path) ? File.ReadAllBytes(path) : null;
+            }
+
+            public void Dispose()
+            {
+                if (_content == null) File.Delete(_path);
+                else File.WriteAllBytes(_path, _content);
+            }
+        }
+    }
+}
