@@ -364,11 +364,11 @@ namespace RCP.View
                 var recordTypeId = ((SourceRecordType)olvSourceRecordType.SelectedObject).SourceRecordTypeID;
                 // Only rows that already exist in the database are queued for deletion by id.
                 _removedRecordTypeIds.Add(recordTypeId);
-                // usunięcie z listy
-                olvSourceRecordType.RemoveObject(olvSourceRecordType.SelectedObject);
-                // usunięcie z _sourceRecordTypes
-                _sourceRecordTypes.Remove(_sourceRecordTypes.FirstOrDefault(x=>x.SourceRecordTypeID == recordTypeId));
             }
+            // usunięcie z _sourceRecordTypes
+            _sourceRecordTypes.Remove((SourceRecordType)olvSourceRecordType.SelectedObject);
+            // usunięcie z listy
+            olvSourceRecordType.RemoveObject(olvSourceRecordType.SelectedObject);
         }
 
         private void cmbSourceType_SelectedIndexChanged(object sender, EventArgs e)

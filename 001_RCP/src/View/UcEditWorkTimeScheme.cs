@@ -299,6 +299,7 @@ namespace RCP.View
       var newSource = new WorkTimeSchemeSource
       {
         WorkTimeSchemeID = _schemeId,
+        SourceID = (int)cmbSchemeSource.SelectedValue,
         Source = (Source)cmbSchemeSource.SelectedItem,
       };
       olvSchemeSource.AddObject(newSource);
@@ -344,6 +345,7 @@ namespace RCP.View
       WorkTimeSchemeDayType newDayType = new WorkTimeSchemeDayType
       {
         WorkTimeSchemeID = _schemeId,
+        DayTypeID = (int)cmbSchemeDayType.SelectedValue,
         DayType = (DayType)cmbSchemeDayType.SelectedItem,
         Activity = (Activity)cmbSchemeActivity.SelectedItem,
         UseWorkTimeBasicLimit = cbUseWorkTimeBasicLimit.Checked

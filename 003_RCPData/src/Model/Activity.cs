@@ -25,8 +25,8 @@ namespace RCPData.Model
         public virtual ICollection<WorkTimeSchemeDayType> WorkTimeSchemeDayTypes { get; set; }
 
         /// <summary>
-        /// The primary price is paired with UnitType1 and the secondary price with UnitType;
-        /// swapping these navigation properties changes both rate strings. An amount of 1 is
+        /// The primary price is paired with UnitType (UnitTypeID) and the secondary price with
+        /// UnitType1 (SecondaryUnitTypeID), as the calculator pairs them. An amount of 1 is
         /// omitted, so a price of 12 for one "h" becomes "12,00 zł/h" in the current currency
         /// format.
         /// </summary>
@@ -34,7 +34,7 @@ namespace RCPData.Model
         {
             get
             {
-                return (UnitType1 != null) ? string.Format("{0:c}/{1}{2}", UnitPrice, UnitAmount == 1 ? "" : UnitAmount.ToString(), UnitType1.UnitTypeShortName) : "";
+                return (UnitType != null) ? string.Format("{0:c}/{1}{2}", UnitPrice, UnitAmount == 1 ? "" : UnitAmount.ToString(), UnitType.UnitTypeShortName) : "";
             }
         }
 
@@ -42,9 +42,8 @@ namespace RCPData.Model
         {
             get
             {
-                // When the secondary columns are null, the price and amount format as empty,
-                // producing something like "/h".
-                return (UnitType != null) ? string.Format("{0:c}/{1}{2}", SecondaryUnitPrice, SecondaryUnitAmount == 1 ? "" : SecondaryUnitAmount.ToString(), UnitType.UnitTypeShortName) : "";
+                // Without a secondary unit type the secondary rate is empty.
+                return (UnitType1 != null) ? string.Format("{0:c}/{1}{2}", SecondaryUnitPrice, SecondaryUnitAmount == 1 ? "" : SecondaryUnitAmount.ToString(), UnitType1.UnitTypeShortName) : "";
             }
         }
 
