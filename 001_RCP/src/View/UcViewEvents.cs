@@ -427,7 +427,7 @@ namespace RCP.View
         {
             try
             {
-                // The export dialog starts in the directory set in the ImportDirectory option.
+                // The export dialog starts in the directory set in the ExportFilePath option.
                 var dir = Program.MainForm.AppOptions.FindOption(Util.AppOption.ExportFilePath).Value;
                 // File name gets a minute stamp, e.g. MyTime_zdarzenia_20240310_1425.csv.
                 var fName = $@"MyTime_zdarzenia_{DateTime.Now.ToString("yyyyMMdd_HHmm")}.csv";

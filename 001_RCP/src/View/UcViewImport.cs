@@ -279,8 +279,8 @@ namespace RCP.View
                         }
 
                         // This runs after the commit and uses the committed import id to turn
-                        // records into work events. The break-time and ignore-time options are
-                        // passed through from the application settings.
+                        // records into work events. The default group and first-name options, for
+                        // people made from unknown codes, are passed through from the settings.
                         context.uspRecordsToEvents(_importLogId, null,
                                                    Program.MainForm.AppOptions.FindOption(Util.AppOption.DefaultGroupName).Value,
                                                    Program.MainForm.AppOptions.FindOption(Util.AppOption.DefaultPersonFirstName).Value);

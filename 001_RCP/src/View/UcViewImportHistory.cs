@@ -326,7 +326,7 @@ namespace RCP.View
                 using (RcpEntities dc = new RcpEntities(Program.RcpConnString))
                 {
                     // The stored procedure receives the import ids plus two application option
-                    // values that control how records are assigned to person days.
+                    // values: the default group and first name of people made from unknown codes.
                     dc.uspRecordsToEvents(importLogId, sourceImportLogId, Program.MainForm.AppOptions.FindOption(Util.AppOption.DefaultGroupName).Value,
                         Program.MainForm.AppOptions.FindOption(Util.AppOption.DefaultPersonFirstName).Value);
                 }

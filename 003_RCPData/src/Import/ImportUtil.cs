@@ -10,8 +10,8 @@ namespace RCPData.Import
     {
         /// <summary>
         /// Picks the loader by source type id (3 terminal, 2 Access, 1 Firebird, 6 SQLite) and
-        /// loads events strictly between the two dates. Any other type id returns null, not an
-        /// empty list.
+        /// loads events strictly between the two dates. Any other type id has no loader and throws
+        /// InvalidSourceTypeException.
         /// </summary>
         public static IEnumerable<Model.RecordImportLog> GetEventsFromSource(Model.Source source, DateTime dateFrom, DateTime dateTo)
         {
@@ -51,7 +51,7 @@ namespace RCPData.Import
                         return recordList;
                     }
             }
-            return null;
+            throw new InvalidSourceTypeException(DataExceptionMsg.InvalidSourceType);
         }
 
         /// <summary>
