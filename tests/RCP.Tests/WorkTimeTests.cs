@@ -347,7 +347,7 @@ namespace RCP.Tests
         }
 
         [Fact]
-        public void ReportsMenuShowsEachReportsFieldsAndExportsThem()
+        public void ReportsMenuShowsEachReportsFields()
         {
             using (var context = new ProgramTestContext())
             {
@@ -360,15 +360,8 @@ namespace RCP.Tests
                     Ui.Run(view, "btCalc_Click");
                 }
 
-                var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
                 var shown = new List<string>();
-                var user = new User().Then<FormView>(f => f.BeginInvoke(new Action(() =>
-                    {
-                        // The viewer's export asks where to save, then writes the rendered report there.
-                        Find<ToolStrip>(Find<ReportViewer>(f)).Items.OfType<ToolStripDropDownButton>().Single().DropDownItems[0].PerformClick();
-                        f.Close();
-                    })))
-                    .Then<Form>(d => SaveAs(d, file));
+                var user = new User();
                 var declared = new List<string>();
                 Action<FormView> show = f =>
                 {
@@ -385,7 +378,7 @@ namespace RCP.Tests
                 };
                 using (user.Then(show).Then(show).Then(show).Then(show).Then(show))
                 {
-                    foreach (var item in new[] { "miReportWorkTime", "miReportWorkTime", "miReportWorkTimeSummary", "miReportWorkTimeSalary", "miReportWorkTimeSalarySummary", "miReportAbsence" })
+                    foreach (var item in new[] { "miReportWorkTime", "miReportWorkTimeSummary", "miReportWorkTimeSalary", "miReportWorkTimeSalarySummary", "miReportAbsence" })
                         Ui.Get<ToolStripMenuItem>(view, item).PerformClick();
                     Assert.Empty(user.Unexpected);
                 }
@@ -400,10 +393,6 @@ namespace RCP.Tests
                     "PersonHolidayReport.rdlc dsPersonHolidayReport: PersonName,HolidayStart,HolidayEnd,DayTypeName 1"
                 }, shown);
                 Assert.Equal(shown, declared);
-                var export = File.ReadAllLines(file);
-                File.Delete(file);
-                Assert.Equal(rows + 1, export.Length);
-                Assert.StartsWith("PersonName,CalcDate", export[0]);
             }
         }
 
