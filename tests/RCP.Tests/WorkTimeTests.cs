@@ -92,12 +92,13 @@ namespace RCP.Tests
         }
 
         /// <summary>
-        /// Types the path into a save dialog and presses its accept button.
+        /// Presses the accept button of a save dialog, keeping the name and folder it proposes.
         /// </summary>
-        private static void SaveAs(Form dialog, string path)
+        private static void Accept(Form dialog)
         {
-            dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            ((Button)dialog.AcceptButton).PerformClick();
+            // Clicked from the message loop, not from the timer's tick, so that a window the click
+            // opens is answered too.
+            dialog.BeginInvoke(new Action(((Button)dialog.AcceptButton).PerformClick));
         }
 
         /// <summary>
@@ -110,17 +111,32 @@ namespace RCP.Tests
             private readonly Timer _timer = new Timer { Interval = 50 };
             private readonly Queue<Func<Form, bool>> _steps = new Queue<Func<Form, bool>>();
             private readonly HashSet<Form> _done = new HashSet<Form>();
+            private Form _lastForm;
+            private Func<Form, bool> _lastStep;
+            private int _lastTicks;
 
             public User()
             {
                 _timer.Tick += (s, e) =>
                 {
-                    var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !(f is FormWait) && !_done.Contains(f));
+                    var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !(f is FormWait));
                     if (form == null) return;
+                    // A file dialog may not take its first click under Mono: a step whose window is
+                    // still open a second later is done again.
+                    if (_done.Contains(form))
+                    {
+                        if (form != _lastForm || ++_lastTicks % 20 != 0) return;
+                        try { _lastStep?.Invoke(form); } catch (Exception ex) { Unexpected.Add(form.GetType().Name + ": " + ex.Message); }
+                        return;
+                    }
                     _done.Add(form);
                     try
                     {
-                        if (_steps.Count > 0 && _steps.Dequeue()(form)) return;
+                        _lastForm = form;
+                        _lastTicks = 0;
+                        _lastStep = _steps.Count > 0 ? _steps.Dequeue() : null;
+                        if (_lastStep != null && _lastStep(form)) return;
+                        _lastStep = null;
                         Unexpected.Add(form.GetType().Name + ": " + form.Text);
                     }
                     catch (Exception ex)
@@ -410,8 +426,10 @@ namespace RCP.Tests
                     Ui.Run(view, "btCalc_Click");
                 }
 
-                var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-                using (var user = new User().Then<Form>(d => SaveAs(d, file + ".csv")).Then<Form>(d => SaveAs(d, file + ".xls")))
+                // The save dialogs start in the export folder with the program's file names; the user accepts them.
+                var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+                Program.MainForm.AppOptions.FindOption(Util.AppOption.ExportFilePath).Value = folder;
+                using (var user = new User().Then<Form>(Accept).Then<Form>(Accept))
                 {
                     Ui.Run(view, "miExportToCsv_Click");
                     Ui.Get<TabControl>(view, "tcWorkTime").SelectedTab = Ui.Get<TabPage>(view, "tpGroupedReport");
@@ -419,19 +437,18 @@ namespace RCP.Tests
                     Assert.Empty(user.Unexpected);
                 }
 
-                var csv = File.ReadAllLines(file + ".csv");
+                var csv = File.ReadAllLines(Directory.GetFiles(folder, "MyTime_czas_pracy_*.csv").Single());
                 Assert.Equal(Results(view).Count + 1, csv.Length);
                 Assert.Contains(csv, l => l.Contains("Nowak Jan") && l.Contains("08:00") && l.Contains("00:45"));
                 // The Excel stand-in writes an .xlsx whatever the name says, as Excel's default format does.
-                using (var stream = File.OpenRead(file + ".xls"))
+                using (var stream = File.OpenRead(Directory.GetFiles(folder, "MyTime_raport_zgrupowany_*.xls").Single()))
                 using (var book = new XLWorkbook(stream))
                 {
                     var cells = book.Worksheet(1).RangeUsed().Rows().Select(r => string.Join(";", r.Cells().Select(c => c.GetString()))).ToList();
                     Assert.Equal(Ui.Get<ObjectListView>(view, "olvGroupedReport").Items.Count + 1, cells.Count);
                     Assert.Contains(";;;Podsumowanie;;;15:40;00:30;00:45;00:00", cells);
                 }
-                File.Delete(file + ".csv");
-                File.Delete(file + ".xls");
+                Directory.Delete(folder, true);
             }
         }
 
