@@ -33,6 +33,8 @@ namespace RCP.View
         public UcEditSourceEventType()
         {
             InitializeComponent();
+            // Mono draws a tool strip text box with no width unless its box keeps the designed width.
+            tbRecordType.Control.MinimumSize = new System.Drawing.Size(60, 0);
             #region ### Pola do przypisania zdarzenia do identyfikatora zdarzenia dla źródła spoza RCP ###
             _removedRecordTypeIds = new List<int>();
             #endregion

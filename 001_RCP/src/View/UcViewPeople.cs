@@ -75,6 +75,9 @@ namespace RCP.View
         {
             InitializeComponent();
             ListViewInitialize();
+            // Mono draws a tool strip text box with no width unless its box keeps the designed width.
+            tbCurrPage.Control.MinimumSize = new Size(50, 0);
+            tbPersonCodeValue.Control.MinimumSize = new Size(100, 0);
         }
 
         private void ListViewInitialize()

@@ -34,6 +34,8 @@ namespace RCP.View
     {
       InitializeComponent();
       ListViewInitialize();
+      // Mono draws a tool strip text box with no width unless its box keeps the designed width.
+      tbPeriod.Control.MinimumSize = new Size(160, 0);
     }
 
     private void ListViewInitialize()
