@@ -31,8 +31,7 @@ namespace RCPCalc
         public string EarlyLeave { get { return string.Format("{0:#00}:{1:#00}", EarlyLeaveMinutes / 60, EarlyLeaveMinutes % 60); } }
 
         /// <summary>
-        /// Derived from the pair of event types; Unknown when either event is missing. A pair
-        /// absent from the lookup throws.
+        /// Derived from the pair of event types; Unknown when either event is missing.
         /// </summary>
         public WorkTimeCalcResult CalcResult
         {

@@ -139,9 +139,8 @@ namespace RCPCalc
         };
 
         /// <summary>
-        /// Maps (earlier event, later event) to the outcome of that pair. Break never appears as a
-        /// key, so a pair containing WorkEventType.Break has no entry and an indexer lookup throws.
-        /// Tuple compares by value, so a freshly created Tuple.Create(Entry, Exit) finds the entry.
+        /// Maps (earlier event, later event) to the outcome of that pair. A break event is the exit
+        /// for a break, so its pairs are those of Exit. Tuple compares by value, so a freshly created Tuple.Create(Entry, Exit) finds the entry.
         /// </summary>
         public static Dictionary<Tuple<WorkEventType, WorkEventType>, WorkTimeCalcResult> WorkTimeCalcFirstLastResult = new Dictionary<Tuple<WorkEventType, WorkEventType>, WorkTimeCalcResult>()
         {
@@ -153,11 +152,18 @@ namespace RCPCalc
             { Tuple.Create<WorkEventType, WorkEventType>(WorkEventType.Exit,     WorkEventType.WorkExit), WorkTimeCalcResult.NoEntry }, // 6
             { Tuple.Create<WorkEventType, WorkEventType>(WorkEventType.WorkExit, WorkEventType.Entry),    WorkTimeCalcResult.Ok }, // 7
             { Tuple.Create<WorkEventType, WorkEventType>(WorkEventType.WorkExit, WorkEventType.Exit),     WorkTimeCalcResult.NoEntry }, // 8
-            { Tuple.Create<WorkEventType, WorkEventType>(WorkEventType.WorkExit, WorkEventType.WorkExit), WorkTimeCalcResult.NoExit } // 9
+            { Tuple.Create<WorkEventType, WorkEventType>(WorkEventType.WorkExit, WorkEventType.WorkExit), WorkTimeCalcResult.NoExit }, // 9
+            { Tuple.Create<WorkEventType, WorkEventType>(WorkEventType.Entry,    WorkEventType.Break),    WorkTimeCalcResult.Ok }, // 10
+            { Tuple.Create<WorkEventType, WorkEventType>(WorkEventType.Break,    WorkEventType.Entry),    WorkTimeCalcResult.Break }, // 11
+            { Tuple.Create<WorkEventType, WorkEventType>(WorkEventType.Break,    WorkEventType.Break),    WorkTimeCalcResult.NoEntry }, // 12
+            { Tuple.Create<WorkEventType, WorkEventType>(WorkEventType.Break,    WorkEventType.Exit),     WorkTimeCalcResult.NoEntry }, // 13
+            { Tuple.Create<WorkEventType, WorkEventType>(WorkEventType.Exit,     WorkEventType.Break),    WorkTimeCalcResult.NoEntry }, // 14
+            { Tuple.Create<WorkEventType, WorkEventType>(WorkEventType.Break,    WorkEventType.WorkExit), WorkTimeCalcResult.NoEntry }, // 15
+            { Tuple.Create<WorkEventType, WorkEventType>(WorkEventType.WorkExit, WorkEventType.Break),    WorkTimeCalcResult.NoEntry } // 16
         };
 
         /// <summary>
-        /// Currently holds exactly the same nine mappings as WorkTimeCalcFirstLastResult; the two
+        /// Holds the first nine mappings of WorkTimeCalcFirstLastResult, without Break; the two
         /// are separate objects, so a change to one does not affect the other.
         /// </summary>
         public static Dictionary<Tuple<WorkEventType, WorkEventType>, WorkTimeCalcResult> WorkTimeCalcEntryExitResult = new Dictionary<Tuple<WorkEventType, WorkEventType>, WorkTimeCalcResult>()

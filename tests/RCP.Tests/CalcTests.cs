@@ -124,6 +124,18 @@ namespace RCP.Tests
         }
 
         [Fact]
+        public void EntryExit_BreakInPlaceOfExit_GivesTheSamePairsAndMinutes()
+        {
+            var scheme = NewScheme(WorkTimeCalcMethod.EntryExit, WorkCalcOvertimeType.Overtime);
+            var withExit = CalcDay(scheme, Ev(WorkEventType.Entry, "08:00"), Ev(WorkEventType.Exit, "12:00"), Ev(WorkEventType.Entry, "12:20"), Ev(WorkEventType.Exit, "16:00"));
+            var withBreak = CalcDay(scheme, Ev(WorkEventType.Entry, "08:00"), Ev(WorkEventType.Break, "12:00"), Ev(WorkEventType.Entry, "12:20"), Ev(WorkEventType.Exit, "16:00"));
+
+            Assert.Equal(withExit.WorkTimeCalcDetails.Select(d => d.CalcResult), withBreak.WorkTimeCalcDetails.Select(d => d.CalcResult));
+            Assert.Equal(withExit.BasicTimeMinutes, withBreak.BasicTimeMinutes);
+            Assert.Equal(withExit.BreakMinutes, withBreak.BreakMinutes);
+        }
+
+        [Fact]
         public void FirstLast_SubtractDelaysAndEarlyLeaves_TakesThemFromBasicTime()
         {
             var stored = NewScheme(WorkTimeCalcMethod.FirstLast, WorkCalcOvertimeType.Overtime);

@@ -88,11 +88,15 @@ namespace RCP.Filter
             dtpFrom.Value = _myFilter.DateRangeFrom;
             dtpTo.Value = _myFilter.DateRangeTo;
             dtpWorkCalcDate.Value = _myFilter.WorkCalcDate;
+            // An id of -1 is not in the list: the first assignment can leave the first item
+            // selected, so "any" is set again as no selection.
             cmbEventType.SelectedValue = _myFilter.EventTypeId;
+            if (_myFilter.EventTypeId == -1) cmbEventType.SelectedIndex = -1;
             cmbExcludedFromCalc.SelectedValue = (int) _myFilter.ExcludedFromCalc;
             cmbModified.SelectedIndex = (int) _myFilter.Modified;
             cmbAdded.SelectedIndex = (int) _myFilter.Added;
             cmbSource.SelectedValue = _myFilter.SourceId;
+            if (_myFilter.SourceId == -1) cmbSource.SelectedIndex = -1;
         } 
 
         private void UpdateFilter()
@@ -233,6 +237,7 @@ namespace RCP.Filter
             if (tbFilterName.Text != "")
             {
                 _myFilter.FilterName = tbFilterName.Text;
+                _myFilter.FilterDateTime = DateTime.Now;
                 var firstOrDefault = false;
                 for (var i = 0; i < _filterList.Count; i++)
                 {

@@ -66,10 +66,15 @@ namespace RCP.Filter
         {
             tbLastName.Text = _myFilter.LastName;
             tbFirstName.Text = _myFilter.FirstName;
+            // An id of -1 is not in the list: the first assignment can leave the first item
+            // selected, so "any" is set again as no selection.
             cmbGroup.SelectedValue = _myFilter.GroupId;
+            if (_myFilter.GroupId == -1) cmbGroup.SelectedIndex = -1;
             tbCodeValue.Text = _myFilter.CodeValue;
             cmbCalendar.SelectedValue = _myFilter.CalendarId;
+            if (_myFilter.CalendarId == -1) cmbCalendar.SelectedIndex = -1;
             cmbWorkTimeScheme.SelectedValue = _myFilter.WorkTimeSchemeId;
+            if (_myFilter.WorkTimeSchemeId == -1) cmbWorkTimeScheme.SelectedIndex = -1;
             cbAbsent.Checked = _myFilter.CheckAbcense;
             dtpFrom.Value = _myFilter.HolidayStart;
             dtpTo.Value = _myFilter.HolidayEnd;
@@ -165,6 +170,7 @@ namespace RCP.Filter
             if (tbFilterName.Text != "")
             {
                 _myFilter.FilterName = tbFilterName.Text;
+                _myFilter.FilterDateTime = DateTime.Now;
                 bool itemExist = false;
                 for (int i = 0; i < _filterList.Count; i++)
                 {

@@ -110,6 +110,7 @@ namespace RCP.Filter
             if (tbFilterName.Text != "")
             {
                 _myFilter.FilterName = tbFilterName.Text;
+                _myFilter.FilterDateTime = DateTime.Now;
                 bool itemExist = false;
                 for (int i = 0; i < _filterList.Count; i++)
                 {

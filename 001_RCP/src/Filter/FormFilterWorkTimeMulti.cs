@@ -163,6 +163,7 @@ namespace RCP.Filter
                     _filterList.Add(filterSet);
                 }
                 filterSet.Clear();
+                filterSet.FilterDateTime = DateTime.Now;
                 filterSet.FilterList.AddRange(_workTimeFilterMultiList.Select(x => (FilterWorkTimeMulti)x.Clone()));
 
                 XmlSerializer writer = new XmlSerializer(typeof(List<FilterWorkTimeMultiSet>));

@@ -303,13 +303,10 @@ namespace RCP.View
             {
                 using (var ctx = new RcpEntities(Program.RcpConnString))
                 {
-                    // Only the focused SelectedObject is changed, even when several rows are
-                    // selected.
-                    var eventId = ((Event)olvEvent.SelectedObject).EventID;
-                    var ev = ctx.Events.FirstOrDefault(eid => eid.EventID == eventId);
-                    // A row deleted in the meantime is skipped; SaveChanges then has nothing to
-                    // write.
-                    if (ev != null) ev.IsExcludedFromCalc = true;
+                    // Each selected row is changed. A row deleted in the meantime is skipped.
+                    var eventIds = olvEvent.SelectedObjects.Cast<Event>().Select(s => s.EventID).ToList();
+                    foreach (var ev in ctx.Events.Where(eid => eventIds.Contains(eid.EventID)))
+                        ev.IsExcludedFromCalc = true;
                     ctx.SaveChanges();
                 }
                 SearchEvents();

@@ -163,10 +163,10 @@ namespace RCP.View {
                 return;
             }
 
-            // Time of day is cut off; both bounds are passed as midnight, e.g. 2 and 5 of a month
-            // give 00:00 on each day.
+            // Time of day is cut off; one day is added to the end so the Do day is fully
+            // included, e.g. 2 and 5 of a month give 2 00:00 to 6 00:00.
             var fDate = dtpFrom.Value.Date;
-            var tDate = dtpTo.Value.Date;
+            var tDate = dtpTo.Value.Date.AddDays(1);
 
             Program.MainForm.Cursor = Cursors.WaitCursor;
 

@@ -155,7 +155,7 @@ namespace RCP.View
     {
       if (_workTimeCalcMulti)
       {
-        // Returns null so that report handlers get no parameters when nothing is chosen.
+        // Returns null after the warning when nothing is chosen; the callers stop.
         if (_workTimeFilterMultiList.Count == 0)
         {
           Util.ShowWarning("Nie wybrano schematu");
@@ -595,9 +595,10 @@ namespace RCP.View
       if (ResSummary == null)
         return;
 
-      // May return null after showing a warning. The report is still built with whatever rows
-      // ResSummary holds.
+      // Returns null after showing a warning when no scheme is chosen.
       var calcParameters = GetCalcParameters();
+      if (calcParameters == null)
+        return;
       var data = from x in ResSummary
         select new
         {
@@ -621,6 +622,8 @@ namespace RCP.View
         return;
 
       var calcParameters = GetCalcParameters();
+      if (calcParameters == null)
+        return;
       var data = (from p in ResSummary
         group p by p.Person.PersonName
         into g
@@ -645,6 +648,8 @@ namespace RCP.View
         return;
 
       var calcParameters = GetCalcParameters();
+      if (calcParameters == null)
+        return;
       var data = from x in ResSummary
         select new
         {
@@ -670,6 +675,8 @@ namespace RCP.View
         return;
 
       var calcParameters = GetCalcParameters();
+      if (calcParameters == null)
+        return;
       var data = (from p in ResSummary
         group p by p.Person.PersonName
         into g
@@ -695,10 +702,12 @@ namespace RCP.View
       DateTime dateFrom;
       DateTime dateTo;
       var calcParameters = GetCalcParameters();
+      if (calcParameters == null)
+        return;
       if (_workTimeCalcMulti)
       {
         // In multi mode the report spans from the earliest start to the latest end across all
-        // pairs. Min and Max throw on an empty list; the exception is not inside the try below.
+        // pairs.
         dateFrom = _workTimeFilterMultiList.Min(x => x.DateFrom);
         dateTo = _workTimeFilterMultiList.Max(x => x.DateTo);
       } else
