@@ -107,8 +107,6 @@ namespace RCP.Tests
         [Fact]
         public void FilterFindsPeopleByCodeAndAbsenceAndKeepsTheNamedFilter()
         {
-            // The program's start makes its folder, where the saved filters are kept.
-            Directory.CreateDirectory(Res.AppFolder);
             var savedFilters = File.Exists(Res.RecentFilterPersonFile) ? File.ReadAllText(Res.RecentFilterPersonFile) : null;
             using (var program = new ProgramTestContext())
             {

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using RCP.Options;
+using RCP.Resources;
 using RCP.View;
 
 namespace RCP.Tests
@@ -17,6 +18,8 @@ namespace RCP.Tests
     {
         public ProgramTestContext()
         {
+            // The start makes the program's folder, where the filters keep their recent entries.
+            Directory.CreateDirectory(Res.AppFolder);
             Database = new DataTestDatabase();
             Program.RcpConnString = Database.ConnectionString;
             Program.MainForm = new FormMain(new ApplicationOptions { OptionFilePath = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) });
