@@ -36,30 +36,19 @@ namespace RCP.Tests
         /// <summary>
         /// Runs a view's handler that opens FormEdit, fills the editor with fill once the dialog is
         /// shown and presses OK, as a user does. Returns the messages shown meanwhile, each answered
-        /// Yes (the answerer also closes the dialog itself when the editor refused to save).
+        /// Yes (a dialog whose editor refused to save is then closed).
         /// </summary>
         private List<string> Edit<T>(string handler, Action<T> fill) where T : EditUserControl
         {
-            var messages = new List<string>();
-            using (var timer = new Timer { Interval = 50 })
+            using (var dialogs = new Dialogs().At<FormEdit>(form =>
             {
-                timer.Tick += (s, e) =>
-                {
-                    var form = Application.OpenForms.OfType<FormEdit>().FirstOrDefault(f => f.Visible);
-                    if (form == null) return;
-                    timer.Stop();
-                    using (var dialogs = new DialogAnswerer())
-                    {
-                        fill(Ui.Get<T>(form, "_editControl"));
-                        Ui.Run(form, "btOk_Click");
-                        messages.AddRange(dialogs.Messages.Where(m => !m.StartsWith(form.Text + ": ")));
-                    }
-                    if (form.DialogResult == DialogResult.None) form.Close();
-                };
-                timer.Start();
+                fill(Ui.Get<T>(form, "_editControl"));
+                Ui.Run(form, "btOk_Click");
+            }))
+            {
                 Ui.Run(_view, handler);
+                return dialogs.Messages;
             }
-            return messages;
         }
 
         /// <summary>
@@ -99,7 +88,7 @@ namespace RCP.Tests
             source = Select<Source>("olvSource", s => s.SourceID == source.SourceID);
             Assert.Equal("Brama 10.0.0.7 True", $"{source.SourceName} {source.DeviceAddressIP} {source.IsActive}");
 
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 Ui.Run(_view, "btSourceDelete_Click");
                 Assert.Equal(new[] { "Czy chcesz usunąć wybrane źródło?" }, dialogs.Messages);
@@ -137,7 +126,7 @@ namespace RCP.Tests
                 Ui.Get<ComboBox>(editor, "cmbSourceType").SelectedValue = (int)RCPData.SourceTypes.Oc500Lan;
                 Ui.Get<TextBox>(editor, "tbDeviceAddressIP").Text = "10.0.0.8";
                 Ui.Get<TextBox>(editor, "tbDeviceID").Text = "3";
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     Ui.Run(editor, "btTestConnection_Click");
                     Ui.Get<TextBox>(editor, "tbDeviceID").Text = "4";
@@ -159,7 +148,7 @@ namespace RCP.Tests
             _program.Database.Add(scheme);
             _view.MyInitialize();
             Select<Source>("olvSource", s => s.SourceName == "Wejście");
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 Ui.Run(_view, "btSourceDelete_Click");
                 Assert.Equal(new[] { "Nie można usunąć źródła ponieważ jest przypisane do zdarzeń, historii importu lub schematu." }, dialogs.Messages);
@@ -262,7 +251,7 @@ namespace RCP.Tests
             Assert.Equal("Hala Wejście Sobota", $"{scheme.WorkTimeSchemeName} {scheme.WorkTimeSchemeSources.Single().Source.SourceName} {scheme.WorkTimeSchemeDayTypes.Single().DayType.DayTypeName}");
             Assert.Equal("Hala", Ui.Get<ObjectListView>(_view, "olvSchemeSource").Objects.Cast<WorkTimeSchemeSource>().Single().WorkTimeScheme.WorkTimeSchemeName);
 
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 Ui.Run(_view, "btWorkTimeSchemeDelete_Click");
                 Assert.Equal(new[] { "Czy chcesz usunąć wybrany schemat?" }, dialogs.Messages);
@@ -284,7 +273,7 @@ namespace RCP.Tests
             _view.MyInitialize();
             Select<WorkTimeScheme>("olvWorkTimeScheme", w => w.WorkTimeSchemeName == "Hala");
             Ui.Run(_view, "btWorkTimeSchemeSetDefault_Click");
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 Ui.Run(_view, "btWorkTimeSchemeDelete_Click");
                 Assert.Equal(new[] { "Nie można usunąć schematu ponieważ jest przypisany do osób lub grup." }, dialogs.Messages);
@@ -323,7 +312,7 @@ namespace RCP.Tests
             Assert.Equal("Biuro Sobota", $"{((Calendar)Ui.Get<ObjectListView>(_view, "olvCalendar").SelectedObject).CalendarName} {Ui.Get<ObjectListView>(_view, "olvCalendarWeekDay").Objects.Cast<CalendarWeekDay>().Last().WeekDayType.DayType.DayTypeName}");
 
             _program.Database.Add(new CalendarHoliday { CalendarID = calendar.CalendarID, HolidayDate = new DateTime(2024, 11, 1), HolidayName = "Wszystkich Świętych", CalendarHolidayTypeID = 1 });
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 Ui.Run(_view, "btCalendarDelete_Click");
                 Assert.Equal(new[] { "Czy chcesz usunąć wybrany kalendarz?" }, dialogs.Messages);
@@ -344,7 +333,7 @@ namespace RCP.Tests
             Select<Calendar>("olvCalendar", c => c.CalendarName == "Hala");
             Ui.Run(_view, "btCalendarSetDefault_Click");
             Select<Calendar>("olvCalendar", c => c.CalendarName == "Biuro");
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 Ui.Run(_view, "btCalendarDelete_Click");
                 Assert.Equal(new[] { "Nie można usunąć kalendarza ponieważ jest używany w definicji schematu." }, dialogs.Messages);
@@ -389,7 +378,7 @@ namespace RCP.Tests
                 Ui.Get<TextBox>(editor, "tbHolidayName").Text = "Wolne";
             }));
             Assert.Equal("Wolne", ((CalendarHoliday)holidays.SelectedObject).HolidayName);
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 Ui.Run(_view, "btCalendarHolidayDelete_Click");
                 Assert.Equal(new[] { "Czy chcesz usunąć wybrane dni wolne?" }, dialogs.Messages);
@@ -430,7 +419,7 @@ namespace RCP.Tests
                 Ui.Get<TextBox>(editor, "tbUnitPrice").Text = "45";
             }));
             Assert.Equal(45, ((Activity)list.SelectedObject).UnitPrice);
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 Ui.Run(_view, "btActivityDelete_Click");
                 Assert.Equal(new[] { "Czy chcesz usunąć wybraną aktywność?" }, dialogs.Messages);
@@ -459,7 +448,7 @@ namespace RCP.Tests
             ShowTab("tpActivity");
             _view.MyInitialize();
             Select<Activity>("olvActivity", a => a.ActivityName == "Montaż");
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 Ui.Run(_view, "btActivityDelete_Click");
                 Assert.Equal(new[] { "Nie można usunąć aktywności ponieważ jest używana w definicji schematu." }, dialogs.Messages);

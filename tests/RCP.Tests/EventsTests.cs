@@ -13,36 +13,6 @@ using Xunit;
 namespace RCP.Tests
 {
     /// <summary>
-    /// Acts in a modal window of type T that the code under test opens, as a user at that window
-    /// does. From the moment the window shows, a DialogAnswerer answers the windows after it.
-    /// </summary>
-    internal sealed class AtWindow<T> : IDisposable where T : Form
-    {
-        private readonly Timer _timer = new Timer { Interval = 50 };
-
-        public AtWindow(Action<T> action, DialogResult answer = DialogResult.Yes)
-        {
-            _timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible);
-                if (form == null) return;
-                _timer.Stop();
-                Dialogs = new DialogAnswerer(answer);
-                action(form);
-            };
-            _timer.Start();
-        }
-
-        public DialogAnswerer Dialogs { get; private set; }
-
-        public void Dispose()
-        {
-            _timer.Dispose();
-            Dialogs?.Dispose();
-        }
-    }
-
-    /// <summary>
     /// The views as the user reaches them: from the main window's buttons and from the windows
     /// that a view's buttons open.
     /// </summary>
@@ -59,13 +29,12 @@ namespace RCP.Tests
 
         /// <summary>
         /// The view of the FormView window that the handler opens, as the window made it; the
-        /// window is closed as soon as it shows. A DialogAnswerer alive meanwhile would answer the
-        /// window first, so make it afterwards.
+        /// window is closed as soon as it shows. Make the test's own Dialogs afterwards.
         /// </summary>
         public static T Opened<T>(object owner, string handler) where T : Control
         {
             T view = null;
-            using (new AtWindow<FormView>(form =>
+            using (new Dialogs().At<FormView>(form =>
             {
                 view = Ui.Get<Panel>(form, "pnControl").Controls.OfType<T>().Single();
                 form.Close();
@@ -125,7 +94,7 @@ namespace RCP.Tests
                     var view = Views.Main<UcViewEvents>("btEvents");
                     Assert.Equal(4, Listed(view).Length);
 
-                    using (new AtWindow<FormFilterEvent>(form =>
+                    using (new Dialogs().At<FormFilterEvent>(form =>
                     {
                         Ui.Get<TextBox>(form, "tbLastName").Text = "Kowal";
                         Ui.Get<TextBox>(form, "tbFilterName").Text = "Test Kowal";
@@ -139,7 +108,7 @@ namespace RCP.Tests
                     // A second click clears the filter; the saved one is chosen again by its name.
                     Ui.Run(view, "btEventFilter_Click");
                     Assert.Equal(4, Listed(view).Length);
-                    using (new AtWindow<FormFilterEvent>(form =>
+                    using (new Dialogs().At<FormFilterEvent>(form =>
                     {
                         Ui.Get<ComboBox>(form, "cmbRecentFilters").SelectedItem = "Test Kowal";
                         form.DialogResult = DialogResult.OK;
@@ -164,7 +133,7 @@ namespace RCP.Tests
             {
                 AddEvents(program.Database);
                 var view = Views.Main<UcViewEvents>("btEvents");
-                using (var window = new AtWindow<FormFilterEvent>(form =>
+                using (var dialogs = new Dialogs().At<FormFilterEvent>(form =>
                 {
                     Ui.Get<ComboBox>(form, "cmbDateRange").SelectedValue = (int) Util.EventFilterDateRange.DateRange;
                     Ui.Get<DateTimePicker>(form, "dtpFrom").Value = Day.AddDays(1);
@@ -173,7 +142,7 @@ namespace RCP.Tests
                 }))
                 {
                     Ui.Run(view, "btEventFilter_Click");
-                    Assert.Contains("Data \"Od\" nie może być większa niż data \"Do\"", window.Dialogs.Messages);
+                    Assert.Contains("Data \"Od\" nie może być większa niż data \"Do\"", dialogs.Messages);
                 }
                 Assert.Equal(4, Listed(view).Length);
             }
@@ -186,7 +155,7 @@ namespace RCP.Tests
             {
                 var kowal = AddEvents(program.Database)[2].PersonCode;
                 var view = Views.Main<UcViewEvents>("btEvents");
-                using (new AtWindow<FormEdit>(form =>
+                using (new Dialogs().At<FormEdit>(form =>
                 {
                     var editor = Ui.Get<UcEditEvent>(form, "_editControl");
                     Ui.Get<ComboBox>(editor, "cmbPerson").SelectedValue = kowal.PersonID;
@@ -212,7 +181,7 @@ namespace RCP.Tests
                 var entry = AddEvents(program.Database)[0];
                 var view = Views.Main<UcViewEvents>("btEvents");
                 Select(view, entry);
-                using (new AtWindow<FormEdit>(form =>
+                using (new Dialogs().At<FormEdit>(form =>
                 {
                     var editor = Ui.Get<UcEditEvent>(form, "_editControl");
                     Ui.Get<DateTimePicker>(editor, "dtpEventTime").Value = Day.AddHours(7);
@@ -238,14 +207,14 @@ namespace RCP.Tests
                 AddEvents(program.Database);
                 var person = program.Database.Add(new Person { PersonLastName = "Bez", PersonFirstName = "Karty", PersonGroup = new PersonGroup { PersonGroupName = "Inni" } })[0];
                 var view = Views.Main<UcViewEvents>("btEvents");
-                using (var window = new AtWindow<FormEdit>(form =>
+                using (var dialogs = new Dialogs().At<FormEdit>(form =>
                 {
                     Ui.Get<ComboBox>(Ui.Get<UcEditEvent>(form, "_editControl"), "cmbPerson").SelectedValue = person.PersonID;
                     ((Button) form.AcceptButton).PerformClick();
                 }))
                 {
                     Ui.Run(view, "btEventAdd_Click");
-                    Assert.Contains("Nieprawidłowe lub niekompletne dane.", window.Dialogs.Messages);
+                    Assert.Contains("Nieprawidłowe lub niekompletne dane.", dialogs.Messages);
                 }
                 Assert.Equal(4, Listed(view).Length);
             }
@@ -255,7 +224,7 @@ namespace RCP.Tests
         public void ExcludeMarksTheFocusedEvent()
         {
             using (var program = new ProgramTestContext())
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 var exit = AddEvents(program.Database)[1];
                 var view = Views.Main<UcViewEvents>("btEvents");
@@ -271,7 +240,7 @@ namespace RCP.Tests
         public void DeleteRemovesTheSelectedEvents()
         {
             using (var program = new ProgramTestContext())
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 var events = AddEvents(program.Database);
                 var view = Views.Main<UcViewEvents>("btEvents");
@@ -298,7 +267,7 @@ namespace RCP.Tests
                     AddEvents(program.Database);
                     Program.MainForm.AppOptions.FindOption(Util.AppOption.ExportFilePath).Value = folder;
                     var view = Views.Main<UcViewEvents>("btEvents");
-                    using (new AtWindow<Form>(form => ((Button) form.AcceptButton).PerformClick()))
+                    using (new Dialogs().At<Form>(form => ((Button) form.AcceptButton).PerformClick()))
                     {
                         Ui.Run(view, "btExportToFile_Click");
                     }

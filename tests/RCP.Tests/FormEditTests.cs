@@ -37,13 +37,13 @@ namespace RCP.Tests
         {
             var open = false;
             using (var form = new FormEdit(7, editor))
+            using (new Dialogs().At<FormEdit>(f =>
             {
-                form.Shown += (s, e) => form.BeginInvoke((MethodInvoker) delegate
-                {
-                    ((Button) form.AcceptButton).PerformClick();
-                    open = form.DialogResult == DialogResult.None && form.Visible;
-                    if (open) form.Close();
-                });
+                ((Button) f.AcceptButton).PerformClick();
+                open = f.DialogResult == DialogResult.None && f.Visible;
+                if (open) f.Close();
+            }))
+            {
                 var result = form.ShowDialog();
                 stayedOpen = open;
                 return result;

@@ -165,7 +165,7 @@ namespace RCP.Tests
                 var inactive = program.Database.Add(Verde(NewVerdeFile(Tuple.Create("161", 9, 1)), false))[0];
 
                 var view = OpenImport();
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     Ui.Run(view, "btCheckRecords_Click");
                     Assert.Empty(dialogs.Messages);
@@ -193,7 +193,7 @@ namespace RCP.Tests
                 var started = DateTime.Now.AddSeconds(-1);
 
                 var view = OpenImport();
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     Ui.Run(view, "btImportRecords_Click");
                     Assert.Empty(dialogs.Messages);
@@ -231,7 +231,7 @@ namespace RCP.Tests
                 MapRecordTypes(program.Database, 6);
                 var started = DateTime.Now.AddSeconds(-1);
                 var view = OpenImport();
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     Ui.Run(view, "btImportRecords_Click");
                     using (var connection = new SQLiteConnection("Data Source=" + verde.DatabasePath))
@@ -262,7 +262,7 @@ namespace RCP.Tests
                 var started = DateTime.Now.AddSeconds(-1);
 
                 var view = OpenImport();
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     Ui.Run(view, "btImportRecords_Click");
                     Assert.Equal(new[] { "Błąd importu. Dane nie zostaną zapisane.\n\rSprawdź definicję źródła danych." }, dialogs.Messages);
@@ -284,7 +284,7 @@ namespace RCP.Tests
                 program.Database.Add(new Source { SourceName = "RS-232", IsActive = true, SourceTypeID = 4, DeviceCOMPort = "COM1" });
 
                 var view = OpenImport();
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     Ui.Run(view, "btCheckRecords_Click");
                     Assert.Contains("Nieprawidłowy typ źródła.", dialogs.Messages.Single());
@@ -330,7 +330,7 @@ namespace RCP.Tests
                 SelectImport(view, logs[0]);
                 var records = Ui.Get<ObjectListView>(view, "olvRecordImportLog");
                 Assert.Equal("00A1 Wejście", string.Join(" ", records.Objects.Cast<object>().Select(r => r.GetType().GetProperty("CodeValue").GetValue(r) + " " + r.GetType().GetProperty("EventTypeName").GetValue(r))));
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     Ui.Run(view, "btSourceImportLogDelete_Click");
                     Assert.Equal(new[] { "Czy chcesz usunąć wybany import?" }, dialogs.Messages);
@@ -353,20 +353,20 @@ namespace RCP.Tests
                 var logs = AddImports(program.Database);
                 var view = OpenHistory();
                 var sources = Ui.Get<ToolStripComboBox>(view, "cmbSource");
-                var dialogs = new DialogAnswerer();
-
-                sources.SelectedIndex = CheckListBoxItem.GetItemIndex(sources, logs[0].SourceID);
-                Ui.Run(view, "btAllSourceImportLogDelete_Click");
-                using (var context = program.Database.Open())
+                using (var dialogs = new Dialogs())
                 {
-                    Assert.Equal(new[] { logs[1].SourceID }, context.SourceImportLogs.Select(l => l.SourceID));
-                    Assert.Equal(new[] { "00B2" }, context.RecordImportLogs.Select(r => r.CodeValue));
-                }
+                    sources.SelectedIndex = CheckListBoxItem.GetItemIndex(sources, logs[0].SourceID);
+                    Ui.Run(view, "btAllSourceImportLogDelete_Click");
+                    using (var context = program.Database.Open())
+                    {
+                        Assert.Equal(new[] { logs[1].SourceID }, context.SourceImportLogs.Select(l => l.SourceID));
+                        Assert.Equal(new[] { "00B2" }, context.RecordImportLogs.Select(r => r.CodeValue));
+                    }
 
-                sources.SelectedIndex = 0;
-                Ui.Run(view, "btAllSourceImportLogDelete_Click");
-                dialogs.Dispose();
-                Assert.Equal(2, dialogs.Messages.Count(m => m == "Czy chcesz usunąć całą historię?"));
+                    sources.SelectedIndex = 0;
+                    Ui.Run(view, "btAllSourceImportLogDelete_Click");
+                    Assert.Equal(2, dialogs.Messages.Count(m => m == "Czy chcesz usunąć całą historię?"));
+                }
                 using (var context = program.Database.Open())
                 {
                     Assert.False(context.ImportLogs.Any() || context.SourceImportLogs.Any() || context.RecordImportLogs.Any());
@@ -382,7 +382,7 @@ namespace RCP.Tests
                 var logs = AddImports(program.Database);
                 var view = OpenHistory();
                 SelectImport(view, logs[1]);
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     Ui.Run(view, "btRecordsToEvents_Click");
                     Ui.Run(view, "btRecordsToEvents_Click");
@@ -412,8 +412,9 @@ namespace RCP.Tests
                 Ui.Get<DateTimePicker>(view, "dtpFrom").Value = Day;
 
                 var seen = new List<string>();
-                var dialogs = new DialogAnswerer();
+                var dialogs = new Dialogs();
                 var combo = Ui.Get<ToolStripComboBox>(view, "cmbSource");
+                using (dialogs)
                 for (var i = 0; i < combo.Items.Count; i++)
                 {
                     combo.SelectedIndex = i;
@@ -423,7 +424,6 @@ namespace RCP.Tests
                         .Select(item => string.Join(" ", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).Where(t => t != ""))))));
                 }
 
-                dialogs.Dispose();
                 Assert.Empty(dialogs.Messages);
                 // Verde's record of type 7 has no event type, ProxNet's reading of another event
                 // type is not taken.

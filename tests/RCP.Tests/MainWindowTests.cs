@@ -27,7 +27,7 @@ namespace RCP.Tests
                     Assert.True(context.EventTypes.Any());
                 }
 
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 using (Program.MainForm = new FormMain(new ApplicationOptions { OptionFilePath = Path.Combine(folder, "options.xml") }))
                 {
                     Program.MainForm.Show();

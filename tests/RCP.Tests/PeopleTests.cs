@@ -33,37 +33,6 @@ namespace RCP.Tests
         }
 
         /// <summary>
-        /// Runs the handler; when it opens a dialog of type T, fills it as a user does once it is
-        /// shown (the filling presses OK), and closes it if it is still open afterwards. From then
-        /// on other windows (a warning, FormError) are answered, so a fault fails the test instead
-        /// of waiting for a user.
-        /// </summary>
-        private static void WhenShown<T>(Action<T> fill, Action handler) where T : Form
-        {
-            Exception error = null;
-            DialogAnswerer dialogs = null;
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                    if (form == null) return;
-                    timer.Stop();
-                    dialogs = new DialogAnswerer();
-                    try { fill(form); }
-                    catch (Exception ex) { error = ex; }
-                    if (form.Visible) form.Close();
-                };
-                timer.Start();
-                handler();
-            }
-            dialogs?.Dispose();
-            if (error != null) throw error;
-            Assert.NotNull(dialogs);
-            Assert.Empty(dialogs.Messages);
-        }
-
-        /// <summary>
         /// Fills the editor of an edit dialog and presses its OK button.
         /// </summary>
         private static Action<FormEdit> Edit<T>(Action<T> fill) where T : EditUserControl
@@ -119,7 +88,7 @@ namespace RCP.Tests
                     var view = ShowPeople();
                     Assert.Equal(3, List(view, "olvPerson").GetItemCount());
 
-                    WhenShown<FormFilterPerson>(f =>
+                    using (var dialogs = new Dialogs().At<FormFilterPerson>(f =>
                     {
                         Ui.Get<TextBox>(f, "tbCodeValue").Text = "A";
                         Ui.Get<CheckBox>(f, "cbAbsent").Checked = true;
@@ -127,7 +96,11 @@ namespace RCP.Tests
                         Ui.Get<DateTimePicker>(f, "dtpTo").Value = new DateTime(Year, 3, 5);
                         Ui.Get<TextBox>(f, "tbFilterName").Text = "Nieobecni A";
                         f.DialogResult = DialogResult.OK;
-                    }, () => Ui.Run(view, "btPersonFilter_Click"));
+                    }))
+                    {
+                        Ui.Run(view, "btPersonFilter_Click");
+                        Assert.Empty(dialogs.Messages);
+                    }
 
                     Assert.Equal(new[] { "Nowak" }, List(view, "olvPerson").Objects.Cast<Person>().Select(p => p.PersonLastName));
                     Assert.True(Ui.Get<ToolStripSplitButtonCheckable>(view, "btPersonFilter").Checked);
@@ -156,7 +129,7 @@ namespace RCP.Tests
                 Ui.Get<CheckBox>(form, "cbAbsent").Checked = true;
                 Ui.Get<DateTimePicker>(form, "dtpFrom").Value = new DateTime(Year, 3, 5);
                 Ui.Get<DateTimePicker>(form, "dtpTo").Value = new DateTime(Year, 3, 1);
-                using (var dialogs = new DialogAnswerer(DialogResult.OK))
+                using (var dialogs = new Dialogs(DialogResult.OK))
                 {
                     form.DialogResult = DialogResult.OK;
                     form.Close();
@@ -229,7 +202,7 @@ namespace RCP.Tests
                 var scheme = program.Database.Add(DataTestDatabase.NewScheme("Zmiana I"))[0];
                 var view = ShowPeople();
 
-                WhenShown(Edit<UcEditPerson>(editor =>
+                using (var dialogs = new Dialogs().At(Edit<UcEditPerson>(editor =>
                 {
                     Ui.Get<TextBox>(editor, "tbPersonLastName").Text = "Wiśniewska";
                     Ui.Get<ComboBox>(editor, "cmbPersonGroup").SelectedValue = group.PersonGroupID;
@@ -242,7 +215,11 @@ namespace RCP.Tests
                     Ui.Get<DateTimePicker>(editor, "dtpStart").Value = DateTime.Today.AddHours(7);
                     Ui.Get<DateTimePicker>(editor, "dtpEnd").Value = DateTime.Today.AddHours(13);
                     Ui.Run(editor, "btPersonWorkTimeSchemeDayAdd_Click");
-                }), () => Ui.Run(view, "btPersonAdd_Click"));
+                })))
+                {
+                    Ui.Run(view, "btPersonAdd_Click");
+                    Assert.Empty(dialogs.Messages);
+                }
 
                 Assert.Equal("Wiśniewska", ((Person)List(view, "olvPerson").SelectedObject).PersonLastName);
                 using (var context = program.Database.Open())
@@ -270,14 +247,18 @@ namespace RCP.Tests
                 var view = ShowPeople();
                 List(view, "olvPerson").SelectedIndex = 0;
 
-                WhenShown(Edit<UcEditPerson>(editor =>
+                using (var dialogs = new Dialogs().At(Edit<UcEditPerson>(editor =>
                 {
                     Ui.Get<TextBox>(editor, "tbPersonLastName").Text = "Nowak-Kowalska";
                     var codes = List(editor, "olvPersonCode");
                     Select(codes, codes.Objects.Cast<PersonCode>().Single(c => c.CodeValue == "A1"));
                     Ui.Run(editor, "btPersonCodeDelete_Click");
                     Ui.Get<CheckBox>(editor, "cbUseGroupSettings").Checked = true;
-                }), () => Ui.Run(view, "olvPerson_DoubleClick"));
+                })))
+                {
+                    Ui.Run(view, "olvPerson_DoubleClick");
+                    Assert.Empty(dialogs.Messages);
+                }
 
                 using (var context = program.Database.Open())
                 {
@@ -299,7 +280,7 @@ namespace RCP.Tests
                 program.Database.Add(new PersonGroup { PersonGroupName = "Biuro" });
                 var editor = new UcEditPerson();
                 using (ShowEditor(editor, 0))
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     Assert.False(editor.SaveObject());
                     Ui.Get<TextBox>(editor, "tbPersonLastName").Text = "Nowak";
@@ -331,7 +312,7 @@ namespace RCP.Tests
                 var view = ShowPeople();
                 List(view, "olvPerson").SelectedIndex = 0;
 
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     Ui.Run(view, "btPersonDelete_Click");
                     Assert.Equal(new[] { "Czy chcesz usunąć wybrane osoby?" }, dialogs.Messages);
@@ -389,11 +370,15 @@ namespace RCP.Tests
                 List(view, "olvPerson").SelectedIndex = 1;
                 List(view, "olvPersonCode").SelectedIndex = 0;
 
-                WhenShown(Edit<UcEditPersonCode>(editor =>
+                using (var dialogs = new Dialogs().At(Edit<UcEditPersonCode>(editor =>
                 {
                     Ui.Get<TextBox>(editor, "tbCodeValue").Text = "B2";
                     Ui.Get<ComboBox>(editor, "cmbPerson").SelectedValue = nowak.PersonID;
-                }), () => Ui.Run(view, "olvPersonCode_DoubleClick"));
+                })))
+                {
+                    Ui.Run(view, "olvPersonCode_DoubleClick");
+                    Assert.Empty(dialogs.Messages);
+                }
 
                 var code = program.Database.Open().PersonCodes.Single();
                 Assert.Equal(new object[] { "B2", nowak.PersonID }, new object[] { code.CodeValue, code.PersonID });
@@ -412,7 +397,7 @@ namespace RCP.Tests
                 var codes = List(view, "olvPersonCode");
                 Select(codes, codes.Objects.Cast<PersonCode>().Single(c => c.CodeValue == "A1"));
 
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     Ui.Run(view, "btPersonCodeDelete_Click");
                     Assert.Equal(new[] { "Czy chcesz usunąć wybrany kod?" }, dialogs.Messages);
@@ -435,12 +420,16 @@ namespace RCP.Tests
                 tabs.SelectedTab = Ui.Get<TabPage>(view, "tpCode");
                 Assert.Equal(3, List(view, "olvCode").GetItemCount());
 
-                WhenShown<FormFilterCode>(f =>
+                using (var dialogs = new Dialogs().At<FormFilterCode>(f =>
                 {
                     Ui.Get<TextBox>(f, "tbLastName").Text = "Now";
                     Ui.Get<TextBox>(f, "tbCodeValue").Text = "B";
                     f.DialogResult = DialogResult.OK;
-                }, () => Ui.Run(view, "btCodeFilter_Click"));
+                }))
+                {
+                    Ui.Run(view, "btCodeFilter_Click");
+                    Assert.Empty(dialogs.Messages);
+                }
 
                 Assert.Equal("B2", List(view, "olvCode").Objects.Cast<PersonCode>().Single().CodeValue);
                 Assert.Equal("Nowak Jan", List(view, "olvCode").Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Last().Text);
@@ -461,20 +450,27 @@ namespace RCP.Tests
                 List(view, "olvPerson").SelectedIndex = 0;
                 var holidays = List(view, "olvPersonHoliday");
 
-                WhenShown(Edit<UcEditPersonHoliday>(editor =>
+                using (var dialogs = new Dialogs().At(Edit<UcEditPersonHoliday>(editor =>
                 {
                     Ui.Get<ComboBox>(editor, "cmbPersonHolidayType").SelectedValue = 8;
                     Ui.Get<DateTimePicker>(editor, "dtpHolidayDateFrom").Value = new DateTime(Year, 5, 4);
                     Ui.Get<DateTimePicker>(editor, "dtpHolidayDateTo").Value = new DateTime(Year, 5, 6);
-                }), () => Ui.Run(view, "btPersonHolidayAdd_Click"));
+                })))
+                {
+                    Ui.Run(view, "btPersonHolidayAdd_Click");
+                    Assert.Empty(dialogs.Messages);
+                }
                 Assert.Equal(8, ((PersonHoliday)holidays.SelectedObject).PersonHolidayTypeID);
 
-                WhenShown(Edit<UcEditPersonHoliday>(editor => Ui.Get<DateTimePicker>(editor, "dtpHolidayDateTo").Value = new DateTime(Year, 5, 8)),
-                    () => Ui.Run(view, "olvPersonHoliday_DoubleClick"));
+                using (var dialogs = new Dialogs().At(Edit<UcEditPersonHoliday>(editor => Ui.Get<DateTimePicker>(editor, "dtpHolidayDateTo").Value = new DateTime(Year, 5, 8))))
+                {
+                    Ui.Run(view, "olvPersonHoliday_DoubleClick");
+                    Assert.Empty(dialogs.Messages);
+                }
                 var saved = program.Database.Open().PersonHolidays.Single();
                 Assert.Equal(new[] { new DateTime(Year, 5, 4), new DateTime(Year, 5, 8) }, new[] { saved.HolidayStart, saved.HolidayEnd });
 
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     Ui.Run(view, "btPersonHolidayDelete_Click");
                     Assert.Equal(new[] { "Czy chcesz usunąć wybrane dni wolne?" }, dialogs.Messages);
@@ -492,7 +488,7 @@ namespace RCP.Tests
                 var person = program.Database.Add(NewPerson("Nowak", new PersonGroup { PersonGroupName = "Biuro" }))[0];
                 var editor = new UcEditPersonHoliday(person.PersonID);
                 using (ShowEditor(editor, 0))
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     Ui.Get<DateTimePicker>(editor, "dtpHolidayDateFrom").Value = new DateTime(Year, 5, 4);
                     Ui.Get<DateTimePicker>(editor, "dtpHolidayDateTo").Value = new DateTime(Year, 5, 3);
@@ -522,12 +518,16 @@ namespace RCP.Tests
                 var scheme = program.Database.Add(DataTestDatabase.NewScheme("Zmiana I"))[0];
                 var view = ShowGroups();
 
-                WhenShown(Edit<UcEditPersonGroup>(editor =>
+                using (var dialogs = new Dialogs().At(Edit<UcEditPersonGroup>(editor =>
                 {
                     Ui.Get<TextBox>(editor, "tbPersonGroupName").Text = "Produkcja";
                     Ui.Get<ComboBox>(editor, "cmbWorkTimeScheme").SelectedValue = scheme.WorkTimeSchemeID;
                     Ui.Run(editor, "btWorkTimeSchemeAdd_Click");
-                }), () => Ui.Run(view, "btPersonGroupAdd_Click"));
+                })))
+                {
+                    Ui.Run(view, "btPersonGroupAdd_Click");
+                    Assert.Empty(dialogs.Messages);
+                }
 
                 var group = (PersonGroup)List(view, "olvPersonGroup").SelectedObject;
                 Assert.True(group.IsDefault);
@@ -552,13 +552,17 @@ namespace RCP.Tests
                 var view = ShowGroups();
                 List(view, "olvPersonGroup").SelectedIndex = 0;
 
-                WhenShown(Edit<UcEditPersonGroup>(editor =>
+                using (var dialogs = new Dialogs().At(Edit<UcEditPersonGroup>(editor =>
                 {
                     List(editor, "olvPersonGroupScheme").SelectedIndex = 0;
                     Ui.Run(editor, "btWorkTimeSchemeDelete_Click");
                     Ui.Get<ComboBox>(editor, "cmbWorkTimeScheme").SelectedValue = schemes[1].WorkTimeSchemeID;
                     Ui.Run(editor, "btWorkTimeSchemeAdd_Click");
-                }), () => Ui.Run(view, "olvPersonGroup_DoubleClick"));
+                })))
+                {
+                    Ui.Run(view, "olvPersonGroup_DoubleClick");
+                    Assert.Empty(dialogs.Messages);
+                }
 
                 using (var context = program.Database.Open())
                 {
@@ -580,7 +584,7 @@ namespace RCP.Tests
                 var view = ShowGroups();
                 var groups = List(view, "olvPersonGroup");
 
-                using (var dialogs = new DialogAnswerer())
+                using (var dialogs = new Dialogs())
                 {
                     foreach (var name in new[] { "Biuro", "Magazyn" })
                     {
@@ -628,7 +632,7 @@ namespace RCP.Tests
                 program.Database.Add(moved, NewPerson("Zieliński", from), NewPerson("Kowalski", to));
                 var view = ShowGroups();
 
-                WhenShown(Edit<UcEditPersonGroupPeople>(editor =>
+                using (var dialogs = new Dialogs().At(Edit<UcEditPersonGroupPeople>(editor =>
                 {
                     Ui.Get<ComboBox>(editor, "cmbPersonGroup1").SelectedValue = from.PersonGroupID;
                     Ui.Get<ComboBox>(editor, "cmbPersonGroup2").SelectedValue = to.PersonGroupID;
@@ -636,7 +640,11 @@ namespace RCP.Tests
                     people.ToggleCheckObject(people.Objects.Cast<Person>().Single(p => p.PersonLastName == "Nowak"));
                     Ui.Run(editor, "btMoveRight_Click");
                     Assert.Equal(2, List(editor, "olvPersonGroupPeople2").GetItemCount());
-                }), () => Ui.Run(view, "btPersonGroupManage_Click"));
+                })))
+                {
+                    Ui.Run(view, "btPersonGroupManage_Click");
+                    Assert.Empty(dialogs.Messages);
+                }
 
                 using (var context = program.Database.Open())
                 {
@@ -672,7 +680,7 @@ namespace RCP.Tests
                 program.Database.Add(wrong, right, NewPerson("Zieliński", group));
                 var view = ShowPeople();
 
-                WhenShown<FormView>(form =>
+                using (var dialogs = new Dialogs().At<FormView>(form =>
                 {
                     var check = Ui.Get<Panel>(form, "pnControl").Controls.OfType<UcViewPersonWorkTimeScheme>().Single();
                     var people = List(check, "olvPerson");
@@ -680,7 +688,12 @@ namespace RCP.Tests
                     Select(people, people.Objects.Cast<Person>().Single(p => p.PersonLastName == "Nowak"));
                     Ui.Run(check, "btRepair_Click");
                     Assert.Equal("Zieliński", people.Objects.Cast<Person>().Single().PersonLastName);
-                }, () => Ui.Run(view, "btCheckSchemes_Click"));
+                    form.Close();
+                }))
+                {
+                    Ui.Run(view, "btCheckSchemes_Click");
+                    Assert.Empty(dialogs.Messages);
+                }
 
                 using (var context = program.Database.Open())
                 {

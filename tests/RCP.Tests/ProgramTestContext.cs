@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using RCP.Options;
 using RCP.Resources;
 using RCP.View;
+using Xunit;
 
 namespace RCP.Tests
 {
@@ -35,29 +36,79 @@ namespace RCP.Tests
     }
 
     /// <summary>
-    /// While it lives, answers each modal window that the code opens (message boxes, FormError)
-    /// with the given result, and keeps what each said: a message box's text, else the window's
-    /// title and the texts of its text boxes.
+    /// While it lives, acts in the modal windows that the code opens, as a user does, each once it
+    /// has been shown (Load and Shown have run): the window each step expects, in turn, gets the
+    /// step; any other (message boxes, FormError) is answered with the given result, and what it
+    /// said is kept in Messages: a message box's text, else the window's title and the texts of its
+    /// text boxes. FormWait is left to close itself. Dispose fails the test when a step failed or
+    /// its window did not come.
     /// </summary>
-    internal sealed class DialogAnswerer : IDisposable
+    internal sealed class Dialogs : IDisposable
     {
+        private static readonly FieldInfo ShownRaised = typeof(Form).GetField("shown_raised", BindingFlags.NonPublic | BindingFlags.Instance);
         private readonly Timer _timer = new Timer { Interval = 50 };
+        private readonly Queue<KeyValuePair<Type, Action<Form>>> _steps = new Queue<KeyValuePair<Type, Action<Form>>>();
+        private readonly HashSet<Form> _seen = new HashSet<Form>();
+        private readonly HashSet<Form> _done = new HashSet<Form>();
+        private Form _window;
+        private Action<Form> _step;
+        private DateTime _stepEnd = DateTime.MaxValue;
+        private int _stepMessages;
+        private Exception _error;
 
-        public DialogAnswerer(DialogResult answer = DialogResult.Yes)
+        public Dialogs(DialogResult answer = DialogResult.Yes)
         {
             _timer.Tick += (s, e) =>
             {
-                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !(f is FormWait) && (bool?)ShownRaised?.GetValue(f) != false).ToList())
                 {
-                    var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) as string;
-                    Messages.Add(text ?? form.Text + ": " + string.Join(" ", TextBoxes(form).Select(t => t.Text)));
-                    form.DialogResult = answer;
+                    // Acted on from the tick after the one that finds it shown, and through the
+                    // message loop, so that the windows the action opens are answered too.
+                    if (_seen.Add(form)) continue;
+                    if (form == _window)
+                    {
+                        // Still open a second after its step: refused with a message, or after a
+                        // failed step, it is closed; else it did not take the step (a file dialog
+                        // under Mono), which is done again.
+                        if (DateTime.Now - _stepEnd < TimeSpan.FromSeconds(1)) continue;
+                        if (_error != null || Messages.Count > _stepMessages) _step = f => f.DialogResult = DialogResult.Cancel;
+                        Act(form, _step);
+                    }
+                    else if (!_done.Add(form)) continue;
+                    else if (_steps.Count > 0 && _steps.Peek().Key.IsInstanceOfType(form)) Act(_window = form, _step = _steps.Dequeue().Value);
+                    else
+                    {
+                        var text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form) as string;
+                        Messages.Add(text ?? form.Text + ": " + string.Join(" ", TextBoxes(form).Select(t => t.Text)));
+                        form.BeginInvoke(new Action(() => form.DialogResult = answer));
+                    }
                 }
             };
             _timer.Start();
         }
 
         public List<string> Messages { get; } = new List<string>();
+
+        /// <summary>
+        /// Adds a step: the next window of type T that comes gets the action.
+        /// </summary>
+        public Dialogs At<T>(Action<T> action) where T : Form
+        {
+            _steps.Enqueue(new KeyValuePair<Type, Action<Form>>(typeof(T), f => action((T)f)));
+            return this;
+        }
+
+        private void Act(Form form, Action<Form> action)
+        {
+            _stepEnd = DateTime.MaxValue;
+            _stepMessages = Messages.Count;
+            form.BeginInvoke(new Action(() =>
+            {
+                try { action(form); }
+                catch (Exception ex) { _error = _error ?? ex; }
+                _stepEnd = DateTime.Now;
+            }));
+        }
 
         private static IEnumerable<TextBox> TextBoxes(Control parent)
         {
@@ -66,7 +117,12 @@ namespace RCP.Tests
 
         public void Dispose()
         {
+            // Waits for the windows of the steps left, as a slow machine may need.
+            for (var end = DateTime.Now.AddSeconds(30); _steps.Count > 0 && _error == null && DateTime.Now < end; System.Threading.Thread.Sleep(50))
+                Application.DoEvents();
             _timer.Dispose();
+            if (_error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(_error).Throw();
+            if (_steps.Count > 0) Assert.Fail("No window " + _steps.Peek().Key.Name + " came");
         }
     }
 

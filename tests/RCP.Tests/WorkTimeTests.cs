@@ -91,87 +91,11 @@ namespace RCP.Tests
             return parent as T ?? parent.Controls.Cast<Control>().Select(Find<T>).FirstOrDefault(c => c != null);
         }
 
-        /// <summary>
-        /// Presses the accept button of a save dialog, keeping the name and folder it proposes.
-        /// </summary>
-        private static void Accept(Form dialog)
-        {
-            // Clicked from the message loop, not from the timer's tick, so that a window the click
-            // opens is answered too.
-            dialog.BeginInvoke(new Action(((Button)dialog.AcceptButton).PerformClick));
-        }
-
-        /// <summary>
-        /// While alive, does in each modal window the code shows, in turn, what a user does there: a
-        /// step names the window it expects and ends by closing it. A window no step expects, or whose
-        /// step fails, is closed with Cancel and named in Unexpected. The wait window closes itself.
-        /// </summary>
-        private sealed class User : IDisposable
-        {
-            private readonly Timer _timer = new Timer { Interval = 50 };
-            private readonly Queue<Func<Form, bool>> _steps = new Queue<Func<Form, bool>>();
-            private readonly HashSet<Form> _done = new HashSet<Form>();
-            private Form _lastForm;
-            private Func<Form, bool> _lastStep;
-            private int _lastTicks;
-
-            public User()
-            {
-                _timer.Tick += (s, e) =>
-                {
-                    var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !(f is FormWait));
-                    if (form == null) return;
-                    // A file dialog may not take its first click under Mono: a step whose window is
-                    // still open a second later is done again.
-                    if (_done.Contains(form))
-                    {
-                        if (form != _lastForm || ++_lastTicks % 20 != 0) return;
-                        try { _lastStep?.Invoke(form); } catch (Exception ex) { Unexpected.Add(form.GetType().Name + ": " + ex.Message); }
-                        return;
-                    }
-                    _done.Add(form);
-                    try
-                    {
-                        _lastForm = form;
-                        _lastTicks = 0;
-                        _lastStep = _steps.Count > 0 ? _steps.Dequeue() : null;
-                        if (_lastStep != null && _lastStep(form)) return;
-                        _lastStep = null;
-                        Unexpected.Add(form.GetType().Name + ": " + form.Text);
-                    }
-                    catch (Exception ex)
-                    {
-                        Unexpected.Add(form.GetType().Name + ": " + ex.Message);
-                    }
-                    form.DialogResult = DialogResult.Cancel;
-                };
-                _timer.Start();
-            }
-
-            public List<string> Unexpected { get; } = new List<string>();
-
-            public User Then<T>(Action<T> step) where T : Form
-            {
-                _steps.Enqueue(form =>
-                {
-                    if (!(form is T)) return false;
-                    step((T)form);
-                    return true;
-                });
-                return this;
-            }
-
-            public void Dispose()
-            {
-                _timer.Dispose();
-            }
-        }
-
         [Fact]
         public void CalcForPreviousMonthGivesEachPersonsDays()
         {
             using (var context = new ProgramTestContext())
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 AddData(context.Database);
                 var view = ShowWorkTime();
@@ -184,7 +108,7 @@ namespace RCP.Tests
                 // 07:55-16:40 is 525 minutes: 480 basic at 0.50 a minute, 45 overtime at 0.75.
                 var monday = rows.Single(r => r.Person.PersonName == "Nowak Jan" && r.CalcDate.Date == Monday);
                 Assert.Equal(new object[] { 480, 45, 0, 240m, 33.75m }, new object[] { monday.BasicTimeMinutes, monday.OvertimeMinutes, monday.DelayMinutes, monday.BasicSalary, monday.OvertimeSalary });
-                Assert.All(dialogs.Messages, m => Assert.StartsWith("Przetwarzanie", m));
+                Assert.Empty(dialogs.Messages);
             }
         }
 
@@ -192,7 +116,7 @@ namespace RCP.Tests
         public void CalcWithoutSchemeOrDataShowsTheProgramsMessage()
         {
             using (var context = new ProgramTestContext())
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 var view = ShowWorkTime();
                 Ui.Run(view, "btCalc_Click");
@@ -201,7 +125,7 @@ namespace RCP.Tests
                 Ui.Run(view, "btCalc_Click");
 
                 Assert.Equal(new[] { "Nie wybrano schematu", "Brak danych do obliczenia czasu pracy.\r\nSprawdź ustawienia filtru, schematu oraz okresu." },
-                    dialogs.Messages.Where(m => !m.StartsWith("Przetwarzanie")));
+                    dialogs.Messages);
             }
         }
 
@@ -218,14 +142,14 @@ namespace RCP.Tests
                 var list = Ui.Get<ObjectListView>(people, "olvPerson");
                 list.SelectedIndex = list.Objects.Cast<Person>().ToList().FindIndex(p => p.PersonLastName == "Kowal");
                 var shown = new List<WorkTimeCalcSummary>();
-                using (var user = new User().Then<FormView>(f =>
+                using (var dialogs = new Dialogs().At<FormView>(f =>
                     {
                         shown.AddRange(Results(Find<UcViewWorkTime>(f)));
                         f.Close();
                     }))
                 {
                     Ui.Run(people, "btPersonWorkTime_Click");
-                    Assert.Empty(user.Unexpected);
+                    Assert.Empty(dialogs.Messages);
                 }
 
                 Assert.Equal(DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month), shown.Count);
@@ -244,15 +168,15 @@ namespace RCP.Tests
                 var view = ShowWorkTime();
                 Ui.Run(view, "btPeriodPrev_Click");
                 var filterName = "Kowal " + Guid.NewGuid();
-                using (var user = new User()
-                    .Then<FormFilterWorkTime>(f =>
+                using (var dialogs = new Dialogs()
+                    .At<FormFilterWorkTime>(f =>
                     {
                         var people = Ui.Get<CheckedListBox>(f, "clbPeople");
                         people.SetItemChecked(people.Items.Cast<Person>().ToList().FindIndex(p => p.PersonLastName == "Kowal"), true);
                         Ui.Get<TextBox>(f, "tbFilterName").Text = filterName;
                         Ui.Get<Button>(f, "btFilter").PerformClick();
                     })
-                    .Then<FormFilterWorkTime>(f =>
+                    .At<FormFilterWorkTime>(f =>
                     {
                         Ui.Get<ComboBox>(f, "cmbRecentFilters").SelectedItem = filterName;
                         Ui.Get<Button>(f, "btFilter").PerformClick();
@@ -265,7 +189,7 @@ namespace RCP.Tests
                     Assert.Empty(Results(view));
                     Ui.Run(view, "btWorkTimeFilter_Click");
                     Assert.Equal(new[] { "Kowal Ewa" }, Results(view).Select(r => r.Person.PersonName).Distinct());
-                    Assert.Empty(user.Unexpected);
+                    Assert.Empty(dialogs.Messages);
                 }
             }
         }
@@ -280,7 +204,7 @@ namespace RCP.Tests
                 Program.MainForm.AppOptions.FindOption(Util.AppOption.WorkTimeCalcMulti).Value = "true";
                 var view = ShowWorkTime();
                 var setName = "Biuro " + Guid.NewGuid();
-                using (var user = new User().Then<FormFilterWorkTimeMulti>(f =>
+                using (var dialogs = new Dialogs().At<FormFilterWorkTimeMulti>(f =>
                     {
                         // Monday alone, then Monday and Tuesday: Monday is counted once per pair.
                         foreach (var days in new[] { 0, 1 })
@@ -294,7 +218,7 @@ namespace RCP.Tests
                     }))
                 {
                     Ui.Run(view, "btCalcMulti_Click");
-                    Assert.Empty(user.Unexpected);
+                    Assert.Empty(dialogs.Messages);
                 }
 
                 var nowak = Results(view).Where(r => r.Person.PersonName == "Nowak Jan").ToList();
@@ -312,7 +236,7 @@ namespace RCP.Tests
         public void SelectedDayShowsItsPairsAndGroupedReportSumsEachPerson()
         {
             using (var context = new ProgramTestContext())
-            using (var dialogs = new DialogAnswerer())
+            using (var dialogs = new Dialogs())
             {
                 AddData(context.Database);
                 Program.MainForm.AppOptions.FindOption(Util.AppOption.GroupedReport).Value = "true";
@@ -340,7 +264,7 @@ namespace RCP.Tests
             {
                 AddData(context.Database);
                 var view = ShowWorkTime();
-                using (new DialogAnswerer())
+                using (new Dialogs())
                 {
                     Ui.Run(view, "btPeriodPrev_Click");
                     Ui.Run(view, "btCalc_Click");
@@ -348,14 +272,14 @@ namespace RCP.Tests
                 var list = Ui.Get<ObjectListView>(view, "olvWorkTimeCalc");
                 list.SelectedIndex = Results(view).FindIndex(r => r.Person.PersonName == "Kowal Ewa" && r.CalcDate.Date == Monday);
                 var shown = new List<Event>();
-                using (var user = new User().Then<FormView>(f =>
+                using (var dialogs = new Dialogs().At<FormView>(f =>
                     {
                         shown.AddRange(Ui.Get<ObjectListView>(Find<UcViewEvents>(f), "olvEvent").Objects.Cast<Event>());
                         f.Close();
                     }))
                 {
                     Ui.Run(view, "olvWorkTimeCalc_DoubleClick");
-                    Assert.Empty(user.Unexpected);
+                    Assert.Empty(dialogs.Messages);
                 }
 
                 Assert.Equal(new[] { "B2 08:00", "B2 12:00" }, shown.Select(e => $"{e.PersonCode.CodeValue} {e.EventDateTime:HH:mm}").OrderBy(t => t));
@@ -370,14 +294,13 @@ namespace RCP.Tests
                 var kowal = AddData(context.Database)[1].PersonID;
                 context.Database.Add(new PersonHoliday { PersonID = kowal, HolidayStart = Monday.AddDays(7), HolidayEnd = Monday.AddDays(8), PersonHolidayTypeID = 6 });
                 var view = ShowWorkTime();
-                using (new DialogAnswerer())
+                using (new Dialogs())
                 {
                     Ui.Run(view, "btPeriodPrev_Click");
                     Ui.Run(view, "btCalc_Click");
                 }
 
                 var shown = new List<string>();
-                var user = new User();
                 var declared = new List<string>();
                 Action<FormView> show = f =>
                 {
@@ -392,11 +315,11 @@ namespace RCP.Tests
                     declared.Add(name + string.Join(",", dataSet.Descendants().Where(x => x.Name.LocalName == "Field").Select(x => (string)x.Attribute("Name"))) + " " + table.Items.Count);
                     f.Close();
                 };
-                using (user.Then(show).Then(show).Then(show).Then(show).Then(show))
+                using (var dialogs = new Dialogs().At(show).At(show).At(show).At(show).At(show))
                 {
                     foreach (var item in new[] { "miReportWorkTime", "miReportWorkTimeSummary", "miReportWorkTimeSalary", "miReportWorkTimeSalarySummary", "miReportAbsence" })
                         Ui.Get<ToolStripMenuItem>(view, item).PerformClick();
-                    Assert.Empty(user.Unexpected);
+                    Assert.Empty(dialogs.Messages);
                 }
 
                 var rows = Results(view).Count;
@@ -420,7 +343,7 @@ namespace RCP.Tests
                 AddData(context.Database);
                 Program.MainForm.AppOptions.FindOption(Util.AppOption.GroupedReport).Value = "true";
                 var view = ShowWorkTime();
-                using (new DialogAnswerer())
+                using (new Dialogs())
                 {
                     Ui.Run(view, "btPeriodPrev_Click");
                     Ui.Run(view, "btCalc_Click");
@@ -429,12 +352,13 @@ namespace RCP.Tests
                 // The save dialogs start in the export folder with the program's file names; the user accepts them.
                 var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
                 Program.MainForm.AppOptions.FindOption(Util.AppOption.ExportFilePath).Value = folder;
-                using (var user = new User().Then<Form>(Accept).Then<Form>(Accept))
+                Action<Form> accept = f => ((Button)f.AcceptButton).PerformClick();
+                using (var dialogs = new Dialogs().At(accept).At(accept))
                 {
                     Ui.Run(view, "miExportToCsv_Click");
                     Ui.Get<TabControl>(view, "tcWorkTime").SelectedTab = Ui.Get<TabPage>(view, "tpGroupedReport");
                     Ui.Run(view, "miExportToExcel_Click");
-                    Assert.Empty(user.Unexpected);
+                    Assert.Empty(dialogs.Messages);
                 }
 
                 var csv = File.ReadAllLines(Directory.GetFiles(folder, "MyTime_czas_pracy_*.csv").Single());
