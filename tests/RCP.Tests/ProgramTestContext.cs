@@ -84,7 +84,13 @@ namespace RCP.Tests
                     }
                 }
             };
-            _timer.Start();
+            try { _timer.Start(); }
+            catch
+            {
+                // Without a display the started timer would fail again in its finalizer and end the run.
+                GC.SuppressFinalize(_timer);
+                throw;
+            }
         }
 
         public List<string> Messages { get; } = new List<string>();
