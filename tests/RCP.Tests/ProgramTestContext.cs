@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using RCP.Options;
 using RCP.Resources;
@@ -133,6 +135,24 @@ namespace RCP.Tests
     }
 
     /// <summary>
+    /// Keeps one connection to the X display from the load of the tests to the end of the run.
+    /// Xvfb resets itself when its last client leaves; libgdiplus connects and leaves just before
+    /// WinForms connects, and on a busy machine WinForms then finds no display.
+    /// </summary>
+    internal static class Display
+    {
+        [DllImport("libX11")]
+        private static extern IntPtr XOpenDisplay(IntPtr name);
+
+        [ModuleInitializer]
+        internal static void Open()
+        {
+            try { XOpenDisplay(IntPtr.Zero); }
+            catch (DllNotFoundException) { }
+        }
+    }
+
+    /// <summary>
     /// Reaches the private controls and handlers of a view or editor, as a user reaches them on
     /// the screen.
     /// </summary>
@@ -159,5 +179,16 @@ namespace RCP.Tests
                 throw ex.InnerException;
             }
         }
+    }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    /// <summary>
+    /// Marks a method the runtime calls when it loads the module; .NET Framework does not declare it.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
     }
 }
