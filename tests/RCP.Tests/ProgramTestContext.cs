@@ -89,7 +89,7 @@ namespace RCP.Tests
             try { _timer.Start(); }
             catch
             {
-                // Without a display the started timer would fail again in its finalizer and end the run.
+                // Else the timer's finalizer fails the same way and ends the run.
                 GC.SuppressFinalize(_timer);
                 throw;
             }
@@ -125,7 +125,7 @@ namespace RCP.Tests
 
         public void Dispose()
         {
-            // Waits for the windows of the steps left, as a slow machine may need.
+            // A slow machine may still bring the windows of the steps left.
             for (var end = DateTime.Now.AddSeconds(30); _steps.Count > 0 && _error == null && DateTime.Now < end; System.Threading.Thread.Sleep(50))
                 Application.DoEvents();
             _timer.Dispose();
@@ -185,7 +185,7 @@ namespace RCP.Tests
 namespace System.Runtime.CompilerServices
 {
     /// <summary>
-    /// Marks a method the runtime calls when it loads the module; .NET Framework does not declare it.
+    /// The runtime calls the method when it loads the module. .NET Framework lacks the attribute.
     /// </summary>
     [AttributeUsage(AttributeTargets.Method)]
     internal sealed class ModuleInitializerAttribute : Attribute
