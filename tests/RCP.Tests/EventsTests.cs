@@ -105,18 +105,22 @@ namespace RCP.Tests
                     }
                     Assert.Equal(new[] { "Kowal", "Kowal" }, Listed(view).Select(e => e.PersonCode.Person.PersonLastName));
 
-                    // A second click clears the filter; the saved one is chosen again by its name.
+                    var savedRows = Listed(view).Select(e => e.EventID).ToArray();
+
+                    // A second click clears the filter; the saved one, with any event type, is chosen
+                    // again by its name after another type was picked, and gives the same rows.
                     Ui.Run(view, "btEventFilter_Click");
                     Assert.Equal(4, Listed(view).Length);
                     using (new Dialogs().At<FormFilterEvent>(form =>
                     {
+                        Ui.Get<ComboBox>(form, "cmbEventType").SelectedIndex = 1;
                         Ui.Get<ComboBox>(form, "cmbRecentFilters").SelectedItem = "Test Kowal";
                         form.DialogResult = DialogResult.OK;
                     }))
                     {
                         Ui.Run(view, "btEventFilter_DropDownOpening");
                     }
-                    Assert.Equal(2, Listed(view).Length);
+                    Assert.Equal(savedRows, Listed(view).Select(e => e.EventID));
                 }
             }
             finally
@@ -221,18 +225,18 @@ namespace RCP.Tests
         }
 
         [Fact]
-        public void ExcludeMarksTheFocusedEvent()
+        public void ExcludeMarksEachSelectedEvent()
         {
             using (var program = new ProgramTestContext())
             using (var dialogs = new Dialogs())
             {
-                var exit = AddEvents(program.Database)[1];
+                var events = AddEvents(program.Database);
                 var view = Views.Main<UcViewEvents>("btEvents");
-                Select(view, exit);
+                Select(view, events[1], events[3]);
                 Ui.Run(view, "btEventExcludeFromCalc_Click");
 
                 Assert.Equal(new[] { "Czy chcesz wykluczyć wybrane zdarzenia z czasu pracy?" }, dialogs.Messages);
-                Assert.Equal(new[] { exit.EventID }, Listed(view).Where(e => e.IsExcludedFromCalc).Select(e => e.EventID));
+                Assert.Equal(new[] { events[1].EventID, events[3].EventID }, Listed(view).Where(e => e.IsExcludedFromCalc).Select(e => e.EventID).OrderBy(id => id));
             }
         }
 

@@ -410,6 +410,8 @@ namespace RCP.Tests
                 sources.Items[0].Selected = true;
                 var view = Views.Opened<UcViewSourcePreview>(config, "btSourcePreview_Click");
                 Ui.Get<DateTimePicker>(view, "dtpFrom").Value = Day;
+                // Od = Do: each event lies on the Do day.
+                Ui.Get<DateTimePicker>(view, "dtpTo").Value = Day;
 
                 var seen = new List<string>();
                 var dialogs = new Dialogs();
