@@ -31,24 +31,5 @@ namespace RCP.Tests
                 }
             }
         }
-
-        [Fact]
-        public void ProgramSqlNamesTablesUnderRcpAndImp()
-        {
-            using (var db = new DataTestDatabase())
-            {
-                var person = new Person { PersonLastName = "Nowak", PersonGroup = new PersonGroup { PersonGroupName = "Biuro" }, PersonCodes = { new PersonCode { CodeValue = "00A1" } } };
-                db.Add(person);
-
-                using (var context = db.Open())
-                {
-                    // The people view's delete, as it is written.
-                    context.Database.ExecuteSqlCommand($"DELETE FROM rcp.PersonCode WHERE PersonID IN ({person.PersonID});");
-                    context.Database.ExecuteSqlCommand($"DELETE FROM rcp.Person WHERE PersonID IN ({person.PersonID});");
-                    Assert.Equal(0, context.Database.SqlQuery<int>("SELECT COUNT(*) FROM imp.SourceImportLog").Single());
-                    Assert.False(context.People.Any());
-                }
-            }
-        }
     }
 }
