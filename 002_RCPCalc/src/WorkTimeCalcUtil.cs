@@ -140,7 +140,8 @@ namespace RCPCalc
 
         /// <summary>
         /// Maps (earlier event, later event) to the outcome of that pair. A break event is the exit
-        /// for a break, so its pairs are those of Exit. Tuple compares by value, so a freshly created Tuple.Create(Entry, Exit) finds the entry.
+        /// for a break, so its pairs are those of Exit. Tuple compares by value, so a freshly
+        /// created Tuple.Create(Entry, Exit) finds the entry.
         /// </summary>
         public static Dictionary<Tuple<WorkEventType, WorkEventType>, WorkTimeCalcResult> WorkTimeCalcFirstLastResult = new Dictionary<Tuple<WorkEventType, WorkEventType>, WorkTimeCalcResult>()
         {
