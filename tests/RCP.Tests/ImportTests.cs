@@ -414,19 +414,20 @@ namespace RCP.Tests
                 Ui.Get<DateTimePicker>(view, "dtpTo").Value = Day;
 
                 var seen = new List<string>();
-                var dialogs = new Dialogs();
                 var combo = Ui.Get<ToolStripComboBox>(view, "cmbSource");
-                using (dialogs)
-                for (var i = 0; i < combo.Items.Count; i++)
+                using (var dialogs = new Dialogs())
                 {
-                    combo.SelectedIndex = i;
-                    Ui.Run(view, "btGetPeople_Click");
-                    Ui.Run(view, "btGetEvents_Click");
-                    seen.Add(string.Join(", ", new[] { "olvPeople", "olvEvents" }.SelectMany(list => Ui.Get<ObjectListView>(view, list).Items.Cast<ListViewItem>()
-                        .Select(item => string.Join(" ", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).Where(t => t != ""))))));
+                    for (var i = 0; i < combo.Items.Count; i++)
+                    {
+                        combo.SelectedIndex = i;
+                        Ui.Run(view, "btGetPeople_Click");
+                        Ui.Run(view, "btGetEvents_Click");
+                        seen.Add(string.Join(", ", new[] { "olvPeople", "olvEvents" }.SelectMany(list => Ui.Get<ObjectListView>(view, list).Items.Cast<ListViewItem>()
+                            .Select(item => string.Join(" ", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).Where(t => t != ""))))));
+                    }
+                    Assert.Empty(dialogs.Messages);
                 }
 
-                Assert.Empty(dialogs.Messages);
                 // Verde's record of type 7 has no event type, ProxNet's reading of another event
                 // type is not taken.
                 Assert.Equal(new[]
