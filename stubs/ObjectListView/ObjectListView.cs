@@ -68,7 +68,10 @@ namespace BrightIdeasSoftware
             get { return new ArrayList(SelectedRows().Select(i => i.RowObject).ToList()); }
         }
 
-        /// <summary>The model of the selected row when exactly one is selected, otherwise null.</summary>
+        /// <summary>
+        /// The model of the selected row when exactly one is selected, otherwise null. Setting it
+        /// selects that model's row alone.
+        /// </summary>
         public object SelectedObject
         {
             get
@@ -76,6 +79,7 @@ namespace BrightIdeasSoftware
                 var rows = SelectedRows().Take(2).ToList();
                 return rows.Count == 1 ? rows[0].RowObject : null;
             }
+            set { SelectedIndex = FindItem(value)?.Index ?? -1; }
         }
 
         /// <summary>

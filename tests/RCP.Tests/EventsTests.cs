@@ -174,6 +174,7 @@ namespace RCP.Tests
 
                 var added = Listed(view).Single(e => e.IsAdded);
                 Assert.Equal(new object[] { kowal.PersonCodeID, Day.AddHours(17), 2, Day, true }, new object[] { added.PersonCodeID, added.EventDateTime, added.EventTypeID, added.WorkCalcDate, added.IsModified });
+                Assert.Same(added, Ui.Get<ObjectListView>(view, "olvEvent").SelectedObject);
             }
         }
 

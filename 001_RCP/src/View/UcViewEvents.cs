@@ -284,7 +284,8 @@ namespace RCP.View
                 // With an empty list there is no row to select.
                 if (olvEvent.GetItemCount() <= 0) return;
 
-                olvEvent.SelectedIndex = olvEvent.GetItemCount() - 1;
+                // The new event has the highest number in the list.
+                olvEvent.SelectedObject = olvEvent.Objects.Cast<Event>().OrderByDescending(ev => ev.EventID).First();
                 olvEvent.EnsureModelVisible(olvEvent.SelectedObject);
             }
             catch (Exception ex)
