@@ -108,6 +108,7 @@ namespace RCP.View
                 _eventFilter.LastName = ((Person)person).PersonLastName;
                 _eventFilter.FirstName = ((Person)person).PersonFirstName;
                 _eventFilter.DateRange = Util.EventFilterDateRange.All;
+                _eventFilter.WorkCalcDate = new DateTime(1753, 1, 1);
                 SearchEvents();
             }
         }
@@ -221,6 +222,7 @@ namespace RCP.View
                 }
                 // The filter button shows, by being checked and bold, whether the current filter
                 // narrows the list; this runs after each reload.
+                var oldFont = btEventFilter.Font;
                 if (_eventFilter.IsFiltered)
                 {
                     btEventFilter.Checked = true;
@@ -231,6 +233,9 @@ namespace RCP.View
                     btEventFilter.Checked = false;
                     btEventFilter.Font = new System.Drawing.Font(btEventFilter.Font, System.Drawing.FontStyle.Regular);
                 }
+                // The font of the previous reload goes; before the first one the button shows the
+                // toolbar's own font, which stays.
+                if (oldFont != tsEvent.Font) oldFont.Dispose();
             }
             catch (Exception ex)
             {
@@ -257,9 +262,9 @@ namespace RCP.View
                 if (form.ShowDialog() != DialogResult.OK) return;
 
                 SearchEvents();
-                // When the reloaded list is shorter than the old index, the selection is not
+                // When the reloaded list has no row at the old index, the selection is not
                 // restored.
-                if (olvEvent.GetItemCount() < sIdx) return;
+                if (olvEvent.GetItemCount() <= sIdx) return;
 
                 olvEvent.SelectedIndex = sIdx;
                 olvEvent.EnsureModelVisible(olvEvent.SelectedObject);
