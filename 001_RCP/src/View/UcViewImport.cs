@@ -162,20 +162,15 @@ namespace RCP.View
             {
                 using (var transaction = context.Database.BeginTransaction())
                 {
+                    var committed = false;
                     try
                     {
                         //Add import log
                         var importLog = new ImportLog { ImportLogDateTime = DateTime.Now };
                         context.ImportLogs.Add(importLog);
                         context.SaveChanges();
-                        // Reads the highest ImportLogID in the table rather than the key of the
-                        // row just added. Inside this open transaction the two are taken to match.
-                        var importLogId = context.ImportLogs.Max(l => l.ImportLogID);
-
-                        // Max over an empty table returns null. In that case the method leaves
-                        // without committing, and the transaction is rolled back when disposed.
-                        if (importLogId == null) return;
-                        _importLogId = (int)importLogId;
+                        // The key of the row just added, which SaveChanges has read back.
+                        _importLogId = importLog.ImportLogID;
 
                         //Koligowane - wprowadzenie pary wierszy
                         List<string> linkedRecords = new List<string>();
@@ -217,12 +212,8 @@ namespace RCP.View
                             context.SourceImportLogs.Add(sourceImportLog);
                             context.SaveChanges();
 
-                            // Takes the table-wide maximum SourceImportLogID as the id of the row
-                            // saved just above, which only holds while nothing else inserts into
-                            // SourceImportLogs during the import.
-                            var sourceImportLogId = context.SourceImportLogs.Max(s => s.SourceImportLogID);
-                            if (sourceImportLogId == null) continue;
-                            var sourceImportLogIdInt = (int)sourceImportLogId;
+                            // The key of the row saved just above, read back by SaveChanges.
+                            var sourceImportLogIdInt = sourceImportLog.SourceImportLogID;
 
                             //add record
                             foreach (var recordImportLog in recordImportLogs)
@@ -265,6 +256,7 @@ namespace RCP.View
                         if (recordCount != 0)
                         {
                             transaction.Commit();
+                            committed = true;
                         }
                         else
                         {
@@ -294,10 +286,9 @@ namespace RCP.View
                     }
                     catch (Exception exception)
                     {
-                        // If an error comes after the commit (from the text log, the stored
-                        // procedure or the UI refresh), this rollback runs on a transaction that
-                        // has already been committed.
-                        transaction.Rollback();
+                        // An error after the commit (from the stored procedure or the UI refresh)
+                        // finds nothing left to roll back.
+                        if (!committed) transaction.Rollback();
                         Util.ShowError("Błąd importu. Dane nie zostaną zapisane.\n\rSprawdź definicję źródła danych.");
                         FormError formError = new FormError();
                         formError.ShowDialog(exception);
