@@ -324,19 +324,24 @@ namespace RCP.Tests
             using (var program = new ProgramTestContext())
             {
                 var logs = AddImports(program.Database);
+                // A later exit in the first import, and a source import without records in the second.
+                program.Database.Add(new RecordImportLog { SourceImportLogID = logs[0].SourceImportLogID, CodeValue = "00A1", RecordDateTime = Day.AddHours(16), RecordType = 2, PersonName = "00A1" });
+                program.Database.Add(new SourceImportLog { SourceID = logs[1].SourceID, ImportLogID = logs[1].ImportLogID, LastRecordDateTime = Day });
                 var view = OpenHistory();
-                Assert.Equal(2, Ui.Get<ObjectListView>(view, "olvSourceImportLog").GetItemCount());
+                Func<object, string, object> value = (row, name) => row.GetType().GetProperty(name).GetValue(row);
+                Assert.Equal(new[] { 2, 1, 0 }, Ui.Get<ObjectListView>(view, "olvSourceImportLog").Objects.Cast<object>()
+                    .OrderBy(r => (int) value(r, "SourceImportLogID")).Select(r => (int) value(r, "RecordCount")));
 
                 SelectImport(view, logs[0]);
                 var records = Ui.Get<ObjectListView>(view, "olvRecordImportLog");
-                Assert.Equal("00A1 Wejście", string.Join(" ", records.Objects.Cast<object>().Select(r => r.GetType().GetProperty("CodeValue").GetValue(r) + " " + r.GetType().GetProperty("EventTypeName").GetValue(r))));
+                Assert.Equal("00A1 Wyjście 00A1 Wejście", string.Join(" ", records.Objects.Cast<object>().Select(r => value(r, "CodeValue") + " " + value(r, "EventTypeName"))));
                 using (var dialogs = new Dialogs())
                 {
                     Ui.Run(view, "btSourceImportLogDelete_Click");
                     Assert.Equal(new[] { "Czy chcesz usunąć wybany import?" }, dialogs.Messages);
                 }
 
-                Assert.Equal(1, Ui.Get<ObjectListView>(view, "olvSourceImportLog").GetItemCount());
+                Assert.Equal(2, Ui.Get<ObjectListView>(view, "olvSourceImportLog").GetItemCount());
                 using (var context = program.Database.Open())
                 {
                     Assert.Equal(new[] { "00B2" }, context.RecordImportLogs.Select(r => r.CodeValue));

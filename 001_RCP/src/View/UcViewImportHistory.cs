@@ -116,7 +116,7 @@ namespace RCP.View
                             grp.Key.SourceTypeID,
                             grp.Key.SourceName,
                             grp.Key.LastRecordDateTime,
-                            RecordCount = grp.Count()
+                            RecordCount = grp.Count(r => r != null)
                         };
 
                     olvSourceImportLog.SetObjects(sourceImport.ToList());
@@ -156,13 +156,13 @@ namespace RCP.View
                     // refresh OLV control contents relevant data
                     var recordImport = from ril in dc.RecordImportLogs
                         where ril.SourceImportLogID == sourceImportLogId
-                        orderby ril.RecordImportLogID descending
                         join sdt in (from rt in dc.SourceRecordTypes
                             where rt.SourceTypeID.Equals(sourceTypeId)
                             join et in dc.EventTypes on rt.EventTypeID equals et.EventTypeID into group1
                             from subType in group1.DefaultIfEmpty()
                             select new {rt.SourceTypeID, rt.RecordType, EventType = subType})
                             on ril.RecordType equals sdt.RecordType
+                        orderby ril.RecordImportLogID descending
                         select new
                         {
                             ril.RecordImportLogID,
