@@ -356,6 +356,7 @@ namespace RCP.Tests
             _view.MyInitialize();
             Select<Calendar>("olvCalendar", c => c.CalendarID == calendar.CalendarID);
             Ui.Get<ToolStripComboBox>(_view, "cmbCalendarHolidayYear").SelectedItem = 2024;
+            Assert.Empty(Ui.Get<MonthCalendar>(_view, "mcCalendarHoliday").AnnuallyBoldedDates);
             Program.MainForm.UcWorkTime.IsNew = false;
             Ui.Run(_view, "btCalendarSetHolidays_Click");
             Assert.True(Program.MainForm.UcWorkTime.IsNew);

@@ -159,8 +159,16 @@ namespace RCP.Tests
 
                 Ui.Get<ToolStripComboBox>(view, "cmbPersonHolidayYear").SelectedItem = Year - 1;
                 Assert.Equal(new DateTime(Year - 1, 7, 1), List(view, "olvPersonHoliday").Objects.Cast<PersonHoliday>().Single().HolidayStart);
-                var bold = Ui.Get<MonthCalendar>(view, "mcPersonHoliday").AnnuallyBoldedDates.Where(d => d.Year == Year - 1);
-                Assert.Equal(new[] { 1, 2, 3 }, bold.Select(d => d.Day));
+                Assert.Equal(new[] { 1, 2, 3 }, Ui.Get<MonthCalendar>(view, "mcPersonHoliday").AnnuallyBoldedDates.Select(d => d.Day));
+
+                // A leave of more than a year is bolded whole.
+                program.Database.Add(new PersonHoliday { PersonID = person.PersonID, HolidayStart = new DateTime(Year - 2, 3, 1), HolidayEnd = new DateTime(Year - 1, 3, 31), PersonHolidayTypeID = 6 });
+                using (var dialogs = new Dialogs())
+                {
+                    Ui.Get<ToolStripComboBox>(view, "cmbPersonHolidayYear").SelectedItem = Year - 2;
+                    Assert.Empty(dialogs.Messages);
+                }
+                Assert.Equal((new DateTime(Year - 1, 3, 31) - new DateTime(Year - 2, 3, 1)).Days + 1, Ui.Get<MonthCalendar>(view, "mcPersonHoliday").AnnuallyBoldedDates.Length);
             }
         }
 

@@ -311,9 +311,9 @@ namespace RCP.View
 
                     // Ogrubienie terminów.
                     int index = 0;
-                    // The array length comes from a count query run on the server. It is filled
-                    // from Local, which holds only the entities this context has already loaded.
-                    DateTime[] holidays = new DateTime[context.CalendarHolidays.Count()];
+                    // The array length is the number of holidays loaded above. It is filled from
+                    // Local, which holds only the entities this context has already loaded.
+                    DateTime[] holidays = new DateTime[data.Count];
 
                     foreach (CalendarHoliday item in context.CalendarHolidays.Local)
                     {

@@ -346,10 +346,9 @@ namespace RCP.View
                     }
 
                     var j = 0;
-                    // Sized for one year of days. Every day of each loaded holiday range is
-                    // written out, so 3–5 March adds three entries. Slots that are not filled keep
-                    // the default DateTime value.
-                    var dates = new DateTime[366];
+                    // Sized for the days of the loaded holidays. Every day of each holiday range is
+                    // written out, so 3–5 March adds three entries.
+                    var dates = new DateTime[personHolidayList.Sum(h => (h.HolidayEnd - h.HolidayStart).Days + 1)];
                     // Local holds the PersonHoliday entities this context has loaded, which here
                     // are the rows fetched by the query above.
                     foreach (PersonHoliday person in context.PersonHolidays.Local)
