@@ -194,6 +194,12 @@ namespace RCP.Tests
                 onColumnClick.Invoke(list, new object[] { new ColumnClickEventArgs(column) });
                 Ui.Run(view, "btFirstPage_Click");
                 Assert.Equal("Osoba25", list.Objects.Cast<Person>().First().PersonLastName);
+
+                // A person deleted on this page is gone from the next one.
+                list.SelectedIndex = 0;
+                using (new Dialogs()) Ui.Run(view, "btPersonDelete_Click");
+                Ui.Run(view, "btNextPage_Click");
+                Assert.Equal(new[] { "Osoba04", "Osoba03", "Osoba02", "Osoba01" }, list.Objects.Cast<Person>().Select(p => p.PersonLastName));
             }
         }
 

@@ -483,9 +483,10 @@ namespace RCP.View
                     context.SaveChanges();
                 }
 
-                // The deleted rows are removed from the list without a new query. A search runs
-                // only when the list becomes empty.
+                // The deleted rows are removed from the list and from the full result that paging
+                // slices, without a new query. A search runs only when the list becomes empty.
                 olvPerson.RemoveObjects(olvPerson.SelectedObjects);
+                _currPersonList = _currPersonList.Where(p => !personIdList.Contains(p.PersonID)).ToList();
 
                 if (olvPerson.Items.Count > 0)
                 {
