@@ -700,6 +700,10 @@ namespace RCP.Tests
                     var people = List(check, "olvPerson");
                     Assert.Equal(new[] { "Nowak", "Zieliński" }, people.Objects.Cast<Person>().Select(p => p.PersonLastName).OrderBy(n => n));
                     Select(people, people.Objects.Cast<Person>().Single(p => p.PersonLastName == "Nowak"));
+                    // A cleared selection, as after the reload that a repair makes, empties the scheme lists.
+                    people.SelectedIndex = -1;
+                    Assert.Equal(0, List(check, "olvPersonScheme").GetItemCount() + List(check, "olvPersonGroupScheme").GetItemCount());
+                    Select(people, people.Objects.Cast<Person>().Single(p => p.PersonLastName == "Nowak"));
                     Ui.Run(check, "btRepair_Click");
                     Assert.Equal("Zieliński", people.Objects.Cast<Person>().Single().PersonLastName);
                     form.Close();

@@ -55,8 +55,13 @@ namespace RCP.View
             {
                 var person = (Person)olvPerson.SelectedObject;
                 // SelectedObject is null when the selection is cleared, for example while the list
-                // is reloaded.
-                if (person is null) return;
+                // is reloaded; the scheme lists are then emptied.
+                if (person is null)
+                {
+                    olvPersonScheme.ClearObjects();
+                    olvPersonGroupScheme.ClearObjects();
+                    return;
+                }
 
                 using (var dataContext = new RcpEntities(Program.RcpConnString))
                 {
