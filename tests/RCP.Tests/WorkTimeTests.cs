@@ -270,6 +270,9 @@ namespace RCP.Tests
                     Ui.Run(view, "btCalc_Click");
                 }
                 var list = Ui.Get<ObjectListView>(view, "olvWorkTimeCalc");
+                // With two rows selected a double click opens nothing.
+                list.Items[0].Selected = list.Items[1].Selected = true;
+                Ui.Run(view, "olvWorkTimeCalc_DoubleClick");
                 list.SelectedIndex = Results(view).FindIndex(r => r.Person.PersonName == "Kowal Ewa" && r.CalcDate.Date == Monday);
                 var shown = new List<Event>();
                 using (var dialogs = new Dialogs().At<FormView>(f =>

@@ -1056,13 +1056,13 @@ namespace RCP.View
 
     private void olvWorkTimeCalc_DoubleClick(object sender, EventArgs e)
     {
-      // An empty selection yields 0 or MinValue, and the check below then returns without opening
-      // anything.
-      var pId = olvWorkTimeCalc.SelectedObjects.Count == 0
+      // An empty or multiple selection yields 0 or MinValue, and the check below then returns
+      // without opening anything.
+      var pId = olvWorkTimeCalc.SelectedObjects.Count != 1
         ? 0
         : ((WorkTimeCalcSummary)olvWorkTimeCalc.SelectedObject).Person.PersonId;
 
-      var date = olvWorkTimeCalc.SelectedObjects.Count == 0
+      var date = olvWorkTimeCalc.SelectedObjects.Count != 1
         ? DateTime.MinValue
         : ((WorkTimeCalcSummary)olvWorkTimeCalc.SelectedObject).CalcDate.Date;
 
