@@ -70,10 +70,12 @@ namespace RCP.View
         }
 
         //eksport excel dostepny?
-        var hklm = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("Excel.Application");
-        // Excel export is offered only when the Excel.Application class is registered under
-        // HKEY_CLASSES_ROOT.
-        miExportToExcel.Visible = hklm != null;
+        using (var hklm = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("Excel.Application"))
+        {
+          // Excel export is offered only when the Excel.Application class is registered under
+          // HKEY_CLASSES_ROOT.
+          miExportToExcel.Visible = hklm != null;
+        }
 
         _workTimeCalcMulti = Program.MainForm.AppOptions.FindOption(Util.AppOption.WorkTimeCalcMulti).GetValueBool();
         btCalcMulti.Visible = _workTimeCalcMulti;
