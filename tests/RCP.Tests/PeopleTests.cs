@@ -159,8 +159,16 @@ namespace RCP.Tests
 
                 Ui.Get<ToolStripComboBox>(view, "cmbPersonHolidayYear").SelectedItem = Year - 1;
                 Assert.Equal(new DateTime(Year - 1, 7, 1), List(view, "olvPersonHoliday").Objects.Cast<PersonHoliday>().Single().HolidayStart);
-                var bold = Ui.Get<MonthCalendar>(view, "mcPersonHoliday").AnnuallyBoldedDates.Where(d => d.Year == Year - 1);
-                Assert.Equal(new[] { 1, 2, 3 }, bold.Select(d => d.Day));
+                Assert.Equal(new[] { 1, 2, 3 }, Ui.Get<MonthCalendar>(view, "mcPersonHoliday").AnnuallyBoldedDates.Select(d => d.Day));
+
+                // A leave of more than a year is bolded whole.
+                program.Database.Add(new PersonHoliday { PersonID = person.PersonID, HolidayStart = new DateTime(Year - 2, 3, 1), HolidayEnd = new DateTime(Year - 1, 3, 31), PersonHolidayTypeID = 6 });
+                using (var dialogs = new Dialogs())
+                {
+                    Ui.Get<ToolStripComboBox>(view, "cmbPersonHolidayYear").SelectedItem = Year - 2;
+                    Assert.Empty(dialogs.Messages);
+                }
+                Assert.Equal((new DateTime(Year - 1, 3, 31) - new DateTime(Year - 2, 3, 1)).Days + 1, Ui.Get<MonthCalendar>(view, "mcPersonHoliday").AnnuallyBoldedDates.Length);
             }
         }
 
@@ -186,6 +194,12 @@ namespace RCP.Tests
                 onColumnClick.Invoke(list, new object[] { new ColumnClickEventArgs(column) });
                 Ui.Run(view, "btFirstPage_Click");
                 Assert.Equal("Osoba25", list.Objects.Cast<Person>().First().PersonLastName);
+
+                // A person deleted on this page is gone from the next one.
+                list.SelectedIndex = 0;
+                using (new Dialogs()) Ui.Run(view, "btPersonDelete_Click");
+                Ui.Run(view, "btNextPage_Click");
+                Assert.Equal(new[] { "Osoba04", "Osoba03", "Osoba02", "Osoba01" }, list.Objects.Cast<Person>().Select(p => p.PersonLastName));
             }
         }
 
@@ -685,6 +699,10 @@ namespace RCP.Tests
                     var check = Ui.Get<Panel>(form, "pnControl").Controls.OfType<UcViewPersonWorkTimeScheme>().Single();
                     var people = List(check, "olvPerson");
                     Assert.Equal(new[] { "Nowak", "Zieliński" }, people.Objects.Cast<Person>().Select(p => p.PersonLastName).OrderBy(n => n));
+                    Select(people, people.Objects.Cast<Person>().Single(p => p.PersonLastName == "Nowak"));
+                    // A cleared selection, as after the reload that a repair makes, empties the scheme lists.
+                    people.SelectedIndex = -1;
+                    Assert.Equal(0, List(check, "olvPersonScheme").GetItemCount() + List(check, "olvPersonGroupScheme").GetItemCount());
                     Select(people, people.Objects.Cast<Person>().Single(p => p.PersonLastName == "Nowak"));
                     Ui.Run(check, "btRepair_Click");
                     Assert.Equal("Zieliński", people.Objects.Cast<Person>().Single().PersonLastName);

@@ -70,10 +70,12 @@ namespace RCP.View
         }
 
         //eksport excel dostepny?
-        var hklm = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("Excel.Application");
-        // Excel export is offered only when the Excel.Application class is registered under
-        // HKEY_CLASSES_ROOT.
-        miExportToExcel.Visible = hklm != null;
+        using (var hklm = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("Excel.Application"))
+        {
+          // Excel export is offered only when the Excel.Application class is registered under
+          // HKEY_CLASSES_ROOT.
+          miExportToExcel.Visible = hklm != null;
+        }
 
         _workTimeCalcMulti = Program.MainForm.AppOptions.FindOption(Util.AppOption.WorkTimeCalcMulti).GetValueBool();
         btCalcMulti.Visible = _workTimeCalcMulti;
@@ -1056,13 +1058,13 @@ namespace RCP.View
 
     private void olvWorkTimeCalc_DoubleClick(object sender, EventArgs e)
     {
-      // An empty selection yields 0 or MinValue, and the check below then returns without opening
-      // anything.
-      var pId = olvWorkTimeCalc.SelectedObjects.Count == 0
+      // An empty or multiple selection yields 0 or MinValue, and the check below then returns
+      // without opening anything.
+      var pId = olvWorkTimeCalc.SelectedObjects.Count != 1
         ? 0
         : ((WorkTimeCalcSummary)olvWorkTimeCalc.SelectedObject).Person.PersonId;
 
-      var date = olvWorkTimeCalc.SelectedObjects.Count == 0
+      var date = olvWorkTimeCalc.SelectedObjects.Count != 1
         ? DateTime.MinValue
         : ((WorkTimeCalcSummary)olvWorkTimeCalc.SelectedObject).CalcDate.Date;
 
