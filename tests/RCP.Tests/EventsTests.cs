@@ -131,6 +131,43 @@ namespace RCP.Tests
         }
 
         [Fact]
+        public void NamedFilterReplacesAnUnreadableFileAndAPickedOneSavedUnderANewNameStays()
+        {
+            var saved = File.Exists(Res.RecentFilterEventFile) ? File.ReadAllBytes(Res.RecentFilterEventFile) : null;
+            try
+            {
+                using (new ProgramTestContext())
+                {
+                    File.WriteAllText(Res.RecentFilterEventFile, "?");
+                    var view = Views.Main<UcViewEvents>("btEvents");
+                    using (var dialogs = new Dialogs().At<FormFilterEvent>(form =>
+                    {
+                        Ui.Get<TextBox>(form, "tbLastName").Text = "Kowal";
+                        Ui.Get<TextBox>(form, "tbFilterName").Text = "Kowal";
+                        form.DialogResult = DialogResult.OK;
+                    }).At<FormFilterEvent>(form =>
+                    {
+                        Ui.Get<ComboBox>(form, "cmbRecentFilters").SelectedItem = "Kowal";
+                        Ui.Get<TextBox>(form, "tbFilterName").Text = "Kowal 2";
+                        form.DialogResult = DialogResult.OK;
+                    }))
+                    {
+                        Ui.Run(view, "btEventFilter_DropDownOpening");
+                        Ui.Run(view, "btEventFilter_DropDownOpening");
+                        Assert.Empty(dialogs.Messages);
+                    }
+                    using (var form = new FormFilterEvent())
+                        Assert.Equal(new[] { "Kowal", "Kowal 2" }, Ui.Get<ComboBox>(form, "cmbRecentFilters").Items.Cast<string>().OrderBy(x => x));
+                }
+            }
+            finally
+            {
+                if (saved == null) File.Delete(Res.RecentFilterEventFile);
+                else File.WriteAllBytes(Res.RecentFilterEventFile, saved);
+            }
+        }
+
+        [Fact]
         public void FilterRefusesARangeFromAfterTo()
         {
             using (var program = new ProgramTestContext())

@@ -140,6 +140,43 @@ namespace RCP.Tests
         }
 
         [Fact]
+        public void NamedFilterReplacesAnUnreadableFileAndAPickedOneSavedUnderANewNameStays()
+        {
+            var savedFilters = File.Exists(Res.RecentFilterPersonFile) ? File.ReadAllText(Res.RecentFilterPersonFile) : null;
+            using (new ProgramTestContext())
+            {
+                try
+                {
+                    File.WriteAllText(Res.RecentFilterPersonFile, "?");
+                    var view = ShowPeople();
+                    using (var dialogs = new Dialogs().At<FormFilterPerson>(f =>
+                    {
+                        Ui.Get<TextBox>(f, "tbLastName").Text = "Nowak";
+                        Ui.Get<TextBox>(f, "tbFilterName").Text = "Nowak";
+                        f.DialogResult = DialogResult.OK;
+                    }).At<FormFilterPerson>(f =>
+                    {
+                        Ui.Get<ComboBox>(f, "cmbRecentFilters").SelectedItem = "Nowak";
+                        Ui.Get<TextBox>(f, "tbFilterName").Text = "Nowak 2";
+                        f.DialogResult = DialogResult.OK;
+                    }))
+                    {
+                        Ui.Run(view, "btPersonFilter_DropDownOpening");
+                        Ui.Run(view, "btPersonFilter_DropDownOpening");
+                        Assert.Empty(dialogs.Messages);
+                    }
+                    using (var form = new FormFilterPerson())
+                        Assert.Equal(new[] { "Nowak", "Nowak 2" }, Ui.Get<ComboBox>(form, "cmbRecentFilters").Items.Cast<string>().OrderBy(x => x));
+                }
+                finally
+                {
+                    if (savedFilters == null) File.Delete(Res.RecentFilterPersonFile);
+                    else File.WriteAllText(Res.RecentFilterPersonFile, savedFilters);
+                }
+            }
+        }
+
+        [Fact]
         public void SelectedPersonShowsCodesSchemesAndDaysOffOfTheChosenYear()
         {
             using (var program = new ProgramTestContext())

@@ -195,11 +195,46 @@ namespace RCP.Tests
         }
 
         [Fact]
+        public void NamedFilterReplacesAnUnreadableFileAndAPickedOneSavedUnderANewNameStays()
+        {
+            using (var context = new ProgramTestContext())
+            using (new KeptFile(Resources.Res.RecentFilterWorkTimeFile))
+            {
+                File.WriteAllText(Resources.Res.RecentFilterWorkTimeFile, "?");
+                AddData(context.Database);
+                var view = ShowWorkTime();
+                Ui.Run(view, "btPeriodPrev_Click");
+                using (var dialogs = new Dialogs()
+                    .At<FormFilterWorkTime>(f =>
+                    {
+                        Ui.Get<CheckedListBox>(f, "clbPeople").SetItemChecked(0, true);
+                        Ui.Get<TextBox>(f, "tbFilterName").Text = "Pierwsza";
+                        Ui.Get<Button>(f, "btFilter").PerformClick();
+                    })
+                    .At<FormFilterWorkTime>(f =>
+                    {
+                        Ui.Get<ComboBox>(f, "cmbRecentFilters").SelectedItem = "Pierwsza";
+                        Ui.Get<TextBox>(f, "tbFilterName").Text = "Pierwsza 2";
+                        Ui.Get<Button>(f, "btFilter").PerformClick();
+                    }))
+                {
+                    Ui.Run(view, "btWorkTimeFilter_DropDownOpening");
+                    Ui.Run(view, "btWorkTimeFilter_DropDownOpening");
+                    Assert.Empty(dialogs.Messages);
+                }
+                using (var form = new FormFilterWorkTime())
+                    Assert.Equal(new[] { "Pierwsza", "Pierwsza 2" }, Ui.Get<ComboBox>(form, "cmbRecentFilters").Items.Cast<string>().OrderBy(x => x));
+            }
+        }
+
+        [Fact]
         public void SummaryCalcAddsEachSchemeAndPeriodPair()
         {
             using (var context = new ProgramTestContext())
             using (var recent = new KeptFile(Resources.Res.RecentFilterWorkTimeMultiFile))
             {
+                // An unreadable file of recent sets is written anew.
+                File.WriteAllText(Resources.Res.RecentFilterWorkTimeMultiFile, "?");
                 AddData(context.Database);
                 Program.MainForm.AppOptions.FindOption(Util.AppOption.WorkTimeCalcMulti).Value = "true";
                 var view = ShowWorkTime();

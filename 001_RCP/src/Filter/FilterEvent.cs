@@ -9,7 +9,7 @@ namespace RCP.Filter
     /// any of them stops earlier saved filters from loading into that property.
     /// </summary>
     [XmlRoot( "FiltrZdarzeń" )]
-    public class FilterEvent
+    public class FilterEvent : ICloneable
     {
         #region Properties
 
@@ -86,6 +86,15 @@ namespace RCP.Filter
             this.Modified               = RCPUtil.Util.EventFilterModified.All;                    // 0
             this.Added                  = RCPUtil.Util.EventFilterAdded.All;                     // 0
             this.SourceId               = -1;
+        }
+
+        /// <summary>
+        /// Every property is a value type or a string, so the copy shares no mutable state with the
+        /// original.
+        /// </summary>
+        public object Clone()
+        {
+            return this.MemberwiseClone();
         }
 
         #endregion

@@ -11,7 +11,7 @@ namespace RCP.Filter
     /// comma-separated strings, not as XML lists.
     /// </summary>
     [XmlRoot( "FiltrCzasuPracy" )]
-    public class FilterWorkTime
+    public class FilterWorkTime : ICloneable
     {
         public FilterWorkTime()
         {
@@ -153,6 +153,17 @@ namespace RCP.Filter
         {
             this.PersonIdList = new List<int>();
             this.DayTypeIdList = new List<int>();
+        }
+
+        /// <summary>
+        /// The copy gets its own id lists.
+        /// </summary>
+        public object Clone()
+        {
+            var copy = ( FilterWorkTime )this.MemberwiseClone();
+            copy.PersonIdList = new List<int>( this.PersonIdList );
+            copy.DayTypeIdList = new List<int>( this.DayTypeIdList );
+            return copy;
         }
 
         #endregion

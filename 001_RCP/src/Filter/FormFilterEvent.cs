@@ -207,10 +207,10 @@ namespace RCP.Filter
             {
                 var s = new XmlSerializer(typeof(List<FilterEvent>));
                 // Any failure here, including a missing file on first run, lands in the catch and
-                // leaves an empty list.
-                TextReader r = new StreamReader(Res.RecentFilterEventFile);
-                var o = s.Deserialize(r);
-                r.Close();
+                // leaves an empty list; the reader is closed even if Deserialize throws.
+                object o;
+                using (TextReader r = new StreamReader(Res.RecentFilterEventFile))
+                    o = s.Deserialize(r);
                 _filterList = (List<FilterEvent>)o;
                 cmbRecentFilters.Items.Clear();
                 // The newest filters come first and the combo shows at most 10; _filterList itself
@@ -271,9 +271,9 @@ namespace RCP.Filter
             var filter = _filterList.FirstOrDefault(x => x.FilterName == cmbRecentFilters.Text);
             if (filter != null)
             {
-                // The stored object is shared, not copied, so later edits through UpdateFilter
-                // change this list entry directly.
-                _myFilter = filter;
+                // A copy, so the stored filter stays as it is unless saved under its own name
+                // again; under another name the copy is added beside it.
+                _myFilter = (FilterEvent)filter.Clone();
                 tbFilterName.Text = _myFilter.FilterName;
                 SetFilterControls(); 
             }

@@ -142,11 +142,11 @@ namespace RCP.Filter
             try
             {
                 // A missing or unreadable file falls to the catch below, which leaves an empty
-                // list so saving still works; the reader is not closed if Deserialize throws.
+                // list so saving still works; the reader is closed even if Deserialize throws.
                 XmlSerializer serializer=new XmlSerializer(typeof(List<FilterPerson>));
-                TextReader reader = new StreamReader(Res.RecentFilterPersonFile);
-                object obj = serializer.Deserialize(reader);
-                reader.Close();
+                object obj;
+                using (TextReader reader = new StreamReader(Res.RecentFilterPersonFile))
+                    obj = serializer.Deserialize(reader);
                 _filterList = (List<FilterPerson>)obj;
                 //loadujê listê do Combo
                 cmbRecentFilters.Items.Clear();
@@ -202,9 +202,9 @@ namespace RCP.Filter
             var o = _filterList.FirstOrDefault(x => x.FilterName == cmbRecentFilters.Text);
             if (o != null)
             {
-                // Takes the stored instance itself, so the next UpdateFilter changes this list
-                // entry in place.
-                _myFilter = o;
+                // Takes a copy, so the stored filter stays as it is unless saved under its own name
+                // again; under another name the copy is added beside it.
+                _myFilter = (FilterPerson)o.Clone();
                 tbFilterName.Text = _myFilter.FilterName;
                 SetFilterControls();
             }
@@ -212,7 +212,7 @@ namespace RCP.Filter
     }
 
     [XmlRoot("FiltrOsób")]
-    public class FilterPerson
+    public class FilterPerson : ICloneable
     {
         [XmlElement("Nazwa")]
         public string FilterName { get; set; }
@@ -253,6 +253,15 @@ namespace RCP.Filter
             CheckAbcense = false;
             HolidayStart = DateTime.Today;
             HolidayEnd = DateTime.Today;
+        }
+
+        /// <summary>
+        /// Every property is a value type or a string, so the copy shares no mutable state with the
+        /// original.
+        /// </summary>
+        public object Clone()
+        {
+            return MemberwiseClone();
         }
 
         public bool IsFiltered

@@ -85,11 +85,11 @@ namespace RCP.Filter
             try
             {
                 // A missing or unreadable file falls to the catch below, which leaves an empty
-                // list so saving still works.
+                // list so saving still works; the reader is closed even if Deserialize throws.
                 XmlSerializer serializer = new XmlSerializer(typeof(List<FilterWorkTime>));
-                TextReader reader = new StreamReader(Res.RecentFilterWorkTimeFile);
-                object obj = serializer.Deserialize(reader);
-                reader.Close();
+                object obj;
+                using (TextReader reader = new StreamReader(Res.RecentFilterWorkTimeFile))
+                    obj = serializer.Deserialize(reader);
                 _filterList = (List<FilterWorkTime>)obj;
                 cmbRecentFilters.Items.Clear();
                 foreach (var filterWorkTime in _filterList.OrderByDescending(x => x.FilterDateTime))
@@ -137,9 +137,10 @@ namespace RCP.Filter
             var o = _filterList.FirstOrDefault(x => x.FilterName == cmbRecentFilters.Text);
             if (o != null)
             {
-                // The stored filter brings its own dates and period with it; the caller shows them
-                // after the dialog closes.
-                _myFilter = o;
+                // A copy of the stored filter brings its own dates and period with it; the caller
+                // shows them after the dialog closes. The stored one stays as it is unless saved
+                // under its own name again.
+                _myFilter = (FilterWorkTime)o.Clone();
                 tbFilterName.Text = _myFilter.FilterName;
                 SetFilterControls();
             }

@@ -131,11 +131,11 @@ namespace RCP.Filter
             try
             {
                 // A missing or unreadable file falls to the catch below, which leaves an empty
-                // list so saving still works.
+                // list so saving still works; the reader is closed even if Deserialize throws.
                 XmlSerializer serializer = new XmlSerializer(typeof(List<FilterWorkTimeMultiSet>));
-                TextReader reader = new StreamReader(Res.RecentFilterWorkTimeMultiFile);
-                object obj = serializer.Deserialize(reader);
-                reader.Close();
+                object obj;
+                using (TextReader reader = new StreamReader(Res.RecentFilterWorkTimeMultiFile))
+                    obj = serializer.Deserialize(reader);
                 _filterList = (List<FilterWorkTimeMultiSet>)obj;
                 cmbRecentFilters.Items.Clear();
                 foreach (var filterSet in _filterList.OrderByDescending(x => x.FilterDateTime))
