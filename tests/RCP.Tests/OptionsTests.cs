@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using RCP.Options;
 using RCPUtil;
 using Xunit;
@@ -53,6 +54,19 @@ namespace RCP.Tests
             finally
             {
                 Directory.Delete(Path.GetDirectoryName(file), true);
+            }
+        }
+
+        [Fact]
+        public void DateOptionWithoutADateLeavesThePickersOwnDate()
+        {
+            var option = new ApplicationOptions().FindOption(AppOption.Event).AddOption(AppOption.General, Util.OptionType.OtDateTime, "");
+            using (var label = new Label())
+            using (var picker = new DateTimePicker())
+            {
+                var date = picker.Value;
+                OptionSet.SetOptionControl(label, picker, option);
+                Assert.Equal(date, picker.Value);
             }
         }
     }

@@ -145,10 +145,15 @@ namespace RCP.Options
             cb.Checked = option.GetValueBool();
         }
 
+        /// <summary>
+        /// An empty or unreadable value gives DateTime.MinValue, which the picker cannot hold; the
+        /// picker then keeps its own date.
+        /// </summary>
         public static void SetOptionControl(Label lb, DateTimePicker dtp, OptionSet option)
         {
             lb.Text = option.DisplayName;
-            dtp.Value = option.GetValueDateTime();
+            System.DateTime value = option.GetValueDateTime();
+            if (value >= dtp.MinDate) dtp.Value = value;
         }
     }
 }
