@@ -28,7 +28,7 @@ namespace RCP.Reports
 
         public string ExportMenuItemText
         {
-            get { return "Powrót do raportu nadrzędnego"; }
+            get { return "Eksportuj"; }
         }
 
         public string PageSetupMenuItemText
@@ -218,7 +218,7 @@ namespace RCP.Reports
 
         public string TrueValueText
         {
-            get { return "Gdzie"; }
+            get { return "Prawda"; }
         }
 
         public string UserNamePrompt
