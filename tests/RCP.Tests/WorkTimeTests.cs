@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using BrightIdeasSoftware;
@@ -337,6 +339,7 @@ namespace RCP.Tests
 
                 var shown = new List<string>();
                 var declared = new List<string>();
+                var labels = new List<string>();
                 Action<FormView> show = f =>
                 {
                     // The shown columns, and the fields that the .rdlc the viewer opens, as it ships in
@@ -348,13 +351,24 @@ namespace RCP.Tests
                     var rdlc = Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "Reports", report.ReportPath.Split('\\').Last());
                     var dataSet = XDocument.Load(rdlc).Descendants().Single(x => x.Name.LocalName == "DataSet" && (string)x.Attribute("Name") == report.DataSources.Single().Name);
                     declared.Add(name + string.Join(",", dataSet.Descendants().Where(x => x.Name.LocalName == "Field").Select(x => (string)x.Attribute("Name"))) + " " + table.Items.Count);
+                    labels.AddRange(Find<TableLayoutPanel>(Find<ReportViewer>(f)).Controls.OfType<Label>().Select(l => l.Text));
                     f.Close();
                 };
-                using (var dialogs = new Dialogs().At(show).At(show).At(show).At(show).At(show))
+                // As on a Polish system, whose dates are written with dots.
+                var culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+                try
                 {
-                    foreach (var item in new[] { "miReportWorkTime", "miReportWorkTimeSummary", "miReportWorkTimeSalary", "miReportWorkTimeSalarySummary", "miReportAbsence" })
-                        Ui.Get<ToolStripMenuItem>(view, item).PerformClick();
-                    Assert.Empty(dialogs.Messages);
+                    using (var dialogs = new Dialogs().At(show).At(show).At(show).At(show).At(show))
+                    {
+                        foreach (var item in new[] { "miReportWorkTime", "miReportWorkTimeSummary", "miReportWorkTimeSalary", "miReportWorkTimeSalarySummary", "miReportAbsence" })
+                            Ui.Get<ToolStripMenuItem>(view, item).PerformClick();
+                        Assert.Empty(dialogs.Messages);
+                    }
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
                 }
 
                 var rows = Results(view).Count;
@@ -367,6 +381,10 @@ namespace RCP.Tests
                     "PersonHolidayReport.rdlc dsPersonHolidayReport: PersonName,HolidayStart,HolidayEnd,DayTypeName 1"
                 }, shown);
                 Assert.Equal(shown, declared);
+                // The period goes to the reports month first, with slashes, whatever the culture.
+                var from = Ui.Get<FilterWorkTime>(view, "_workTimeFilter").DateFrom.ToString("M/d/yyyy", CultureInfo.InvariantCulture);
+                Assert.Equal(4, labels.Count(l => l.Contains("dateFrom: " + from)));
+                Assert.Contains(labels, l => l.Contains("holidayStart: " + from));
             }
         }
 

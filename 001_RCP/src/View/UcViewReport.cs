@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using RCP.Reports;
@@ -36,15 +37,16 @@ namespace RCP.View
             reportViewer.LocalReport.DataSources.Add(_reportDataSource);
             ReportParameter personIdParam = new ReportParameter("PersonIDList", "0");
             // The casts assume DateFrom and DateTo hold a DateTime. A null or non-date Value
-            // throws here, before any report path is set.
-            ReportParameter dateFromParam = new ReportParameter("dateFrom", ((DateTime)_calcParameters.DateFrom.Value).ToString("M/d/yyyy"));
-            ReportParameter dateToParam = new ReportParameter("dateTo", ((DateTime)_calcParameters.DateTo.Value).ToString("M/d/yyyy"));
+            // throws here, before any report path is set. The dates keep the format's slashes
+            // (month/day/year) whatever the culture's date separator.
+            ReportParameter dateFromParam = new ReportParameter("dateFrom", ((DateTime)_calcParameters.DateFrom.Value).ToString("M/d/yyyy", CultureInfo.InvariantCulture));
+            ReportParameter dateToParam = new ReportParameter("dateTo", ((DateTime)_calcParameters.DateTo.Value).ToString("M/d/yyyy", CultureInfo.InvariantCulture));
             ReportParameter dayTypesParam = new ReportParameter("dayTypeIDList", "1,2,3,4,5,6,7");
             ReportParameter workTimeSchemeParam = new ReportParameter("workTimeSchemeID", "0");
             // The holiday range reuses the same period as dateFrom and dateTo, only under the
             // parameter names the day-off report expects.
-            ReportParameter holidayStartParam = new ReportParameter("holidayStart", ((DateTime)_calcParameters.DateFrom.Value).ToString("M/d/yyyy"));
-            ReportParameter holidayEndParam = new ReportParameter("holidayEnd", ((DateTime)_calcParameters.DateTo.Value).ToString("M/d/yyyy"));
+            ReportParameter holidayStartParam = new ReportParameter("holidayStart", ((DateTime)_calcParameters.DateFrom.Value).ToString("M/d/yyyy", CultureInfo.InvariantCulture));
+            ReportParameter holidayEndParam = new ReportParameter("holidayEnd", ((DateTime)_calcParameters.DateTo.Value).ToString("M/d/yyyy", CultureInfo.InvariantCulture));
 
             // In each case the report path must be set before SetParameters, because parameters
             // are checked against the loaded report definition. Each array may contain only
@@ -137,9 +139,8 @@ namespace RCP.View
                     out extentsion, out streamIds, out warnings);
 
                 // FileMode.Create replaces an existing file of the same name.
-                var stream = new System.IO.FileStream(reportFileName, System.IO.FileMode.Create);
-                stream.Write(bytes, 0, bytes.Length);
-                stream.Close();
+                using (var stream = new System.IO.FileStream(reportFileName, System.IO.FileMode.Create))
+                    stream.Write(bytes, 0, bytes.Length);
             }
             catch (Exception)
             {
