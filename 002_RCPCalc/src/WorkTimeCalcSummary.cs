@@ -94,12 +94,12 @@ namespace RCPCalc
         {
             BasicTimeLimit = scheme.BasicTimeLimit;
 
-            // No records reported for this day. Paid holiday or sickness still counts as a full
-            // BasicTimeLimit of basic time, and every other case gives zero. CalcErrors stays
-            // false because nothing was recorded.
+            // No records reported for this day. Paid holiday or sickness on an ordinary work day
+            // still counts as a full BasicTimeLimit of basic time, and every other case gives
+            // zero. CalcErrors stays false because nothing was recorded.
             if (calcDetailList.All(x => x.ReportDate != CalcDate.Date))
             {
-                 BasicTimeMinutes = IsPersonHoliday && (HolidayDayType == PersonHolidayDayType.HolidayPaid || HolidayDayType == PersonHolidayDayType.Sickness) ? scheme.BasicTimeLimit : 0;
+                 BasicTimeMinutes = CalcDate.DayType == WorkDayType.WorkDay && !CalcDate.IsCalendarHoliday && IsPersonHoliday && (HolidayDayType == PersonHolidayDayType.HolidayPaid || HolidayDayType == PersonHolidayDayType.Sickness) ? scheme.BasicTimeLimit : 0;
                 OvertimeMinutes = 0;
                 BreakMinutes = 0;
                 DelayMinutes = 0;
