@@ -277,6 +277,30 @@ namespace RCP.Tests
         }
 
         [Fact]
+        public void FailedImportLeavesTheVerdeFileWritable()
+        {
+            using (var program = new ProgramTestContext())
+            {
+                var verde = program.Database.Add(Verde(NewVerdeFile(Tuple.Create("161", 8, 1))))[0];
+                var started = DateTime.Now.AddSeconds(-1);
+                var view = OpenImport();
+                using (var connection = new SQLiteConnection("Data Source=" + verde.DatabasePath))
+                using (var dialogs = new Dialogs())
+                {
+                    connection.Open();
+                    // A record without a type stops the import; the reader's software then writes on.
+                    using (var command = new SQLiteCommand("UPDATE Event SET EventType = NULL", connection))
+                        command.ExecuteNonQuery();
+                    Ui.Run(view, "btImportRecords_Click");
+                    Assert.Equal("Błąd importu. Dane nie zostaną zapisane.\n\rSprawdź definicję źródła danych.", dialogs.Messages[0]);
+                    AddVerdeRecords(connection, new[] { Tuple.Create("161", 16, 2) });
+                }
+                File.Delete(verde.DatabasePath);
+                Array.ForEach(Logs(started), log => log.Delete());
+            }
+        }
+
+        [Fact]
         public void SourceTypeWithoutLoaderGetsTheProgramsMessage()
         {
             using (var program = new ProgramTestContext())

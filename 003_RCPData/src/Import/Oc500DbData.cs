@@ -38,19 +38,19 @@ namespace RCPData.Import
         private static DataTable GetData(string databasePath, string sqlCommand)
         {
             // OLEDB connection
-            var internalConnection = DataUtil.GetOc500Connection(databasePath);
-
+            using (var internalConnection = DataUtil.GetOc500Connection(databasePath))
             // create implicit command
-            var command = new System.Data.OleDb.OleDbCommand(sqlCommand, internalConnection);
-
+            using (var command = new System.Data.OleDb.OleDbCommand(sqlCommand, internalConnection))
             // create adapter
-            var adapter = new System.Data.OleDb.OleDbDataAdapter();
-            adapter.SelectCommand = command;
+            using (var adapter = new System.Data.OleDb.OleDbDataAdapter())
+            {
+                adapter.SelectCommand = command;
 
-            // create and fill result DataTable
-            var result = new DataTable { Locale = CultureInfo.InvariantCulture };
-            adapter.Fill(result);
-            return result;
+                // create and fill result DataTable
+                var result = new DataTable { Locale = CultureInfo.InvariantCulture };
+                adapter.Fill(result);
+                return result;
+            }
         }
 
         /// <summary>
@@ -61,19 +61,19 @@ namespace RCPData.Import
         {
             try
             {
-                var internalConnection = DataUtil.GetOc500Connection(databasePath);
-
+                using (var internalConnection = DataUtil.GetOc500Connection(databasePath))
                 // create implicit command
-                var command = new System.Data.OleDb.OleDbCommand(GetTestQuery, internalConnection);
-
+                using (var command = new System.Data.OleDb.OleDbCommand(GetTestQuery, internalConnection))
                 // create adapter
-                var adapter = new System.Data.OleDb.OleDbDataAdapter();
-                adapter.SelectCommand = command;
+                using (var adapter = new System.Data.OleDb.OleDbDataAdapter())
+                {
+                    adapter.SelectCommand = command;
 
-                // create and fill result DataTable
-                var result = new DataTable { Locale = CultureInfo.InvariantCulture };
-                adapter.Fill(result);
-                return true;
+                    // create and fill result DataTable
+                    var result = new DataTable { Locale = CultureInfo.InvariantCulture };
+                    adapter.Fill(result);
+                    return true;
+                }
             }
             catch (Exception)
             {

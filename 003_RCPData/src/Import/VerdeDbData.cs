@@ -51,19 +51,19 @@ namespace RCPData.Import
         private static DataTable GetData(string databasePath, string sqlCommand)
         {
             // sqlite connection
-            var internalConnection = DataUtil.GetVerdeDbConnection(databasePath);
-
+            using (var internalConnection = DataUtil.GetVerdeDbConnection(databasePath))
             // create implicit command
-            var command = new SQLiteCommand(sqlCommand, internalConnection);
-
+            using (var command = new SQLiteCommand(sqlCommand, internalConnection))
             // create adapter
-            var adapter = new SQLiteDataAdapter();
-            adapter.SelectCommand = command;
+            using (var adapter = new SQLiteDataAdapter())
+            {
+                adapter.SelectCommand = command;
 
-            // create and fill result DataTable
-            var result = new DataTable { Locale = CultureInfo.InvariantCulture };
-            adapter.Fill(result);
-            return result;
+                // create and fill result DataTable
+                var result = new DataTable { Locale = CultureInfo.InvariantCulture };
+                adapter.Fill(result);
+                return result;
+            }
         }
 
         /// <summary>
@@ -74,19 +74,19 @@ namespace RCPData.Import
         {
             try
             {
-                var internalConnection = DataUtil.GetVerdeDbConnection(databasePath);
-
+                using (var internalConnection = DataUtil.GetVerdeDbConnection(databasePath))
                 // create implicit command
-                var command = new SQLiteCommand(GetTestQuery, internalConnection);
-
+                using (var command = new SQLiteCommand(GetTestQuery, internalConnection))
                 // create adapter
-                var adapter = new SQLiteDataAdapter();
-                adapter.SelectCommand = command;
+                using (var adapter = new SQLiteDataAdapter())
+                {
+                    adapter.SelectCommand = command;
 
-                // create and fill result DataTable
-                var result = new DataTable { Locale = CultureInfo.InvariantCulture };
-                adapter.Fill(result);
-                return true;
+                    // create and fill result DataTable
+                    var result = new DataTable { Locale = CultureInfo.InvariantCulture };
+                    adapter.Fill(result);
+                    return true;
+                }
             }
             catch (Exception ex)
             {

@@ -44,21 +44,22 @@ namespace RCPData.Import
                                        + "FROM Event e "
                                        + "WHERE e.EventDateTime>'{0}' AND e.EventDateTime<'{1}' "
                                        + "ORDER BY e.EventDateTime; ", dateFrom.ToString("yyyy-MM-dd HH:mm:ss"), dateTo.ToString("yyyy-MM-dd HH:mm:ss"));
-                var command = new SQLiteCommand(sqlCmd, internalConnection);
-
-                SQLiteDataReader dr = command.ExecuteReader();
-                while (dr != null && dr.Read())
+                using (var command = new SQLiteCommand(sqlCmd, internalConnection))
+                using (SQLiteDataReader dr = command.ExecuteReader())
                 {
-                    var recordLog = new RecordImportLog
+                    while (dr != null && dr.Read())
                     {
-                        CodeValue = dr["CodeValue"].ToString(),
-                        PersonID = int.Parse(dr["PersonID"].ToString()),
-                        PersonName = dr["PersonName"].ToString(),
-                        RecordDateTime = DateTime.Parse(dr["EventDateTime"].ToString()),
-                        RecordID = int.Parse(dr["EventID"].ToString()),
-                        RecordType = int.Parse(dr["EventType"].ToString())
-                    };
-                    resultList.Add(recordLog);
+                        var recordLog = new RecordImportLog
+                        {
+                            CodeValue = dr["CodeValue"].ToString(),
+                            PersonID = int.Parse(dr["PersonID"].ToString()),
+                            PersonName = dr["PersonName"].ToString(),
+                            RecordDateTime = DateTime.Parse(dr["EventDateTime"].ToString()),
+                            RecordID = int.Parse(dr["EventID"].ToString()),
+                            RecordType = int.Parse(dr["EventType"].ToString())
+                        };
+                        resultList.Add(recordLog);
+                    }
                 }
             }
             catch (Exception)
