@@ -51,29 +51,28 @@ namespace RCPUtil
                 var ByteConverter = new UnicodeEncoding();
 
                 // Create a new file stream to write the encrypted file data to.
-                FileStream fsOut = new FileStream(outputFile, FileMode.Create);
-
+                using (FileStream fsOut = new FileStream(outputFile, FileMode.Create))
                 // Create the CryptoStream variable. It is our encrypted output
                 // that we will write to our file.
-                CryptoStream CryptStream = new CryptoStream((Stream)fsOut, (new RijndaelManaged())
-                .CreateEncryptor(ByteConverter.GetBytes("myKey123"), ByteConverter.GetBytes("myKey123")), CryptoStreamMode.Write);
-
+                using (CryptoStream CryptStream = new CryptoStream((Stream)fsOut, (new RijndaelManaged())
+                .CreateEncryptor(ByteConverter.GetBytes("myKey123"), ByteConverter.GetBytes("myKey123")), CryptoStreamMode.Write))
                 // Read the contents of the input file.
-                FileStream fsInput = new FileStream(inputFile, FileMode.Open);
-
-                int data;
-
-                while ((data = fsInput.ReadByte()) != -1)
+                using (FileStream fsInput = new FileStream(inputFile, FileMode.Open))
                 {
-                    CryptStream.WriteByte((byte)data);
-                }
+                    int data;
 
-                // Close the CryptoStream and clean up.
-                fsInput.Close();
-                CryptStream.Close();
-                fsOut.Close();
+                    while ((data = fsInput.ReadByte()) != -1)
+                    {
+                        CryptStream.WriteByte((byte)data);
+                    }
+
+                    // Close the CryptoStream and clean up.
+                    fsInput.Close();
+                    CryptStream.Close();
+                    fsOut.Close();
+                }
             }
-            catch { MessageBox.Show("Encryption failed!", "Error"); }
+            catch { MessageBox.Show("Encryption failed!", "Error"); throw; }
         }
 
         public static void DecryptFile(string inputFile, string outputFile)
@@ -81,25 +80,24 @@ namespace RCPUtil
             // Create a file stream for reading the encrypted file 
             var ByteConverter = new UnicodeEncoding();
 
-            var fsInputEncrypt = new FileStream(inputFile, FileMode.Open);
-
-            var CryptStream = new CryptoStream(fsInputEncrypt, (new RijndaelManaged())
-                .CreateDecryptor(ByteConverter.GetBytes("myKey123"), ByteConverter.GetBytes("myKey123")), CryptoStreamMode.Read);
-
+            using (var fsInputEncrypt = new FileStream(inputFile, FileMode.Open))
+            using (var CryptStream = new CryptoStream(fsInputEncrypt, (new RijndaelManaged())
+                .CreateDecryptor(ByteConverter.GetBytes("myKey123"), ByteConverter.GetBytes("myKey123")), CryptoStreamMode.Read))
             // Create a file stream to write the decrypted file
-            var fsOutDecrypt = new FileStream(outputFile, FileMode.Create);
-
-            int data;
-
-            while ((data = CryptStream.ReadByte()) != -1)
+            using (var fsOutDecrypt = new FileStream(outputFile, FileMode.Create))
             {
-                fsOutDecrypt.WriteByte((byte)data);
-            }
+                int data;
 
-            // Close the streams
-            fsOutDecrypt.Close();
-            CryptStream.Close();
-            fsInputEncrypt.Close();
+                while ((data = CryptStream.ReadByte()) != -1)
+                {
+                    fsOutDecrypt.WriteByte((byte)data);
+                }
+
+                // Close the streams
+                fsOutDecrypt.Close();
+                CryptStream.Close();
+                fsInputEncrypt.Close();
+            }
         }
     }
 }
