@@ -296,7 +296,7 @@ namespace RCPUtil
 
         public static bool ValidIpAddress(string ipAddress)
         {
-            const string patternIp = @"^(([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5])\.){3}([0-9]|[1-9][0-9]|1[0-9\u200C\u200B]{2}|2[0-4][0-9]|25[0-5])$";
+            const string patternIp = @"^(([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5])\.){3}([0-9]|[1-9][0-9]|1[0-9]{2}|2[0-4][0-9]|25[0-5])$";
             var rgx = new Regex(patternIp, RegexOptions.IgnoreCase | RegexOptions.Singleline);
             return rgx.Match(ipAddress).Success;
         }

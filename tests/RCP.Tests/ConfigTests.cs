@@ -105,6 +105,13 @@ namespace RCP.Tests
                 Ui.Get<TextBox>(editor, "tbSourceName").Text = "Wejście";
                 Ui.Get<TextBox>(editor, "tbDeviceAddressIP").Text = "10.0.0.300";
             }));
+            // An address pasted with an invisible character in its last number.
+            Assert.Equal(new[] { "Nieprawidłowe lub niekompletne dane." }, Edit<UcEditSource>("btSourceAdd_Click", editor =>
+            {
+                Ui.Get<ComboBox>(editor, "cmbSourceType").SelectedValue = (int)RCPData.SourceTypes.Oc500Lan;
+                Ui.Get<TextBox>(editor, "tbSourceName").Text = "Wejście";
+                Ui.Get<TextBox>(editor, "tbDeviceAddressIP").Text = "10.0.0.1\u200B5";
+            }));
             Assert.Equal(new[] { "Nieprawidłowe lub niekompletne dane." }, Edit<UcEditSource>("btSourceAdd_Click", editor =>
             {
                 Ui.Get<ComboBox>(editor, "cmbSourceType").SelectedValue = (int)RCPData.SourceTypes.VerdeDb;
