@@ -31,5 +31,13 @@ namespace RCP.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ReportRowWithoutDelayOrOvertimeShowsThemBlank()
+        {
+            var row = new WorkTimeDetailReport { ShiftName = "" };
+
+            Assert.Equal(new[] { "", "", "" }, new[] { row.Delay, row.Overtime, row.OvertimeWeekend });
+        }
     }
 }

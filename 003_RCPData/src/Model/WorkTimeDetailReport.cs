@@ -39,7 +39,7 @@ namespace RCPData.Model
                 // A null or non-positive delay gives an empty string unless ShiftName is
                 // "Podsumowanie", in which case it is always formatted. A negative value gives
                 // negative parts like "-01:-30".
-                if (DelayMinutes <= 0 && !(ShiftName == "Podsumowanie"))
+                if ((DelayMinutes ?? 0) <= 0 && !(ShiftName == "Podsumowanie"))
                 {
                     return "";
                 }
@@ -61,7 +61,7 @@ namespace RCPData.Model
             get
             {
                 // Same rule as Delay: blank if null or non-positive, except on summary rows.
-                if (OvertimeMinutes <= 0 && !(ShiftName == "Podsumowanie"))
+                if ((OvertimeMinutes ?? 0) <= 0 && !(ShiftName == "Podsumowanie"))
                 {
                     return "";
                 }
@@ -82,7 +82,7 @@ namespace RCPData.Model
             get
             {
                 // Same rule as Delay: blank if null or non-positive, except on summary rows.
-                if (OvertimeWeekendMinutes <= 0 && !(ShiftName == "Podsumowanie"))
+                if ((OvertimeWeekendMinutes ?? 0) <= 0 && !(ShiftName == "Podsumowanie"))
                 {
                     return "";
                 }
