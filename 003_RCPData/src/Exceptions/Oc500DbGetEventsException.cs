@@ -12,9 +12,8 @@ namespace RCPData.Exceptions
         public Oc500DbGetEventsException(string message) : base(message) { }
 
         /// <summary>
-        /// This constructor does not pass info to the base, so message and data are not restored on
-        /// deserialization.
+        /// Passes info to the base, so message and data are restored on deserialization.
         /// </summary>
-        protected Oc500DbGetEventsException(SerializationInfo info, StreamingContext context) { }
+        protected Oc500DbGetEventsException(SerializationInfo info, StreamingContext context) : base(info, context) { }
     }
 }
