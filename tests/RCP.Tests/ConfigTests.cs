@@ -440,6 +440,28 @@ namespace RCP.Tests
         }
 
         [Fact]
+        public void ActivityPriceReadInTheUserCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pl-PL");
+            try
+            {
+                Assert.Empty(Edit<UcEditActivity>("btActivityAdd_Click", editor =>
+                {
+                    Ui.Get<TextBox>(editor, "tbActivityName").Text = "Montaż";
+                    Ui.Get<TextBox>(editor, "tbUnitPrice").Text = "12,5";
+                    Ui.Get<TextBox>(editor, "tbSecondaryUnitPrice").Text = "0,75";
+                }));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            var activity = (Activity)Ui.Get<ObjectListView>(_view, "olvActivity").SelectedObject;
+            Assert.Equal(new decimal?[] { 12.5m, 0.75m }, new[] { activity.UnitPrice, activity.SecondaryUnitPrice });
+        }
+
+        [Fact]
         public void ActivityUsedBySchemeNotDeleted()
         {
             var scheme = DataTestDatabase.NewScheme("Biuro");

@@ -88,10 +88,10 @@ namespace RCP.View
             var activityTypeId = (int) cmbActivityType.SelectedValue;
             decimal activityPrice;
             var activityPriceCorrect = decimal.TryParse(tbUnitPrice.Text, NumberStyles.Number,
-                CultureInfo.InstalledUICulture, out activityPrice);
+                CultureInfo.CurrentCulture, out activityPrice);
             decimal activityPriceSecondary;
             var activityPriceSecondaryCorrect = decimal.TryParse(tbSecondaryUnitPrice.Text, NumberStyles.Number,
-                CultureInfo.InstalledUICulture, out activityPriceSecondary);
+                CultureInfo.CurrentCulture, out activityPriceSecondary);
 
             // The secondary fields are filled only for type 1 and are null for any other type.
             var activity = new Activity
