@@ -657,6 +657,26 @@ namespace RCP.Tests
             }
         }
 
+        [Fact]
+        public void MoveBackWithOnlyOneGroupDoesNothing()
+        {
+            using (var program = new ProgramTestContext())
+            {
+                program.Database.Add(NewPerson("Nowak", new PersonGroup { PersonGroupName = "Biuro" }));
+                var view = ShowGroups();
+
+                using (var dialogs = new Dialogs().At(Edit<UcEditPersonGroupPeople>(editor =>
+                {
+                    Ui.Run(editor, "btMoveLeft_Click");
+                    Assert.Equal(1, List(editor, "olvPersonGroupPeople1").GetItemCount());
+                })))
+                {
+                    Ui.Run(view, "btPersonGroupManage_Click");
+                    Assert.Empty(dialogs.Messages);
+                }
+            }
+        }
+
         #endregion
 
         #region Scheme assignments

@@ -195,6 +195,9 @@ namespace RCP.View
 
         private void btMoveLeft_Click(object sender, EventArgs e)
         {
+            if (this.cmbPersonGroup2.SelectedItem == null)
+                return;
+
             var groupId1 = (int)this.cmbPersonGroup1.SelectedValue;
             var groupId2 = (int)this.cmbPersonGroup2.SelectedValue;
 
