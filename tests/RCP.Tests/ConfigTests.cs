@@ -97,13 +97,20 @@ namespace RCP.Tests
         }
 
         [Fact]
-        public void SourceWithInvalidAddressOrWithoutPathRefused()
+        public void SourceWithInvalidAddressWithoutDeviceNumberOrPathRefused()
         {
             Assert.Equal(new[] { "Nieprawidłowe lub niekompletne dane." }, Edit<UcEditSource>("btSourceAdd_Click", editor =>
             {
                 Ui.Get<ComboBox>(editor, "cmbSourceType").SelectedValue = (int)RCPData.SourceTypes.Oc500Lan;
                 Ui.Get<TextBox>(editor, "tbSourceName").Text = "Wejście";
                 Ui.Get<TextBox>(editor, "tbDeviceAddressIP").Text = "10.0.0.300";
+            }));
+            Assert.Equal(new[] { "Nieprawidłowe lub niekompletne dane." }, Edit<UcEditSource>("btSourceAdd_Click", editor =>
+            {
+                Ui.Get<ComboBox>(editor, "cmbSourceType").SelectedValue = (int)RCPData.SourceTypes.Oc500Lan;
+                Ui.Get<TextBox>(editor, "tbSourceName").Text = "Wejście";
+                Ui.Get<TextBox>(editor, "tbDeviceAddressIP").Text = "10.0.0.7";
+                Ui.Get<TextBox>(editor, "tbDeviceID").Text = "";
             }));
             Assert.Equal(new[] { "Nieprawidłowe lub niekompletne dane." }, Edit<UcEditSource>("btSourceAdd_Click", editor =>
             {

@@ -87,9 +87,9 @@ namespace RCP.View
             source.SourceTypeID == (int)SourceTypes.VerdeDb)
            && source.DatabasePath != "") ||
           //sprawdz czy wprowadzono adres IP dla czytnika TCP/IP AC
-          (source.SourceTypeID == (int)SourceTypes.Oc500Lan && ip && source.DeviceID != -1) ||
+          (source.SourceTypeID == (int)SourceTypes.Oc500Lan && ip && source.DeviceID != null) ||
           //sprawdz czy wprowadzono nr portu dla czytnika RS232 AC
-          (source.SourceTypeID == (int)SourceTypes.Oc500Usb && source.DeviceCOMPort != "" && source.DeviceID != -1)
+          (source.SourceTypeID == (int)SourceTypes.Oc500Usb && source.DeviceCOMPort != "" && source.DeviceID != null)
         ) &&
         source.SourceTypeID != (int)SourceTypes.Unknown;
     }
@@ -144,8 +144,9 @@ namespace RCP.View
       var sourceType = cmbSourceType.SelectedIndex != -1 ? (int)cmbSourceType.SelectedValue : 0;
       // The device number is read only for types whose value lies between the two reader types.
       // For other types, or when the box does not parse, it stays -1.
-      if (sourceType >= (int)SourceTypes.Oc500Lan && sourceType <= (int)SourceTypes.Oc500Usb)
-        Int32.TryParse(tbDeviceID.Text, out deviceId);
+      if (sourceType >= (int)SourceTypes.Oc500Lan && sourceType <= (int)SourceTypes.Oc500Usb &&
+          !Int32.TryParse(tbDeviceID.Text, out deviceId))
+        deviceId = -1;
 
       var s = new Source
       {
