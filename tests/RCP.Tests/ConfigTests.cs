@@ -180,6 +180,9 @@ namespace RCP.Tests
             Assert.Empty(Edit<UcEditSourceEventType>("btSourceEventType_Click", editor =>
             {
                 Assert.Equal((int)RCPData.SourceTypes.VerdeDb, Ui.Get<ComboBox>(editor, "cmbSourceType").SelectedValue);
+                // Text pasted into the box is not filtered as typed keys are.
+                Ui.Get<ToolStripTextBox>(editor, "tbRecordType").Text = "A1";
+                Ui.Run(editor, "btSourceRecordTypeAdd_Click");
                 Ui.Get<ToolStripTextBox>(editor, "tbRecordType").Text = "17";
                 Ui.Get<ToolStripComboBox>(editor, "cmbEventType").SelectedIndex = 1;
                 Ui.Run(editor, "btSourceRecordTypeAdd_Click");

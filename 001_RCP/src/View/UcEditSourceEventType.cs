@@ -289,9 +289,8 @@ namespace RCP.View
         /// </summary>
         private void tbRecordType_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Lets through only digits and control keys such as Backspace. With MaxLength 4 on the
-            // box, the typed value is at most 9999, so int.Parse in the add handler cannot
-            // overflow.
+            // Lets through only digits and control keys such as Backspace. Pasted text is not
+            // filtered, so the add handler ignores text that is not a number.
             e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
         }
         #region ### Metody do przypisania zdarzenia do identyfikatora zdarzenia dla źródła spoza RCP ###
@@ -301,7 +300,8 @@ namespace RCP.View
         private void btSourceRecordTypeAdd_Click(object sender, EventArgs e)
         {
             // sprawdzenie danych wejściowych
-            if (tbRecordType.Text == "")
+            int recordType;
+            if (!int.TryParse(tbRecordType.Text, out recordType))
                 return;
             // sprawdzenie czy taki właśnie element już znajduje się na liście
             if (olvSourceRecordType.Objects != null && olvSourceRecordType.Objects.Cast<object>().Any(pc => ((SourceRecordType)pc).RecordType.ToString() == tbRecordType.Text))
@@ -335,7 +335,7 @@ namespace RCP.View
                         EventTypeID = (int)((CheckListBoxItem)cmbEventType.Items[cmbEventType.SelectedIndex]).Value,
                         EventTypeName = cmbEventType.Text
                     },
-                    RecordType = int.Parse(tbRecordType.Text)
+                    RecordType = recordType
                 };
                 // The new row goes into the full cache as well as the grid. Switching source type
                 // rebuilds the grid from this cache, and SaveObject reads only the cache.
