@@ -187,6 +187,8 @@ namespace RCP.Tests
                 Ui.Get<ToolStripComboBox>(editor, "cmbEventType").SelectedIndex = 1;
                 Ui.Run(editor, "btSourceRecordTypeAdd_Click");
                 Ui.Run(editor, "btSourceRecordTypeAdd_Click");
+                Ui.Get<ToolStripTextBox>(editor, "tbRecordType").Text = "017";
+                Ui.Run(editor, "btSourceRecordTypeAdd_Click");
                 Ui.Get<ComboBox>(editor, "cmbCalcMethod").SelectedValue = 2;
                 Assert.Equal(new[] { "Wejście Przerwa Brak wyjścia", "Wyjście Wejście Przerwa" }, Ui.Get<ObjectListView>(editor, "olvCalcResult").Objects.Cast<CalcMethodResult>()
                     .Select(r => $"{r.EventType.EventTypeName} {r.EventType1.EventTypeName} {r.CalcResult.CalcResultName}"));

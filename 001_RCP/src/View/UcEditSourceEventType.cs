@@ -304,12 +304,12 @@ namespace RCP.View
             if (!int.TryParse(tbRecordType.Text, out recordType))
                 return;
             // sprawdzenie czy taki właśnie element już znajduje się na liście
-            if (olvSourceRecordType.Objects != null && olvSourceRecordType.Objects.Cast<object>().Any(pc => ((SourceRecordType)pc).RecordType.ToString() == tbRecordType.Text))
+            if (olvSourceRecordType.Objects != null && olvSourceRecordType.Objects.Cast<object>().Any(pc => ((SourceRecordType)pc).RecordType == recordType))
                 return;
             // sprawdzenie czy taki właśnie element już znajduje się w bazie danych
-            var sourceRecType = _sourceRecordTypes == null ? null : _sourceRecordTypes.FirstOrDefault(x => x.SourceTypeID == (int)cmbSourceType.SelectedValue && x.RecordType.ToString() == tbRecordType.Text);
+            var sourceRecType = _sourceRecordTypes == null ? null : _sourceRecordTypes.FirstOrDefault(x => x.SourceTypeID == (int)cmbSourceType.SelectedValue && x.RecordType == recordType);
             // Found in the cache means the row belongs to the selected source type and has the
-            // same numeric text. That row object is put back into the grid instead of creating a
+            // same number. That row object is put back into the grid instead of creating a
             // duplicate.
             if (sourceRecType != null)
             {
