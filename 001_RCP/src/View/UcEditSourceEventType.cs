@@ -503,11 +503,11 @@ namespace RCP.View
                 var calcResultId = ((CalcMethodResult)olvCalcResult.SelectedObject).CalcMethodResultID;
                 // Only persisted results are queued by id for deletion in SaveObject.
                 _removedCalcResultIds.Add(calcResultId);
-                // usunięcie z listy
-                olvCalcResult.RemoveObject(olvCalcResult.SelectedObject);
-                // usunięcie z _calcResults
-                _calcResults.Remove(_calcResults.FirstOrDefault(x => x.CalcMethodResultID == calcResultId));
             }
+            // usunięcie z _calcResults
+            _calcResults.Remove((CalcMethodResult)olvCalcResult.SelectedObject);
+            // usunięcie z listy
+            olvCalcResult.RemoveObject(olvCalcResult.SelectedObject);
         }
         #endregion
     }
