@@ -273,6 +273,72 @@ namespace RCP.Tests
         }
 
         [Fact]
+        public void KeepsTheSchemeDaysWhenTheGroupIsChangedAndChangedBack()
+        {
+            using (var program = new ProgramTestContext())
+            {
+                var office = new PersonGroup { PersonGroupName = "Biuro" };
+                office.PersonGroupWorkTimeSchemes.Add(new PersonGroupWorkTimeScheme { WorkTimeScheme = DataTestDatabase.NewScheme("Grupowy") });
+                var store = program.Database.Add(new PersonGroup { PersonGroupName = "Magazyn" })[0];
+                var person = NewPerson("Nowak", office);
+                person.UseGroupSettings = true;
+                var scheme = new PersonWorkTimeScheme { WorkTimeScheme = office.PersonGroupWorkTimeSchemes.Single().WorkTimeScheme };
+                scheme.PersonWorkTimeSchemeDays.Add(new PersonWorkTimeSchemeDay { WeekDayID = 1, DeclaredStartTime = TimeSpan.FromHours(6), DeclaredEndTime = TimeSpan.FromHours(14) });
+                person.PersonWorkTimeSchemes.Add(scheme);
+                program.Database.Add(person);
+                var view = ShowPeople();
+                List(view, "olvPerson").SelectedIndex = 0;
+
+                using (var dialogs = new Dialogs().At(Edit<UcEditPerson>(editor =>
+                {
+                    Ui.Get<ComboBox>(editor, "cmbPersonGroup").SelectedValue = store.PersonGroupID;
+                    Ui.Get<ComboBox>(editor, "cmbPersonGroup").SelectedValue = office.PersonGroupID;
+                })))
+                {
+                    Ui.Run(view, "olvPerson_DoubleClick");
+                    Assert.Empty(dialogs.Messages);
+                }
+
+                Assert.Equal(6, program.Database.Open().PersonWorkTimeSchemeDays.Single().DeclaredStartTime.Hours);
+            }
+        }
+
+        [Fact]
+        public void DayDeletedAndAddedAgainGoesWithItsSchemeWhenTheSchemeIsDeleted()
+        {
+            using (var program = new ProgramTestContext())
+            {
+                var person = NewPerson("Nowak", new PersonGroup { PersonGroupName = "Biuro" });
+                var own = new PersonWorkTimeScheme { WorkTimeScheme = DataTestDatabase.NewScheme("Własny") };
+                own.PersonWorkTimeSchemeDays.Add(new PersonWorkTimeSchemeDay { WeekDayID = 1, DeclaredStartTime = TimeSpan.FromHours(6), DeclaredEndTime = TimeSpan.FromHours(14) });
+                person.PersonWorkTimeSchemes.Add(own);
+                program.Database.Add(person);
+                var view = ShowPeople();
+                List(view, "olvPerson").SelectedIndex = 0;
+
+                using (var dialogs = new Dialogs().At(Edit<UcEditPerson>(editor =>
+                {
+                    List(editor, "olvPersonWorkTimeScheme").SelectedIndex = 0;
+                    List(editor, "olvPersonWorkTimeSchemeDay").SelectedIndex = 0;
+                    Ui.Run(editor, "btPersonWorkTimeSchemeDayDelete_Click");
+                    Ui.Get<ComboBox>(editor, "cmbWeekDay").SelectedValue = 1;
+                    Ui.Run(editor, "btPersonWorkTimeSchemeDayAdd_Click");
+                    Ui.Run(editor, "btWorkTimeSchemeDelete_Click");
+                })))
+                {
+                    Ui.Run(view, "olvPerson_DoubleClick");
+                    Assert.Empty(dialogs.Messages);
+                }
+
+                using (var context = program.Database.Open())
+                {
+                    Assert.Empty(context.PersonWorkTimeSchemes);
+                    Assert.Empty(context.PersonWorkTimeSchemeDays);
+                }
+            }
+        }
+
+        [Fact]
         public void PersonWithoutLastNameOrGroupIsRefused()
         {
             using (var program = new ProgramTestContext())

@@ -398,11 +398,12 @@ namespace RCP.View
                     // work-time scheme the current group lacks is marked for deletion, and a
                     // scheme the new group includes drops off the list again.
                     _removedSchemeIds = _personSchemes.Except(personSchemes).Select(x=>x.PersonWorkTimeSchemeID).ToList();
+                    // The days of the stored schemes are taken off first, so a scheme the group
+                    // includes again keeps its days and no day ID is listed twice; days deleted
+                    // by hand have left their scheme and stay listed.
+                    _removedSchemeDayIds.RemoveAll(id => _personSchemes.Any(x => x.PersonWorkTimeSchemeDays.Any(d => d.PersonWorkTimeSchemeDayID == id)));
                     foreach (var scheme in _personSchemes.Where(x=>_removedSchemeIds.Contains(x.PersonWorkTimeSchemeID)))
                     {
-                        // Day IDs are appended and never cleared here, so switching groups back
-                        // and forth can list the same day ID more than once; SaveObject then calls
-                        // Find and Remove for each entry.
                         _removedSchemeDayIds.
                             AddRange(scheme.PersonWorkTimeSchemeDays.Select(x=>x.PersonWorkTimeSchemeDayID));
                     }
@@ -591,6 +592,7 @@ namespace RCP.View
                                                               x.WeekDayID == ((WeekDay)cmbWeekDay.SelectedItem).WeekDayID);
             if (scheme != null)
             {
+                personScheme.PersonWorkTimeSchemeDays.Add(scheme);
                 olvPersonWorkTimeSchemeDay.AddObject(scheme);
                 _removedSchemeDayIds.Remove(scheme.PersonWorkTimeSchemeDayID);
             }
