@@ -304,7 +304,7 @@ namespace RCP.Tests
         }
 
         [Fact]
-        public void DayDeletedAndAddedAgainGoesWithItsSchemeWhenTheSchemeIsDeleted()
+        public void DaysAddedAgainOrNewGoWithTheirSchemeWhenTheSchemeIsDeleted()
         {
             using (var program = new ProgramTestContext())
             {
@@ -322,6 +322,8 @@ namespace RCP.Tests
                     List(editor, "olvPersonWorkTimeSchemeDay").SelectedIndex = 0;
                     Ui.Run(editor, "btPersonWorkTimeSchemeDayDelete_Click");
                     Ui.Get<ComboBox>(editor, "cmbWeekDay").SelectedValue = 1;
+                    Ui.Run(editor, "btPersonWorkTimeSchemeDayAdd_Click");
+                    Ui.Get<ComboBox>(editor, "cmbWeekDay").SelectedValue = 2;
                     Ui.Run(editor, "btPersonWorkTimeSchemeDayAdd_Click");
                     Ui.Run(editor, "btWorkTimeSchemeDelete_Click");
                 })))

@@ -405,7 +405,7 @@ namespace RCP.View
                     foreach (var scheme in _personSchemes.Where(x=>_removedSchemeIds.Contains(x.PersonWorkTimeSchemeID)))
                     {
                         _removedSchemeDayIds.
-                            AddRange(scheme.PersonWorkTimeSchemeDays.Select(x=>x.PersonWorkTimeSchemeDayID));
+                            AddRange(scheme.PersonWorkTimeSchemeDays.Select(x=>x.PersonWorkTimeSchemeDayID).Where(x=>x!=0));
                     }
                 }
             }
@@ -518,10 +518,11 @@ namespace RCP.View
             var personScheme = (PersonWorkTimeScheme)olvPersonWorkTimeScheme.SelectedObject;
             if (personScheme.PersonWorkTimeSchemeID != 0)
             {
-                // The days are queued as well as the scheme, so both are removed in SaveObject.
+                // The stored days are queued as well as the scheme, so both are removed in
+                // SaveObject; days not saved yet (ID 0) only leave the grid with the scheme.
                 _removedSchemeIds.Add(personScheme.PersonWorkTimeSchemeID);
                 if (personScheme.PersonWorkTimeSchemeDays != null)
-                    _removedSchemeDayIds.AddRange(personScheme.PersonWorkTimeSchemeDays.Select(x => x.PersonWorkTimeSchemeDayID));
+                    _removedSchemeDayIds.AddRange(personScheme.PersonWorkTimeSchemeDays.Select(x => x.PersonWorkTimeSchemeDayID).Where(x => x != 0));
             }
 
             olvPersonWorkTimeScheme.RemoveObject(olvPersonWorkTimeScheme.SelectedObject);
