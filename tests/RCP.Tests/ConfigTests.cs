@@ -97,7 +97,7 @@ namespace RCP.Tests
         }
 
         [Fact]
-        public void SourceWithInvalidAddressOrWithoutPathRefused()
+        public void SourceWithInvalidAddressWithoutDeviceNumberOrPathRefused()
         {
             Assert.Equal(new[] { "Nieprawidłowe lub niekompletne dane." }, Edit<UcEditSource>("btSourceAdd_Click", editor =>
             {
@@ -111,6 +111,13 @@ namespace RCP.Tests
                 Ui.Get<ComboBox>(editor, "cmbSourceType").SelectedValue = (int)RCPData.SourceTypes.Oc500Lan;
                 Ui.Get<TextBox>(editor, "tbSourceName").Text = "Wejście";
                 Ui.Get<TextBox>(editor, "tbDeviceAddressIP").Text = "10.0.0.1\u200B5";
+            }));
+            Assert.Equal(new[] { "Nieprawidłowe lub niekompletne dane." }, Edit<UcEditSource>("btSourceAdd_Click", editor =>
+            {
+                Ui.Get<ComboBox>(editor, "cmbSourceType").SelectedValue = (int)RCPData.SourceTypes.Oc500Lan;
+                Ui.Get<TextBox>(editor, "tbSourceName").Text = "Wejście";
+                Ui.Get<TextBox>(editor, "tbDeviceAddressIP").Text = "10.0.0.7";
+                Ui.Get<TextBox>(editor, "tbDeviceID").Text = "";
             }));
             Assert.Equal(new[] { "Nieprawidłowe lub niekompletne dane." }, Edit<UcEditSource>("btSourceAdd_Click", editor =>
             {
@@ -180,9 +187,14 @@ namespace RCP.Tests
             Assert.Empty(Edit<UcEditSourceEventType>("btSourceEventType_Click", editor =>
             {
                 Assert.Equal((int)RCPData.SourceTypes.VerdeDb, Ui.Get<ComboBox>(editor, "cmbSourceType").SelectedValue);
+                // Text pasted into the box is not filtered as typed keys are.
+                Ui.Get<ToolStripTextBox>(editor, "tbRecordType").Text = "A1";
+                Ui.Run(editor, "btSourceRecordTypeAdd_Click");
                 Ui.Get<ToolStripTextBox>(editor, "tbRecordType").Text = "17";
                 Ui.Get<ToolStripComboBox>(editor, "cmbEventType").SelectedIndex = 1;
                 Ui.Run(editor, "btSourceRecordTypeAdd_Click");
+                Ui.Run(editor, "btSourceRecordTypeAdd_Click");
+                Ui.Get<ToolStripTextBox>(editor, "tbRecordType").Text = "017";
                 Ui.Run(editor, "btSourceRecordTypeAdd_Click");
                 Ui.Get<ComboBox>(editor, "cmbCalcMethod").SelectedValue = 2;
                 Assert.Equal(new[] { "Wejście Przerwa Brak wyjścia", "Wyjście Wejście Przerwa" }, Ui.Get<ObjectListView>(editor, "olvCalcResult").Objects.Cast<CalcMethodResult>()
@@ -445,6 +457,28 @@ namespace RCP.Tests
                 Ui.Get<TextBox>(editor, "tbSecondaryUnitPrice").Text = "1.2.3";
             }));
             Assert.Equal(0, Ui.Get<ObjectListView>(_view, "olvActivity").GetItemCount());
+        }
+
+        [Fact]
+        public void ActivityPriceReadInTheUserCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pl-PL");
+            try
+            {
+                Assert.Empty(Edit<UcEditActivity>("btActivityAdd_Click", editor =>
+                {
+                    Ui.Get<TextBox>(editor, "tbActivityName").Text = "Montaż";
+                    Ui.Get<TextBox>(editor, "tbUnitPrice").Text = "12,5";
+                    Ui.Get<TextBox>(editor, "tbSecondaryUnitPrice").Text = "0,75";
+                }));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            var activity = (Activity)Ui.Get<ObjectListView>(_view, "olvActivity").SelectedObject;
+            Assert.Equal(new decimal?[] { 12.5m, 0.75m }, new[] { activity.UnitPrice, activity.SecondaryUnitPrice });
         }
 
         [Fact]
