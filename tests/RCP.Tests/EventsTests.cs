@@ -85,85 +85,69 @@ namespace RCP.Tests
         [Fact]
         public void FilterSavedUnderANameNarrowsTheList()
         {
-            var saved = File.Exists(Res.RecentFilterEventFile) ? File.ReadAllBytes(Res.RecentFilterEventFile) : null;
-            try
+            using (new KeptFile(Res.RecentFilterEventFile))
+            using (var program = new ProgramTestContext())
             {
-                using (var program = new ProgramTestContext())
+                AddEvents(program.Database);
+                var view = Views.Main<UcViewEvents>("btEvents");
+                Assert.Equal(4, Listed(view).Length);
+
+                using (new Dialogs().At<FormFilterEvent>(form =>
                 {
-                    AddEvents(program.Database);
-                    var view = Views.Main<UcViewEvents>("btEvents");
-                    Assert.Equal(4, Listed(view).Length);
-
-                    using (new Dialogs().At<FormFilterEvent>(form =>
-                    {
-                        Ui.Get<TextBox>(form, "tbLastName").Text = "Kowal";
-                        Ui.Get<TextBox>(form, "tbFilterName").Text = "Test Kowal";
-                        form.DialogResult = DialogResult.OK;
-                    }))
-                    {
-                        Ui.Run(view, "btEventFilter_Click");
-                    }
-                    Assert.Equal(new[] { "Kowal", "Kowal" }, Listed(view).Select(e => e.PersonCode.Person.PersonLastName));
-
-                    var savedRows = Listed(view).Select(e => e.EventID).ToArray();
-
-                    // A second click clears the filter; the saved one, with any event type, is chosen
-                    // again by its name after another type was picked, and gives the same rows.
+                    Ui.Get<TextBox>(form, "tbLastName").Text = "Kowal";
+                    Ui.Get<TextBox>(form, "tbFilterName").Text = "Test Kowal";
+                    form.DialogResult = DialogResult.OK;
+                }))
+                {
                     Ui.Run(view, "btEventFilter_Click");
-                    Assert.Equal(4, Listed(view).Length);
-                    using (new Dialogs().At<FormFilterEvent>(form =>
-                    {
-                        Ui.Get<ComboBox>(form, "cmbEventType").SelectedIndex = 1;
-                        Ui.Get<ComboBox>(form, "cmbRecentFilters").SelectedItem = "Test Kowal";
-                        form.DialogResult = DialogResult.OK;
-                    }))
-                    {
-                        Ui.Run(view, "btEventFilter_DropDownOpening");
-                    }
-                    Assert.Equal(savedRows, Listed(view).Select(e => e.EventID));
                 }
-            }
-            finally
-            {
-                if (saved == null) File.Delete(Res.RecentFilterEventFile);
-                else File.WriteAllBytes(Res.RecentFilterEventFile, saved);
+                Assert.Equal(new[] { "Kowal", "Kowal" }, Listed(view).Select(e => e.PersonCode.Person.PersonLastName));
+
+                var savedRows = Listed(view).Select(e => e.EventID).ToArray();
+
+                // A second click clears the filter; the saved one, with any event type, is chosen
+                // again by its name after another type was picked, and gives the same rows.
+                Ui.Run(view, "btEventFilter_Click");
+                Assert.Equal(4, Listed(view).Length);
+                using (new Dialogs().At<FormFilterEvent>(form =>
+                {
+                    Ui.Get<ComboBox>(form, "cmbEventType").SelectedIndex = 1;
+                    Ui.Get<ComboBox>(form, "cmbRecentFilters").SelectedItem = "Test Kowal";
+                    form.DialogResult = DialogResult.OK;
+                }))
+                {
+                    Ui.Run(view, "btEventFilter_DropDownOpening");
+                }
+                Assert.Equal(savedRows, Listed(view).Select(e => e.EventID));
             }
         }
 
         [Fact]
         public void NamedFilterReplacesAnUnreadableFileAndAPickedOneSavedUnderANewNameStays()
         {
-            var saved = File.Exists(Res.RecentFilterEventFile) ? File.ReadAllBytes(Res.RecentFilterEventFile) : null;
-            try
+            using (new KeptFile(Res.RecentFilterEventFile))
+            using (new ProgramTestContext())
             {
-                using (new ProgramTestContext())
+                File.WriteAllText(Res.RecentFilterEventFile, "?");
+                var view = Views.Main<UcViewEvents>("btEvents");
+                using (var dialogs = new Dialogs().At<FormFilterEvent>(form =>
                 {
-                    File.WriteAllText(Res.RecentFilterEventFile, "?");
-                    var view = Views.Main<UcViewEvents>("btEvents");
-                    using (var dialogs = new Dialogs().At<FormFilterEvent>(form =>
-                    {
-                        Ui.Get<TextBox>(form, "tbLastName").Text = "Kowal";
-                        Ui.Get<TextBox>(form, "tbFilterName").Text = "Kowal";
-                        form.DialogResult = DialogResult.OK;
-                    }).At<FormFilterEvent>(form =>
-                    {
-                        Ui.Get<ComboBox>(form, "cmbRecentFilters").SelectedItem = "Kowal";
-                        Ui.Get<TextBox>(form, "tbFilterName").Text = "Kowal 2";
-                        form.DialogResult = DialogResult.OK;
-                    }))
-                    {
-                        Ui.Run(view, "btEventFilter_DropDownOpening");
-                        Ui.Run(view, "btEventFilter_DropDownOpening");
-                        Assert.Empty(dialogs.Messages);
-                    }
-                    using (var form = new FormFilterEvent())
-                        Assert.Equal(new[] { "Kowal", "Kowal 2" }, Ui.Get<ComboBox>(form, "cmbRecentFilters").Items.Cast<string>().OrderBy(x => x));
+                    Ui.Get<TextBox>(form, "tbLastName").Text = "Kowal";
+                    Ui.Get<TextBox>(form, "tbFilterName").Text = "Kowal";
+                    form.DialogResult = DialogResult.OK;
+                }).At<FormFilterEvent>(form =>
+                {
+                    Ui.Get<ComboBox>(form, "cmbRecentFilters").SelectedItem = "Kowal";
+                    Ui.Get<TextBox>(form, "tbFilterName").Text = "Kowal 2";
+                    form.DialogResult = DialogResult.OK;
+                }))
+                {
+                    Ui.Run(view, "btEventFilter_DropDownOpening");
+                    Ui.Run(view, "btEventFilter_DropDownOpening");
+                    Assert.Empty(dialogs.Messages);
                 }
-            }
-            finally
-            {
-                if (saved == null) File.Delete(Res.RecentFilterEventFile);
-                else File.WriteAllBytes(Res.RecentFilterEventFile, saved);
+                using (var form = new FormFilterEvent())
+                    Assert.Equal(new[] { "Kowal", "Kowal 2" }, Ui.Get<ComboBox>(form, "cmbRecentFilters").Items.Cast<string>().OrderBy(x => x));
             }
         }
 

@@ -76,46 +76,38 @@ namespace RCP.Tests
         [Fact]
         public void FilterFindsPeopleByCodeAndAbsenceAndKeepsTheNamedFilter()
         {
-            var savedFilters = File.Exists(Res.RecentFilterPersonFile) ? File.ReadAllText(Res.RecentFilterPersonFile) : null;
+            using (new KeptFile(Res.RecentFilterPersonFile))
             using (var program = new ProgramTestContext())
             {
-                try
+                var group = new PersonGroup { PersonGroupName = "Biuro", IsDefault = true };
+                var absent = NewPerson("Nowak", group, "A1");
+                absent.PersonHolidays.Add(new PersonHoliday { HolidayStart = new DateTime(Year, 3, 4), HolidayEnd = new DateTime(Year, 3, 8), PersonHolidayTypeID = 6 });
+                program.Database.Add(absent, NewPerson("Kowalski", group, "A2"), NewPerson("Zieliński", group, "B1"));
+                var view = ShowPeople();
+                Assert.Equal(3, List(view, "olvPerson").GetItemCount());
+
+                using (var dialogs = new Dialogs().At<FormFilterPerson>(f =>
                 {
-                    var group = new PersonGroup { PersonGroupName = "Biuro", IsDefault = true };
-                    var absent = NewPerson("Nowak", group, "A1");
-                    absent.PersonHolidays.Add(new PersonHoliday { HolidayStart = new DateTime(Year, 3, 4), HolidayEnd = new DateTime(Year, 3, 8), PersonHolidayTypeID = 6 });
-                    program.Database.Add(absent, NewPerson("Kowalski", group, "A2"), NewPerson("Zieliński", group, "B1"));
-                    var view = ShowPeople();
-                    Assert.Equal(3, List(view, "olvPerson").GetItemCount());
-
-                    using (var dialogs = new Dialogs().At<FormFilterPerson>(f =>
-                    {
-                        Ui.Get<TextBox>(f, "tbCodeValue").Text = "A";
-                        Ui.Get<CheckBox>(f, "cbAbsent").Checked = true;
-                        Ui.Get<DateTimePicker>(f, "dtpFrom").Value = new DateTime(Year, 3, 1);
-                        Ui.Get<DateTimePicker>(f, "dtpTo").Value = new DateTime(Year, 3, 5);
-                        Ui.Get<TextBox>(f, "tbFilterName").Text = "Nieobecni A";
-                        f.DialogResult = DialogResult.OK;
-                    }))
-                    {
-                        Ui.Run(view, "btPersonFilter_Click");
-                        Assert.Empty(dialogs.Messages);
-                    }
-
-                    Assert.Equal(new[] { "Nowak" }, List(view, "olvPerson").Objects.Cast<Person>().Select(p => p.PersonLastName));
-                    Assert.True(Ui.Get<ToolStripSplitButtonCheckable>(view, "btPersonFilter").Checked);
-                    using (var form = new FormFilterPerson())
-                        Assert.Contains("Nieobecni A", Ui.Get<ComboBox>(form, "cmbRecentFilters").Items.Cast<string>());
-
-                    // A click on the checked filter button clears the filter.
+                    Ui.Get<TextBox>(f, "tbCodeValue").Text = "A";
+                    Ui.Get<CheckBox>(f, "cbAbsent").Checked = true;
+                    Ui.Get<DateTimePicker>(f, "dtpFrom").Value = new DateTime(Year, 3, 1);
+                    Ui.Get<DateTimePicker>(f, "dtpTo").Value = new DateTime(Year, 3, 5);
+                    Ui.Get<TextBox>(f, "tbFilterName").Text = "Nieobecni A";
+                    f.DialogResult = DialogResult.OK;
+                }))
+                {
                     Ui.Run(view, "btPersonFilter_Click");
-                    Assert.Equal(3, List(view, "olvPerson").GetItemCount());
+                    Assert.Empty(dialogs.Messages);
                 }
-                finally
-                {
-                    if (savedFilters == null) File.Delete(Res.RecentFilterPersonFile);
-                    else File.WriteAllText(Res.RecentFilterPersonFile, savedFilters);
-                }
+
+                Assert.Equal(new[] { "Nowak" }, List(view, "olvPerson").Objects.Cast<Person>().Select(p => p.PersonLastName));
+                Assert.True(Ui.Get<ToolStripSplitButtonCheckable>(view, "btPersonFilter").Checked);
+                using (var form = new FormFilterPerson())
+                    Assert.Contains("Nieobecni A", Ui.Get<ComboBox>(form, "cmbRecentFilters").Items.Cast<string>());
+
+                // A click on the checked filter button clears the filter.
+                Ui.Run(view, "btPersonFilter_Click");
+                Assert.Equal(3, List(view, "olvPerson").GetItemCount());
             }
         }
 
@@ -142,37 +134,29 @@ namespace RCP.Tests
         [Fact]
         public void NamedFilterReplacesAnUnreadableFileAndAPickedOneSavedUnderANewNameStays()
         {
-            var savedFilters = File.Exists(Res.RecentFilterPersonFile) ? File.ReadAllText(Res.RecentFilterPersonFile) : null;
+            using (new KeptFile(Res.RecentFilterPersonFile))
             using (new ProgramTestContext())
             {
-                try
+                File.WriteAllText(Res.RecentFilterPersonFile, "?");
+                var view = ShowPeople();
+                using (var dialogs = new Dialogs().At<FormFilterPerson>(f =>
                 {
-                    File.WriteAllText(Res.RecentFilterPersonFile, "?");
-                    var view = ShowPeople();
-                    using (var dialogs = new Dialogs().At<FormFilterPerson>(f =>
-                    {
-                        Ui.Get<TextBox>(f, "tbLastName").Text = "Nowak";
-                        Ui.Get<TextBox>(f, "tbFilterName").Text = "Nowak";
-                        f.DialogResult = DialogResult.OK;
-                    }).At<FormFilterPerson>(f =>
-                    {
-                        Ui.Get<ComboBox>(f, "cmbRecentFilters").SelectedItem = "Nowak";
-                        Ui.Get<TextBox>(f, "tbFilterName").Text = "Nowak 2";
-                        f.DialogResult = DialogResult.OK;
-                    }))
-                    {
-                        Ui.Run(view, "btPersonFilter_DropDownOpening");
-                        Ui.Run(view, "btPersonFilter_DropDownOpening");
-                        Assert.Empty(dialogs.Messages);
-                    }
-                    using (var form = new FormFilterPerson())
-                        Assert.Equal(new[] { "Nowak", "Nowak 2" }, Ui.Get<ComboBox>(form, "cmbRecentFilters").Items.Cast<string>().OrderBy(x => x));
-                }
-                finally
+                    Ui.Get<TextBox>(f, "tbLastName").Text = "Nowak";
+                    Ui.Get<TextBox>(f, "tbFilterName").Text = "Nowak";
+                    f.DialogResult = DialogResult.OK;
+                }).At<FormFilterPerson>(f =>
                 {
-                    if (savedFilters == null) File.Delete(Res.RecentFilterPersonFile);
-                    else File.WriteAllText(Res.RecentFilterPersonFile, savedFilters);
+                    Ui.Get<ComboBox>(f, "cmbRecentFilters").SelectedItem = "Nowak";
+                    Ui.Get<TextBox>(f, "tbFilterName").Text = "Nowak 2";
+                    f.DialogResult = DialogResult.OK;
+                }))
+                {
+                    Ui.Run(view, "btPersonFilter_DropDownOpening");
+                    Ui.Run(view, "btPersonFilter_DropDownOpening");
+                    Assert.Empty(dialogs.Messages);
                 }
+                using (var form = new FormFilterPerson())
+                    Assert.Equal(new[] { "Nowak", "Nowak 2" }, Ui.Get<ComboBox>(form, "cmbRecentFilters").Items.Cast<string>().OrderBy(x => x));
             }
         }
 

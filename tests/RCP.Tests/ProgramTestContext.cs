@@ -135,6 +135,28 @@ namespace RCP.Tests
     }
 
     /// <summary>
+    /// Puts the file back as it was, or removes it, on Dispose: the filter dialogs keep their
+    /// recent filters in the program's own folder.
+    /// </summary>
+    internal sealed class KeptFile : IDisposable
+    {
+        private readonly string _path;
+        private readonly byte[] _content;
+
+        public KeptFile(string path)
+        {
+            _path = path;
+            _content = File.Exists(path) ? File.ReadAllBytes(path) : null;
+        }
+
+        public void Dispose()
+        {
+            if (_content == null) File.Delete(_path);
+            else File.WriteAllBytes(_path, _content);
+        }
+    }
+
+    /// <summary>
     /// Keeps one connection to the X display from the load of the tests to the end of the run.
     /// Xvfb resets itself when its last client leaves; libgdiplus connects and leaves just before
     /// WinForms connects, and on a busy machine WinForms then finds no display.

@@ -431,27 +431,5 @@ namespace RCP.Tests
                 Directory.Delete(folder, true);
             }
         }
-
-        /// <summary>
-        /// Puts the file back as it was, or removes it, on Dispose: the filter dialogs keep their
-        /// recent filters in the program's own folder.
-        /// </summary>
-        private sealed class KeptFile : IDisposable
-        {
-            private readonly string _path;
-            private readonly byte[] _content;
-
-            public KeptFile(string path)
-            {
-                _path = path;
-                _content = File.Exists(path) ? File.ReadAllBytes(path) : null;
-            }
-
-            public void Dispose()
-            {
-                if (_content == null) File.Delete(_path);
-                else File.WriteAllBytes(_path, _content);
-            }
-        }
     }
 }
