@@ -263,14 +263,14 @@ namespace RCPUtil
 
         public static Point GetFilterFormLocation(this ToolStrip ts, ToolStripSplitButton bt, Form filterForm, Form mainForm)
         {
-            var y = ts.PointToScreen(new Point(bt.Bounds.Location.X, bt.Bounds.Location.Y));
-            var x = y.X;
+            var btLocation = ts.PointToScreen(new Point(bt.Bounds.Location.X, bt.Bounds.Location.Y));
+            var x = btLocation.X;
             if (x > Screen.FromControl(mainForm).Bounds.Width - filterForm.Width)
             {
-                x = y.X + bt.Width - filterForm.Width;
+                x = btLocation.X + bt.Width - filterForm.Width;
             }
-            var p = new Point(y.X + bt.Width - (y.X + bt.Width - filterForm.Width),
-                y.Y + bt.Height);
+            var p = new Point(btLocation.X + bt.Width - (btLocation.X + bt.Width - filterForm.Width),
+                btLocation.Y + bt.Height);
             return new Point(x, p.Y);
         }
 
