@@ -269,9 +269,7 @@ namespace RCPUtil
             {
                 x = btLocation.X + bt.Width - filterForm.Width;
             }
-            var p = new Point(btLocation.X + bt.Width - (btLocation.X + bt.Width - filterForm.Width),
-                btLocation.Y + bt.Height);
-            return new Point(x, p.Y);
+            return new Point(x, btLocation.Y + bt.Height);
         }
 
         public static void ShowInfo(string infoMessage)
