@@ -54,7 +54,7 @@ namespace RCPUtil
                 using (FileStream fsOut = new FileStream(outputFile, FileMode.Create))
                 // Create the CryptoStream variable. It is our encrypted output
                 // that we will write to our file.
-                using (CryptoStream CryptStream = new CryptoStream((Stream)fsOut, (new RijndaelManaged())
+                using (CryptoStream CryptStream = new CryptoStream(fsOut, (new RijndaelManaged())
                 .CreateEncryptor(ByteConverter.GetBytes("myKey123"), ByteConverter.GetBytes("myKey123")), CryptoStreamMode.Write))
                 // Read the contents of the input file.
                 using (FileStream fsInput = new FileStream(inputFile, FileMode.Open))
