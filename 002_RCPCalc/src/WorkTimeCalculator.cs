@@ -79,7 +79,7 @@ namespace RCPCalc
                     // An empty DayTypeIdList keeps every day. Otherwise a day without personal
                     // leave is kept only when id 1 is listed, and a day with leave is kept only
                     // when its leave type id is listed.
-                    if (DayTypeIdList.Count == 0 || (!calcSummary.IsPersonHoliday && DayTypeIdList.Contains(1)) || (calcSummary.IsPersonHoliday && DayTypeIdList.Contains((int)calcSummary.HolidayDayType)))
+                    if (DayTypeIdList.Count == 0 || (!calcSummary.IsPersonHoliday && DayTypeIdList.Contains((int)WorkDayType.WorkDay)) || (calcSummary.IsPersonHoliday && DayTypeIdList.Contains((int)calcSummary.HolidayDayType)))
                         summaryList.Add(calcSummary);
                 }
             }
@@ -146,8 +146,8 @@ namespace RCPCalc
                 // personal-leave filtering can still find them.
                 if (dayType == WorkDayType.WorkDay && holiday == null)
                 {
-                    if (DayTypeIdList.Contains(7) ||
-                        DayTypeIdList.Contains(6) || DayTypeIdList.Contains(8))
+                    if (DayTypeIdList.Contains((int)PersonHolidayDayType.HolidayNotPaid) ||
+                        DayTypeIdList.Contains((int)PersonHolidayDayType.HolidayPaid) || DayTypeIdList.Contains((int)PersonHolidayDayType.Sickness))
                     {
                         dayTypeMismatch = false;
                     }
