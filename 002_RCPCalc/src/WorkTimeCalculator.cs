@@ -125,7 +125,7 @@ namespace RCPCalc
                 }
 
                 // Weekdays with no entry in the calendar default to work days.
-                var dayType = CalculatorScheme.Calendar.WeekDays.ContainsKey(weekDay) ? (WorkDayType)CalculatorScheme.Calendar.WeekDays[weekDay] : WorkDayType.WorkDay;
+                var dayType = CalculatorScheme.Calendar.WeekDays.ContainsKey(weekDay) ? CalculatorScheme.Calendar.WeekDays[weekDay] : WorkDayType.WorkDay;
 
                 var dayTypeMismatch = false;
                 if (DayTypeIdList.Count != 0)
