@@ -97,7 +97,6 @@ namespace RCPCalc
             {
                 decimal overtimeUnitPrice = default(decimal);
                 decimal? overtimeUnitPrice2;
-                decimal? tempOvertimeTotalPrice;
 
                 switch ((ActivityType)dayType.Activity.ActivityTypeID)
                 {
@@ -105,8 +104,7 @@ namespace RCPCalc
                         // Overtime rate per minute from the secondary price and amount and the
                         // minutes of the secondary unit. Any null operand makes the result null,
                         // and the rate stays zero.
-                        tempOvertimeTotalPrice = dayType.Activity.SecondaryUnitPrice/dayType.Activity.SecondaryUnitAmount;
-                        overtimeUnitPrice2 = tempOvertimeTotalPrice/(decimal) dayType.Activity.UnitType1.NumberOfMinutes;
+                        overtimeUnitPrice2 = dayType.Activity.SecondaryUnitPrice/dayType.Activity.SecondaryUnitAmount/(decimal) dayType.Activity.UnitType1.NumberOfMinutes;
                         if (overtimeUnitPrice2 != null)
                             overtimeUnitPrice = overtimeUnitPrice2.Value;
                         break;
