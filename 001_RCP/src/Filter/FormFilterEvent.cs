@@ -218,7 +218,7 @@ namespace RCP.Filter
                 foreach (var filter in _filterList.OrderByDescending(x => x.FilterDateTime))
                 {
                     cmbRecentFilters.Items.Add(filter.FilterName);
-                    if (cmbRecentFilters.Items.Count >= 10)
+                    if (cmbRecentFilters.Items.Count >= Res.RecentFilterCount)
                     {
                         break;
                     }

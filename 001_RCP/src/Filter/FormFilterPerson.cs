@@ -155,7 +155,7 @@ namespace RCP.Filter
                 foreach (var filterPerson in _filterList.OrderByDescending(x=>x.FilterDateTime))
                 {
                     cmbRecentFilters.Items.Add(filterPerson.FilterName);
-                    if(cmbRecentFilters.Items.Count>=10) break;
+                    if(cmbRecentFilters.Items.Count>=Res.RecentFilterCount) break;
                 }
             }
             catch (Exception)
