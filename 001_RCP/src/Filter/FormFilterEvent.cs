@@ -238,21 +238,21 @@ namespace RCP.Filter
             {
                 _myFilter.FilterName = tbFilterName.Text;
                 _myFilter.FilterDateTime = DateTime.Now;
-                var firstOrDefault = false;
+                var itemExist = false;
                 for (var i = 0; i < _filterList.Count; i++)
                 {
                     // Names are matched exactly and case-sensitively, and the first match is
                     // replaced in place, so a name appears once in the list.
                     if (_filterList[i].FilterName == _myFilter.FilterName)
                     {
-                        firstOrDefault = true;
+                        itemExist = true;
                         _filterList[i] = _myFilter;
                         break;
                     }
 
                 }
 
-                if (!firstOrDefault) _filterList.Add(_myFilter);
+                if (!itemExist) _filterList.Add(_myFilter);
                 var s = new XmlSerializer(typeof(List<FilterEvent>));
 
                 // The whole list is rewritten every time; the file is created if it is missing.
