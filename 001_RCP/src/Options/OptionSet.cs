@@ -134,9 +134,9 @@ namespace RCP.Options
             lb.Text = option.DisplayName;
             cmb.Items.Clear();
             foreach (var os in option.OptionList) cmb.Items.Add(os.Value);
-            int ond;
-            int.TryParse(option.Value, out ond);
-            cmb.SelectedIndex = ond;
+            int selectedIndex;
+            int.TryParse(option.Value, out selectedIndex);
+            cmb.SelectedIndex = selectedIndex;
         }
 
         public static void SetOptionControl(Label lb, CheckBox cb, OptionSet option)
