@@ -18,7 +18,7 @@ namespace RCPData.Import
             switch (source.SourceTypeID)
             {
                 // OC500
-                case 3:
+                case (int)SourceTypes.Oc500Lan:
                     {
                         // Each loader checks the type id again and throws if it differs, so the
                         // case number must match the id the loader checks.
@@ -27,7 +27,7 @@ namespace RCPData.Import
                         recordList.GetRecords(dateFrom, dateTo);
                         return recordList;
                     }
-                case 2:
+                case (int)SourceTypes.Oc500Db:
                     {
                         var eventLoader = new Oc500DbEventLoader(source);
                         var recordList = new Model.RecordList(eventLoader);
@@ -35,7 +35,7 @@ namespace RCPData.Import
                         return recordList;
                     }
                 // ProxNet
-                case 1:
+                case (int)SourceTypes.ProxNetDb:
                     {
                         var eventLoader = new ProxNetDbEventLoader(source);
                         var recordList = new Model.RecordList(eventLoader);
@@ -43,7 +43,7 @@ namespace RCPData.Import
                         return recordList;
                     }
                 // Verde
-                case 6:
+                case (int)SourceTypes.VerdeDb:
                     {
                         var eventLoader = new VerdeDbEventLoader(source);
                         var recordList = new Model.RecordList(eventLoader);

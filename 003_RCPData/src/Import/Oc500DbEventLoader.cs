@@ -24,7 +24,7 @@ namespace RCPData.Import
         public IEnumerable<RecordImportLog> LoadRecords(DateTime dateFrom, DateTime dateTo)
         {
             // Guards against a source of the wrong type being passed to this loader.
-            if (RecordSource.SourceTypeID != 2)
+            if (RecordSource.SourceTypeID != (int)SourceTypes.Oc500Db)
             {
                 throw new InvalidSourceTypeException("Nieprawidłowy typ źródła.");
             }

@@ -22,7 +22,7 @@ namespace RCPData.Import
 
         public IEnumerable<RecordImportLog> LoadRecords(DateTime dateFrom, DateTime dateTo)
         {
-            if (RecordSource.SourceTypeID != 3)
+            if (RecordSource.SourceTypeID != (int)SourceTypes.Oc500Lan)
             {
                 throw new InvalidSourceTypeException("Nieprawidłowy typ źródła.");
             }

@@ -25,7 +25,7 @@ namespace RCPData.Import
         /// </remarks>
         public IEnumerable<RecordImportLog> LoadRecords(DateTime dateFrom, DateTime dateTo)
         {
-            if (RecordSource.SourceTypeID != 1)
+            if (RecordSource.SourceTypeID != (int)SourceTypes.ProxNetDb)
             {
                 throw new InvalidSourceTypeException("Nieprawidłowy typ źródła.");
             }

@@ -27,7 +27,7 @@ namespace RCPData.Import
         public IEnumerable<RecordImportLog> LoadRecords(DateTime dateFrom, DateTime dateTo)
         {
             // Guards against a source of the wrong type being passed to this loader.
-            if (RecordSource.SourceTypeID != 6)
+            if (RecordSource.SourceTypeID != (int)SourceTypes.VerdeDb)
             {
                 throw new InvalidSourceTypeException("Nieprawidłowy typ źródła.");
             }
