@@ -27,7 +27,7 @@ namespace RCPData.Model
         {
             // Packs the flags into a bitmask: Modified=1, Added=2, ExcludedFromCalc=4. An added
             // event that is excluded from calculation gives 6.
-            get { return (EventAttributes)((IsModified ? 1 : 0) | (IsAdded ? 2 : 0) | (IsExcludedFromCalc ? 4 : 0)); }
+            get { return (EventAttributes)((IsModified ? (int)EventAttributes.Modified : 0) | (IsAdded ? (int)EventAttributes.Added : 0) | (IsExcludedFromCalc ? (int)EventAttributes.Excluded : 0)); }
         }
     }
 }

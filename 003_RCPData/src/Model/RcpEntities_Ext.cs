@@ -11,7 +11,7 @@ namespace RCPData.Model
         {
             // Value in seconds, so 600 gives 10 minutes. It covers the long-running calculation
             // and import procedures run through this context.
-            this.Database.CommandTimeout = 600;
+            this.Database.CommandTimeout = DataUtil.CommandTimeout;
             // The SQL of the program names its tables rcp.X and imp.X, so each time the connection
             // opens, its own database file is attached under both names.
             this.Database.Connection.StateChange += AttachSchemas;
