@@ -67,9 +67,7 @@ namespace RCPData
         public static OleDbConnection GetOc500Connection(string databasePath)
         {
             string connectionString = new OleDbConnectionStringBuilder(Oc500ConnectionString) { DataSource = databasePath }.ConnectionString;
-            var oc500Connection = new OleDbConnection(connectionString);
-
-            return oc500Connection;
+            return new OleDbConnection(connectionString);
         }
 
         /// <summary>
@@ -86,19 +84,15 @@ namespace RCPData
                 DataSource = serverName,
                 ServerType = isRemote ? FbServerType.Default : FbServerType.Embedded
             }.ConnectionString;
-            var fbConnection = new FbConnection(connectionString);
-
-            return fbConnection;
+            return new FbConnection(connectionString);
         }
 
         public static SQLiteConnection GetVerdeDbConnection(string dbFilePath)
         {
-            var verdeDbConnection = new SQLiteConnection(new SQLiteConnectionStringBuilder(VerdeEntitiesConnectionString)
+            return new SQLiteConnection(new SQLiteConnectionStringBuilder(VerdeEntitiesConnectionString)
             {
                 DataSource = dbFilePath
             }.ConnectionString);
-
-            return verdeDbConnection;
         }
 
         /// <summary>
