@@ -27,29 +27,29 @@ namespace RCPData.Import
                 throw new InvalidSourceTypeException("Nieprawidłowy typ źródła.");
             }
 
-            ImportRecordList device = null;
+            ImportRecordList deviceRecords = null;
             var resultList = new List<RecordImportLog>();
             try
             {
                 // Without a device id nothing is fetched and an empty list is returned.
                 if (RecordSource.DeviceID != null)
                 {
-                    Oc500.GetEventList(RecordSource.DeviceID.Value, RecordSource.DeviceAddressIP, dateFrom, dateTo, out device);
+                    Oc500.GetEventList(RecordSource.DeviceID.Value, RecordSource.DeviceAddressIP, dateFrom, dateTo, out deviceRecords);
                 }
-                if (device == null)
+                if (deviceRecords == null)
                 {
                     return resultList;
                 }
-                for (int i = 0; i < device.Count; i++)
+                for (int i = 0; i < deviceRecords.Count; i++)
                 {
                     var recordLog = new RecordImportLog
                     {
-                        CodeValue = device[i].CodeValue,
-                        PersonID = device[i].PersonId,
-                        PersonName = device[i].PersonName,
-                        RecordDateTime = device[i].RecordDateTime,
-                        RecordID = device[i].RecordId,
-                        RecordType = device[i].RecordType
+                        CodeValue = deviceRecords[i].CodeValue,
+                        PersonID = deviceRecords[i].PersonId,
+                        PersonName = deviceRecords[i].PersonName,
+                        RecordDateTime = deviceRecords[i].RecordDateTime,
+                        RecordID = deviceRecords[i].RecordId,
+                        RecordType = deviceRecords[i].RecordType
                     };
                     resultList.Add(recordLog);
                 }
