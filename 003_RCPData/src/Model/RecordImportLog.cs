@@ -73,7 +73,7 @@ namespace RCPData.Model
 
             // Joined with ';' and nothing escaped. A semicolon inside CodeValue or PersonName adds
             // an extra field, and a null value gives an empty one.
-            return String.Join(';'.ToString(), recordString);
+            return String.Join(";", recordString);
         }
     }
 }
