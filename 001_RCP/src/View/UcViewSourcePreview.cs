@@ -36,8 +36,8 @@ namespace RCP.View {
                 using (var entities = new RcpEntities(Program.RcpConnString)) {
                     cmbSource.Items.Clear();
 
-                    foreach (var source1 in entities.Sources) {
-                        cmbSource.Items.Add(new CheckListBoxItem(source1.SourceID, source1.SourceName));
+                    foreach (var src in entities.Sources) {
+                        cmbSource.Items.Add(new CheckListBoxItem(src.SourceID, src.SourceName));
                     }
 
                     // Setting SelectedIndex raises cmbSource_SelectedIndexChanged, which reloads
@@ -85,33 +85,33 @@ namespace RCP.View {
 
             try
             {
-                ImportPersonList iPersonL = null;
+                ImportPersonList iPersonList = null;
 
                 // Source type ids: 3 reads a device over IP, 2 and 6 read a database file, 1 reads
                 // a database with credentials and optional remote server. Any other id leaves
-                // iPersonL null, so the list is left unchanged.
+                // iPersonList null, so the list is left unchanged.
                 switch (_source.SourceTypeID) {
-                    case 3:
+                    case (int)RCPData.SourceTypes.Oc500Lan:
                         // Without a DeviceID the device is not queried and nothing is shown.
                         if (_source.DeviceID != null)
-                            Oc500.GetPersonList(_source.DeviceID.Value, _source.DeviceAddressIP, out iPersonL);
+                            Oc500.GetPersonList(_source.DeviceID.Value, _source.DeviceAddressIP, out iPersonList);
                         break;
-                    case 2:
-                        Oc500DbData.GetPersonList(_source.DatabasePath, out iPersonL);
+                    case (int)RCPData.SourceTypes.Oc500Db:
+                        Oc500DbData.GetPersonList(_source.DatabasePath, out iPersonList);
                         break;
-                    case 1:
+                    case (int)RCPData.SourceTypes.ProxNetDb:
                         ProxNetDbData.GetPersonList(_source.DatabasePath, _source.DatabaseUserName,
-                            _source.DatabasePassword, _source.IsRemote, _source.ServerName, out iPersonL);
+                            _source.DatabasePassword, _source.IsRemote, _source.ServerName, out iPersonList);
                         break;
-                    case 6:
-                        VerdeDbData.GetPersonList(_source.DatabasePath, out iPersonL);
+                    case (int)RCPData.SourceTypes.VerdeDb:
+                        VerdeDbData.GetPersonList(_source.DatabasePath, out iPersonList);
                         break;
                 }
 
                 // A null list means no reader ran; the existing rows are kept rather than cleared.
-                if (iPersonL == null)
+                if (iPersonList == null)
                     return;
-                olvPeople.SetObjects(iPersonL);
+                olvPeople.SetObjects(iPersonList);
             }
             catch (Oc500ConnectionException ex)
             {
@@ -175,18 +175,18 @@ namespace RCP.View {
                 ImportRecordList iRecordList = null;
                 switch (_source.SourceTypeID)
                 {
-                    case 3:
+                    case (int)RCPData.SourceTypes.Oc500Lan:
                         if (_source.DeviceID != null)
                             Oc500.GetEventList(_source.DeviceID.Value, _source.DeviceAddressIP, fDate, tDate, out iRecordList);
                         break;
-                    case 2:
+                    case (int)RCPData.SourceTypes.Oc500Db:
                         Oc500DbData.GetEventList(_source.DatabasePath, fDate, tDate, out iRecordList);
                         break;
-                    case 1:
+                    case (int)RCPData.SourceTypes.ProxNetDb:
                         ProxNetDbData.GetEventList(_source.DatabasePath, _source.DatabaseUserName,
                             _source.DatabasePassword, _source.IsRemote, _source.ServerName, fDate, tDate, out iRecordList);
                         break;
-                    case 6:
+                    case (int)RCPData.SourceTypes.VerdeDb:
                         VerdeDbData.GetEventList(_source.DatabasePath, fDate, tDate, out iRecordList);
                         break;
                 }
