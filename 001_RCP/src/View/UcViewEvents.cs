@@ -217,8 +217,8 @@ namespace RCP.View
 
                     // Newest events come first, so after adding an event the last row is the
                     // oldest one in the list.
-                    var l = q.OrderByDescending(o => o.EventDateTime).ToList();
-                    olvEvent.SetObjects(l);
+                    var events = q.OrderByDescending(o => o.EventDateTime).ToList();
+                    olvEvent.SetObjects(events);
                 }
                 // The filter button shows, by being checked and bold, whether the current filter
                 // narrows the list; this runs after each reload.
@@ -332,7 +332,7 @@ namespace RCP.View
             Program.MainForm.Cursor = Cursors.WaitCursor;
             // The selected event IDs are joined with commas into the IN list of the DELETE
             // statement.
-            var sList = string.Join(','.ToString(),
+            var sList = string.Join(",",
                 olvEvent.SelectedObjects.Cast<Event>().Select(s => s.EventID).ToList());
 
             try

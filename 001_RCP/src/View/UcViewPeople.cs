@@ -96,8 +96,8 @@ namespace RCP.View
             var sPageSize = Program.MainForm.AppOptions.FindOption(AppOption.PageSize);
             // Finds the option entry whose Index equals the stored value, then parses that entry's
             // text as the page size.
-            var d = sPageSize.OptionList.FirstOrDefault(x => x.Value.Index == sPageSize.Value);
-            _pageSize = int.Parse(d.Value.ToString());
+            var pageSizeEntry = sPageSize.OptionList.FirstOrDefault(x => x.Value.Index == sPageSize.Value);
+            _pageSize = int.Parse(pageSizeEntry.Value.ToString());
 
             _currPage = 1;
 
@@ -115,16 +115,16 @@ namespace RCP.View
 
                     //Rodzaj widoku:
                     var sModeValue = Program.MainForm.AppOptions.FindOption(AppOption.SearchMode);
-                    var d1 = sModeValue.OptionList.FirstOrDefault(x => x.Value.Index == sModeValue.Value);
+                    var filterMode = sModeValue.OptionList.FirstOrDefault(x => x.Value.Index == sModeValue.Value);
 
                     // The search-mode option decides the first load. One setting opens the filter
                     // dialog, another runs an unfiltered search, and any other value leaves the
                     // list empty.
-                    if (d1.Key == AppOption.SearchModeShowFilter.ToString())
+                    if (filterMode.Key == AppOption.SearchModeShowFilter.ToString())
                     {
                         btPersonFilter_DropDownOpening(null, null);
                     }
-                    else if (d1.Key == AppOption.SearchModeSearch.ToString())
+                    else if (filterMode.Key == AppOption.SearchModeSearch.ToString())
                     {
                         SearchPeople();
                     }
@@ -220,9 +220,7 @@ namespace RCP.View
 
                     // The full result is kept in _currPersonList. Paging only slices this in
                     // memory and does not query again.
-                    var personList = query.OrderBy(p => p.PersonLastName).ThenBy(p => p.PersonFirstName).ToList();
-
-                    _currPersonList = personList;
+                    _currPersonList = query.OrderBy(p => p.PersonLastName).ThenBy(p => p.PersonFirstName).ToList();
                     // Every new search resets paging to the first page.
                     _currPage = 1;
 
@@ -351,13 +349,13 @@ namespace RCP.View
                     var dates = new DateTime[personHolidayList.Sum(h => (h.HolidayEnd - h.HolidayStart).Days + 1)];
                     // Local holds the PersonHoliday entities this context has loaded, which here
                     // are the rows fetched by the query above.
-                    foreach (PersonHoliday person in context.PersonHolidays.Local)
+                    foreach (PersonHoliday holiday in context.PersonHolidays.Local)
                     {
-                        dates[j] = person.HolidayStart;
+                        dates[j] = holiday.HolidayStart;
                         j++;
                         // Adds the following days one at a time until the range's end date is
                         // reached. A holiday whose end equals its start adds a single day.
-                        while (dates[j - 1] < person.HolidayEnd)
+                        while (dates[j - 1] < holiday.HolidayEnd)
                         {
                             dates[j] = dates[j - 1].AddDays(1);
                             j++;
@@ -450,7 +448,7 @@ namespace RCP.View
             // PersonIDs are integers joined with commas, for example "3,7,12", and inserted into
             // the IN lists below.
             var personIdList = olvPerson.SelectedObjects.Cast<Person>().Select(s => s.PersonID).ToList();
-            var idString = string.Join(','.ToString(), personIdList);
+            var idString = string.Join(",", personIdList);
 
             try
             {
@@ -579,7 +577,7 @@ namespace RCP.View
             Program.MainForm.Cursor = Cursors.WaitCursor;
 
             var personGroupIdList = olvPersonGroup.SelectedObjects.Cast<PersonGroup>().Select(s => s.PersonGroupID).ToList();
-            var idString = string.Join(','.ToString(), personGroupIdList);
+            var idString = string.Join(",", personGroupIdList);
 
             try
             {
