@@ -213,16 +213,16 @@ namespace RCP.View
                             context.SaveChanges();
 
                             // The key of the row saved just above, read back by SaveChanges.
-                            var sourceImportLogIdInt = sourceImportLog.SourceImportLogID;
+                            var sourceImportLogId = sourceImportLog.SourceImportLogID;
 
                             //add record
                             foreach (var recordImportLog in recordImportLogs)
                             {
-                                recordImportLog.SourceImportLogID = sourceImportLogIdInt;
+                                recordImportLog.SourceImportLogID = sourceImportLogId;
                                 // Each line of the text log is the import id, a semicolon, then
                                 // the record string. It is filled before the commit, so the file
                                 // is written even when the transaction is later rolled back.
-                                linkedRecords.Add($"{_importLogId.ToString()}{';'}{recordImportLog.GetRecordString()}");
+                                linkedRecords.Add($"{_importLogId};{recordImportLog.GetRecordString()}");
                                 // This keeps the time of the last record in list order, not the
                                 // latest one. It is only the newest if the source returns records
                                 // sorted by time.

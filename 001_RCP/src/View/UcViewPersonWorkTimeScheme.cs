@@ -117,9 +117,9 @@ namespace RCP.View
                         foreach (var pgt in pgts)
                         {
                             if (existingSchemeIds.Contains(pgt.WorkTimeSchemeID)) continue;
-                            var pet = new PersonWorkTimeScheme {PersonID = person.PersonID, WorkTimeSchemeID = pgt.WorkTimeSchemeID }; 
-                            dataContext.PersonWorkTimeSchemes.Add(pet);
-                            dataContext.Entry(pet).State = EntityState.Added;
+                            var personScheme = new PersonWorkTimeScheme {PersonID = person.PersonID, WorkTimeSchemeID = pgt.WorkTimeSchemeID }; 
+                            dataContext.PersonWorkTimeSchemes.Add(personScheme);
+                            dataContext.Entry(personScheme).State = EntityState.Added;
                         }
 
                         // A single SaveChanges writes all removals and additions together.
