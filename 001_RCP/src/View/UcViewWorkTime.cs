@@ -70,11 +70,11 @@ namespace RCP.View
         }
 
         //eksport excel dostepny?
-        using (var hklm = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("Excel.Application"))
+        using (var excelKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("Excel.Application"))
         {
           // Excel export is offered only when the Excel.Application class is registered under
           // HKEY_CLASSES_ROOT.
-          miExportToExcel.Visible = hklm != null;
+          miExportToExcel.Visible = excelKey != null;
         }
 
         _workTimeCalcMulti = Program.MainForm.AppOptions.FindOption(Util.AppOption.WorkTimeCalcMulti).GetValueBool();
@@ -847,13 +847,12 @@ namespace RCP.View
       foreach (var rec in ResSummary)
       {
         {
-          var withBlock = resGrouped;
           // One grouped-report row per calculated day. On Saturday and Sunday, work time and delay
           // are 0 and all overtime goes to OvertimeWeekendMinutes. On weekdays, work time is
           // capped at BasicTimeLimit and any shortfall is added to delay. Example: limit 480,
           // basic 450, delay 10 gives WorkTimeMinutes 450 and DelayMinutes 10 + 480 - 450 = 40. A
           // day with basic 0 keeps only its own delay.
-          var withBlock1 = new WorkTimeDetailReport
+          var dayRow = new WorkTimeDetailReport
           {
             PersonId = rec.Person.PersonId,
             PersonName = rec.Person.PersonName,
@@ -885,7 +884,7 @@ namespace RCP.View
                 ? 0
                 : rec.OvertimeMinutes
           };
-          withBlock.Add(withBlock1);
+          resGrouped.Add(dayRow);
         }
       }
 
@@ -906,8 +905,7 @@ namespace RCP.View
         var rec = resGrouped[i];
         if (rec.PersonId != prevPersonId && i > 0)
         {
-          var withBlock = prsGrouped;
-          var withBlock1 = new WorkTimeDetailReport
+          var summaryRow = new WorkTimeDetailReport
           {
             PersonName = "",
             WeekDayName = "",
@@ -920,7 +918,7 @@ namespace RCP.View
             OvertimeMinutes = sumOvertimeMinutes,
             OvertimeWeekendMinutes = sumOvertimeWeekendMinutes
           };
-          withBlock.Add(withBlock1);
+          prsGrouped.Add(summaryRow);
           // Totals restart for the next person's block only after the previous block's summary row
           // has been added.
           sumWorkTimeMinutes = 0;
@@ -929,10 +927,9 @@ namespace RCP.View
           sumOvertimeWeekendMinutes = 0;
         }
         {
-          var withBlock = rec;
           // Blanks the name on every row after a person's first, so the name appears once per
           // block. This overwrites PersonName on the row object that was built above.
-          withBlock.PersonName = rec.PersonId != prevPersonId ? rec.PersonName : "";
+          rec.PersonName = rec.PersonId != prevPersonId ? rec.PersonName : "";
           prsGrouped.Add(rec);
         }
         if (rec.WorkTimeMinutes != null) sumWorkTimeMinutes += rec.WorkTimeMinutes.Value;
@@ -958,8 +955,7 @@ namespace RCP.View
       {
         // Final summary for the last person. It is added even when ResSummary is empty, giving a
         // single all-zero summary row.
-        var withBlock = prsGrouped;
-        var withBlock1 = new WorkTimeDetailReport
+        var summaryRow = new WorkTimeDetailReport
         {
           PersonName = "",
           WeekDayName = "",
@@ -972,7 +968,7 @@ namespace RCP.View
           OvertimeMinutes = sumOvertimeMinutes,
           OvertimeWeekendMinutes = sumOvertimeWeekendMinutes
         };
-        withBlock.Add(withBlock1);
+        prsGrouped.Add(summaryRow);
       }
 
       olvGroupedReport.SetObjects(prsGrouped);
@@ -1076,7 +1072,6 @@ namespace RCP.View
       try
       {
         Person p;
-        DateTime d;
         using (var db = new RcpEntities(Program.RcpConnString))
         {
           // The person is reloaded from the database, and the context is disposed before the view
@@ -1088,10 +1083,9 @@ namespace RCP.View
           return;
         }
 
-        d = date;
         var uc = new UcViewEvents();
 
-        var frmView = new FormView(p, d, uc);
+        var frmView = new FormView(p, date, uc);
         frmView.ShowDialog();
       }
       catch (Exception ex)
