@@ -94,7 +94,7 @@ namespace RCP.View
         cmbPeriod.Items.AddRange(new DictionaryList(Util.WorkCalcPeriodDict).ToArray());
         // Setting the index fires cmbPeriod_SelectedIndexChanged. That resets the filter to the
         // current month and fills tbPeriod, so the dates exist before any calculation.
-        cmbPeriod.SelectedIndex = 0;
+        cmbPeriod.SelectedIndex = (int)Util.WorkCalcPeriod.Month;
 
         using (var db = new RcpEntities(Program.RcpConnString))
         {
@@ -345,17 +345,17 @@ namespace RCP.View
       // unchanged.
       switch (cmbPeriod.SelectedIndex)
       {
-        case 0: //MonthRange
+        case (int)Util.WorkCalcPeriod.Month:
           tbPeriod.Text = string.Format("{0:MMMM yyyy}", _workTimeFilter.DateFrom);
           break;
 
-        case 1: //WeekRange
-        case 2: //WorkWeekRange
-        case 4: //DayRange
+        case (int)Util.WorkCalcPeriod.Week:
+        case (int)Util.WorkCalcPeriod.WorkWeek:
+        case (int)Util.WorkCalcPeriod.CustomPeriod:
           tbPeriod.Text = $"{_workTimeFilter.DateFrom:dd-MM-yyyy}   -   {_workTimeFilter.DateTo:dd-MM-yyyy}";
           break;
 
-        case 3: //Day
+        case (int)Util.WorkCalcPeriod.Day:
           tbPeriod.Text = $"{_workTimeFilter.DateFrom:dd MMMM yyyy}";
           break;
       }
@@ -371,7 +371,7 @@ namespace RCP.View
 
       switch (period)
       {
-        case 0: //MonthRange
+        case (int)Util.WorkCalcPeriod.Month:
           _workTimeFilter.CalcPeriod = Util.WorkCalcPeriod.Month;
           // First day of the current month. Example: on the 17th, AddDays(1 - 17) goes back 16
           // days.
@@ -383,7 +383,7 @@ namespace RCP.View
           btPeriodNext2.Visible = false;
           break;
 
-        case 1: //WeekRange
+        case (int)Util.WorkCalcPeriod.Week:
           _workTimeFilter.CalcPeriod = Util.WorkCalcPeriod.Week;
           // Steps back to Monday. DayOfWeek counts Sunday as 0, so (d + 6) % 7 gives Monday 0
           // through Sunday 6. Example: Sunday is (0 + 6) % 7 = 6, so it goes back 6 days;
@@ -394,7 +394,7 @@ namespace RCP.View
           btPeriodNext2.Visible = false;
           break;
 
-        case 2: //WorkWeekRange
+        case (int)Util.WorkCalcPeriod.WorkWeek:
           _workTimeFilter.CalcPeriod = Util.WorkCalcPeriod.WorkWeek;
           _workTimeFilter.DateFrom = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
           // A work week is Monday through Friday, which is DateFrom plus 4 days.
@@ -403,7 +403,7 @@ namespace RCP.View
           btPeriodNext2.Visible = false;
           break;
 
-        case 3: //Day
+        case (int)Util.WorkCalcPeriod.Day:
           _workTimeFilter.CalcPeriod = Util.WorkCalcPeriod.Day;
           _workTimeFilter.DateFrom = DateTime.Today;
           _workTimeFilter.DateTo = _workTimeFilter.DateFrom;
@@ -411,9 +411,9 @@ namespace RCP.View
           btPeriodNext2.Visible = false;
           break;
 
-        case 4: //DayRange
+        case (int)Util.WorkCalcPeriod.CustomPeriod:
           _workTimeFilter.CalcPeriod = Util.WorkCalcPeriod.CustomPeriod;
-          // DayRange leaves the current dates as they are and only shows the extra buttons that
+          // CustomPeriod leaves the current dates as they are and only shows the extra buttons that
           // adjust each end separately.
           btPeriodPrev2.Visible = true;
           btPeriodNext2.Visible = true;
@@ -427,32 +427,32 @@ namespace RCP.View
     {
       switch (cmbPeriod.SelectedIndex)
       {
-        case 0: //MonthRange
+        case (int)Util.WorkCalcPeriod.Month:
           _workTimeFilter.DateFrom = _workTimeFilter.DateFrom.AddMonths(-1);
           // DateTo is always rebuilt from the shifted DateFrom. DateFrom stays on the 1st, so
           // AddMonths never clips the day, and the end date follows the new month's length.
           _workTimeFilter.DateTo = _workTimeFilter.DateFrom.AddMonths(1).AddDays(-1);
           break;
 
-        case 1: //WeekRange
+        case (int)Util.WorkCalcPeriod.Week:
           _workTimeFilter.DateFrom = _workTimeFilter.DateFrom.AddDays(-7);
           _workTimeFilter.DateTo = _workTimeFilter.DateFrom.AddDays(6);
           break;
 
-        case 2: //WorkWeekRange
+        case (int)Util.WorkCalcPeriod.WorkWeek:
           _workTimeFilter.DateFrom = _workTimeFilter.DateFrom.AddDays(-7);
           _workTimeFilter.DateTo = _workTimeFilter.DateFrom.AddDays(4);
           break;
 
-        case 3: //Day
+        case (int)Util.WorkCalcPeriod.Day:
           _workTimeFilter.DateFrom = _workTimeFilter.DateFrom.AddDays(-1);
           _workTimeFilter.DateTo = _workTimeFilter.DateFrom;
           break;
 
-        // In DayRange the two outer buttons widen the range: this one moves the start a day
+        // In CustomPeriod the two outer buttons widen the range: this one moves the start a day
         // earlier. btPeriodNext moves the end a day later. No other case here touches just one
         // end.
-        case 4: //DayRange
+        case (int)Util.WorkCalcPeriod.CustomPeriod:
           _workTimeFilter.DateFrom = _workTimeFilter.DateFrom.AddDays(-1);
           break;
       }
@@ -464,7 +464,7 @@ namespace RCP.View
     {
       switch (cmbPeriod.SelectedIndex)
       {
-        case 4: //DayRange
+        case (int)Util.WorkCalcPeriod.CustomPeriod:
           // Moves the start one day later, narrowing the range from the front. Nothing here keeps
           // DateFrom at or before DateTo.
           _workTimeFilter.DateFrom = _workTimeFilter.DateFrom.AddDays(1);
@@ -478,27 +478,27 @@ namespace RCP.View
     {
       switch (cmbPeriod.SelectedIndex)
       {
-        case 0: //MonthRange
+        case (int)Util.WorkCalcPeriod.Month:
           _workTimeFilter.DateFrom = _workTimeFilter.DateFrom.AddMonths(1);
           _workTimeFilter.DateTo = _workTimeFilter.DateFrom.AddMonths(1).AddDays(-1);
           break;
 
-        case 1: //WeekRange
+        case (int)Util.WorkCalcPeriod.Week:
           _workTimeFilter.DateFrom = _workTimeFilter.DateFrom.AddDays(7);
           _workTimeFilter.DateTo = _workTimeFilter.DateFrom.AddDays(6);
           break;
 
-        case 2: //WorkWeekRange
+        case (int)Util.WorkCalcPeriod.WorkWeek:
           _workTimeFilter.DateFrom = _workTimeFilter.DateFrom.AddDays(7);
           _workTimeFilter.DateTo = _workTimeFilter.DateFrom.AddDays(4);
           break;
 
-        case 3: //Day
+        case (int)Util.WorkCalcPeriod.Day:
           _workTimeFilter.DateFrom = _workTimeFilter.DateFrom.AddDays(1);
           _workTimeFilter.DateTo = _workTimeFilter.DateFrom;
           break;
 
-        case 4: //DayRange
+        case (int)Util.WorkCalcPeriod.CustomPeriod:
           _workTimeFilter.DateTo = _workTimeFilter.DateTo.AddDays(1);
           break;
       }
@@ -510,7 +510,7 @@ namespace RCP.View
     {
       switch (cmbPeriod.SelectedIndex)
       {
-        case 4: //DayRange
+        case (int)Util.WorkCalcPeriod.CustomPeriod:
           // Moves the end one day earlier, narrowing the range from the back.
           _workTimeFilter.DateTo = _workTimeFilter.DateTo.AddDays(-1);
           break;
