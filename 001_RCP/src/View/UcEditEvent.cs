@@ -49,7 +49,7 @@ namespace RCP.View
         public override void LoadObject(int editedObjectId)
         {
             _eventId = editedObjectId;
-            var now = DateTime.Today;
+            var today = DateTime.Today;
             try
             {
                 using (var entities = new RcpEntities(Program.RcpConnString))
@@ -79,7 +79,7 @@ namespace RCP.View
                         dtpEventDate.Value = eventx.EventDateTime.Date;
                         // The stored time of day is added to today's date because only the
                         // picker's time part is read back on save.
-                        dtpEventTime.Value = now + eventx.EventDateTime.TimeOfDay;
+                        dtpEventTime.Value = today + eventx.EventDateTime.TimeOfDay;
                         dtpWorkCalcDate.Value = eventx.WorkCalcDate.Date;
                         cmbEventType.SelectedValue = eventx.EventTypeID;
                         cbIsExcludedFromCalc.Checked = eventx.IsExcludedFromCalc;

@@ -588,14 +588,14 @@ namespace RCP.View
 
             // A stored day is matched by its scheme ID and weekday. A scheme with ID 0 has no
             // stored days to match, so its days are always created new.
-            var scheme = _personSchemeDays == null ? null :
+            var schemeDay = _personSchemeDays == null ? null :
                         _personSchemeDays.FirstOrDefault(x => x.PersonWorkTimeSchemeID == personScheme.PersonWorkTimeSchemeID &&
                                                               x.WeekDayID == ((WeekDay)cmbWeekDay.SelectedItem).WeekDayID);
-            if (scheme != null)
+            if (schemeDay != null)
             {
-                personScheme.PersonWorkTimeSchemeDays.Add(scheme);
-                olvPersonWorkTimeSchemeDay.AddObject(scheme);
-                _removedSchemeDayIds.Remove(scheme.PersonWorkTimeSchemeDayID);
+                personScheme.PersonWorkTimeSchemeDays.Add(schemeDay);
+                olvPersonWorkTimeSchemeDay.AddObject(schemeDay);
+                _removedSchemeDayIds.Remove(schemeDay.PersonWorkTimeSchemeDayID);
             }
             else
             {

@@ -324,7 +324,7 @@ namespace RCP.View
             {
                 #region ### Dodanie nowego identyfikatora zdarzenia do listy ###
                 // zapis do listy
-                SourceRecordType empRes = new SourceRecordType()
+                SourceRecordType newRecordType = new SourceRecordType()
                 {
                     SourceRecordTypeID = 0,
                     SourceTypeID = (int)cmbSourceType.SelectedValue,
@@ -339,9 +339,9 @@ namespace RCP.View
                 };
                 // The new row goes into the full cache as well as the grid. Switching source type
                 // rebuilds the grid from this cache, and SaveObject reads only the cache.
-                _sourceRecordTypes.Add(empRes);
+                _sourceRecordTypes.Add(newRecordType);
                 // wstaw element
-                olvSourceRecordType.AddObject(empRes);
+                olvSourceRecordType.AddObject(newRecordType);
                 // Redraws the grid so the new row's navigation-based columns (source type and
                 // event names) appear.
                 olvSourceRecordType.Refresh();
