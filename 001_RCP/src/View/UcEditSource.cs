@@ -148,7 +148,7 @@ namespace RCP.View
           !Int32.TryParse(tbDeviceID.Text, out deviceId))
         deviceId = -1;
 
-      var s = new Source
+      return new Source
       {
         SourceID = _sourceId,
         SourceName = tbSourceName.Text,
@@ -163,7 +163,6 @@ namespace RCP.View
         IsRemote = cbIsRemote.Checked,
         ServerName = tbServerName.Text
       };
-      return s;
     }
 
 
