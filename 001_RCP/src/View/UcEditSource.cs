@@ -34,8 +34,8 @@ namespace RCP.View
           // Binding the list also raises SelectedIndexChanged. Only these four type IDs are
           // offered, so other stored types cannot be chosen here.
           cmbSourceType.DataSource =
-            ctx.SourceTypes.Where(x => x.SourceTypeID == 1 || x.SourceTypeID == 2 || x.SourceTypeID == 3
-                                       || x.SourceTypeID == 6).ToList();
+            ctx.SourceTypes.Where(x => x.SourceTypeID == (int)SourceTypes.ProxNetDb || x.SourceTypeID == (int)SourceTypes.Oc500Db
+                                       || x.SourceTypeID == (int)SourceTypes.Oc500Lan || x.SourceTypeID == (int)SourceTypes.VerdeDb).ToList();
 
           // A new source has no record to load and starts as active.
           if (_sourceId <= 0)

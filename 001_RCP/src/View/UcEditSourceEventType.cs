@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using RCPComponents;
 using RCPData.Model;
 using RCPUtil;
+using SourceTypes = RCPData.SourceTypes;
 
 namespace RCP.View
 {
@@ -76,7 +77,8 @@ namespace RCP.View
                         _sourceRecordTypes.Add(o);
                     }
                     // ustawienie danych dla typu źródła
-                    cmbSourceType.DataSource = db.SourceTypes.Where(x => x.SourceTypeID == 1 || x.SourceTypeID == 2 || x.SourceTypeID == 3 || x.SourceTypeID == 6).ToList();
+                    cmbSourceType.DataSource = db.SourceTypes.Where(x => x.SourceTypeID == (int)SourceTypes.ProxNetDb || x.SourceTypeID == (int)SourceTypes.Oc500Db
+                        || x.SourceTypeID == (int)SourceTypes.Oc500Lan || x.SourceTypeID == (int)SourceTypes.VerdeDb).ToList();
                     // Pobranie rekordu źródła
                     var src = db.Sources.FirstOrDefault(s => s.SourceID == _sourceId);
                     // ustawienie zaznaczenia na liście
