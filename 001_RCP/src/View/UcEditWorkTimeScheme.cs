@@ -61,11 +61,11 @@ namespace RCP.View
           {
             // Defaults describe an 08:00–16:00 day. A limit of 480 minutes equals that 8-hour
             // span, and 30 is the break limit in minutes.
-            dtpWorkTimeTypeBasicStart.Value = day.AddHours(8);
-            dtpWorkTimeTypeBasicEnd.Value = day.AddHours(16);
-            dtpShiftOffset.Value = day.AddHours(0);
-            tbWorkTimeTypeBasicLimit.Text = 480.ToString(CultureInfo.InvariantCulture);
-            tbBreakTimeLimit.Text = 30.ToString(CultureInfo.InvariantCulture);
+            dtpWorkTimeTypeBasicStart.Value = day.AddHours(Util.DefWorkStartHour);
+            dtpWorkTimeTypeBasicEnd.Value = day.AddHours(Util.DefWorkEndHour);
+            dtpShiftOffset.Value = day.AddHours(Util.DefShiftOffset);
+            tbWorkTimeTypeBasicLimit.Text = Util.DefWorkTimeLimit.ToString(CultureInfo.InvariantCulture);
+            tbBreakTimeLimit.Text = Util.DefBreakTimeLimit.ToString(CultureInfo.InvariantCulture);
             return;
           }
 
