@@ -122,7 +122,7 @@ namespace RCP.View
                         _calcResults.Add(o);
                     }
                     // uzupełnienie danych metodami naliczania czasu pracy
-                    cmbCalcMethod.DataSource = db.CalcMethods.Where(c => c.CalcMethodID !=3).ToList(); 
+                    cmbCalcMethod.DataSource = db.CalcMethods.Where(c => c.CalcMethodID != (int)CalcMethods.Presence).ToList(); 
                     // wybranie bieżącej metody naliczania czasu pracy
                     if (cmbCalcMethod.Items.Count > 0)
                         cmbCalcMethod.SelectedIndex = 0;

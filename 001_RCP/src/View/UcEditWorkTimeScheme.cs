@@ -39,12 +39,12 @@ namespace RCP.View
         {
           // Only calculation methods 1 and 2 are offered, and the method-change handler reacts
           // only to those two ids.
-          cmbCalcMethod.DataSource = rcpDb.CalcMethods.Where(x => x.CalcMethodID == 2 || x.CalcMethodID == 1).OrderBy(c => c.CalcMethodID).ToList();
+          cmbCalcMethod.DataSource = rcpDb.CalcMethods.Where(x => x.CalcMethodID == (int)CalcMethods.EntryExit || x.CalcMethodID == (int)CalcMethods.FirstLast).OrderBy(c => c.CalcMethodID).ToList();
 
           cmbWorkCalcDateType.DataSource = rcpDb.WorkCalcDateTypes.OrderBy(c => c.WorkCalcDateTypeID).ToList();
 
           cmbWorkTimeTypeOvertime.DataSource = rcpDb.WorkTimeTypeOvertimes
-            .Where(x => x.WorkTimeTypeOvertimeID == 1 || x.WorkTimeTypeOvertimeID == 2)
+            .Where(x => x.WorkTimeTypeOvertimeID == (int)WorkTimeTypeOvertimes.DontCalc || x.WorkTimeTypeOvertimeID == (int)WorkTimeTypeOvertimes.Calc)
             .OrderBy(o => o.WorkTimeTypeOvertimeID).ToList();
 
           cmbCalendar.DataSource = rcpDb.Calendars.OrderBy(c => c.CalendarID).ToList();
@@ -232,7 +232,7 @@ namespace RCP.View
         BreakTimeLimit = Int32.Parse(tbBreakTimeLimit.Text),
         WorkTimeTypeOvertimeID = cmbWorkTimeTypeOvertime.SelectedIndex != -1 ? (int)cmbWorkTimeTypeOvertime.SelectedValue : 0,
         WorkTimeSchemeInfo = tbWorkTimeSchemeInfo.Text,
-        WorkTimeTypeBasicID = 2,
+        WorkTimeTypeBasicID = (int)WorkTimeTypeBasics.TimeLimit,
         SubtractDelays = false,
         SubtractEarlyLeaves = false
       };
@@ -424,14 +424,14 @@ namespace RCP.View
     private void cmbCalcMethod_SelectedIndexChanged(object sender, EventArgs e)
     {
       var method = (int)cmbCalcMethod.SelectedValue;
-      if (method == 1)
+      if (method == (int)CalcMethods.FirstLast)
       {
         cbIgnoreEventTypes.Enabled = true;
         lbIgnoreEventTypes.Enabled = true;
         cbSubtractBreaks.Enabled = true;
         lbSubtractBreaks.Enabled = true;
       }
-      else if (method == 2)
+      else if (method == (int)CalcMethods.EntryExit)
       {
         // Clearing cbSubtractBreaks raises its handler, which also clears and disables the
         // only-over-limit option and its limit box.
