@@ -25,7 +25,7 @@ namespace RCP.View
                 using (var rcpEntities = new RcpEntities(Program.RcpConnString))
                 {
                     cmbActivityType.DataSource =
-                        rcpEntities.ActivityTypes.Where(a => a.ActivityTypeID != 2).OrderBy(a => a.ActivityTypeID).ToList();
+                        rcpEntities.ActivityTypes.Where(a => a.ActivityTypeID != (int)ActivityTypes.Presence).OrderBy(a => a.ActivityTypeID).ToList();
                     // Fills the unit combos for the first activity type, so a new activity has
                     // valid choices.
                     cmbActivityType_SelectedIndexChanged(null, null);
@@ -77,10 +77,10 @@ namespace RCP.View
         {
             return
                 activity.ActivityName != "" &&
-                (activity.ActivityTypeID == 1 &&
+                (activity.ActivityTypeID == (int)ActivityTypes.Work &&
                  activity.UnitPrice >= 0 &&
                  activity.SecondaryUnitPrice >= 0 ||
-                 activity.ActivityTypeID == 2 && activity.UnitPrice >= 0);
+                 activity.ActivityTypeID == (int)ActivityTypes.Presence && activity.UnitPrice >= 0);
         }
 
         public override bool SaveObject()
@@ -102,9 +102,9 @@ namespace RCP.View
                 UnitTypeID = (int) cmbUnitType.SelectedValue,
                 UnitAmount = (int) nudUnitAmount.Value,
                 UnitPrice = activityPriceCorrect ? activityPrice : -1,
-                SecondaryUnitTypeID = activityTypeId == 1 ? (int) cmbSecondaryUnitType.SelectedValue : new int?(),
-                SecondaryUnitAmount = activityTypeId == 1 ? (int) nudSecondaryUnitAmount.Value : new int?(),
-                SecondaryUnitPrice = activityTypeId == 1 ? activityPriceSecondaryCorrect ? activityPriceSecondary : -1 : new decimal?()
+                SecondaryUnitTypeID = activityTypeId == (int)ActivityTypes.Work ? (int) cmbSecondaryUnitType.SelectedValue : new int?(),
+                SecondaryUnitAmount = activityTypeId == (int)ActivityTypes.Work ? (int) nudSecondaryUnitAmount.Value : new int?(),
+                SecondaryUnitPrice = activityTypeId == (int)ActivityTypes.Work ? activityPriceSecondaryCorrect ? activityPriceSecondary : -1 : new decimal?()
             };
             if (!ValidateActivity(activity))
             {
@@ -144,7 +144,7 @@ namespace RCP.View
         {
             var activityTypeId = (int) cmbActivityType.SelectedValue;
             // Only type 1 has a secondary rate.
-            gbSecondaryRate.Visible = activityTypeId == 1;
+            gbSecondaryRate.Visible = activityTypeId == (int)ActivityTypes.Work;
 
             try
             {
@@ -154,19 +154,19 @@ namespace RCP.View
                     // type 3.
                     switch (activityTypeId)
                     {
-                        case 1:
+                        case (int)ActivityTypes.Work:
                             cmbUnitType.DataSource =
-                                rcpEntities.UnitTypes.Where(u => u.UnitTypeID == 1 || u.UnitTypeID == 2)
+                                rcpEntities.UnitTypes.Where(u => u.UnitTypeID == (int)UnitTypes.Hour || u.UnitTypeID == (int)UnitTypes.Minute)
                                     .OrderBy(u => u.UnitTypeID).ToList();
                             cmbSecondaryUnitType.DataSource =
-                                rcpEntities.UnitTypes.Where(u => u.UnitTypeID == 1 || u.UnitTypeID == 2)
+                                rcpEntities.UnitTypes.Where(u => u.UnitTypeID == (int)UnitTypes.Hour || u.UnitTypeID == (int)UnitTypes.Minute)
                                     .OrderBy(u => u.UnitTypeID).ToList();
                             break;
-                        case 2:
+                        case (int)ActivityTypes.Presence:
                             cmbUnitType.DataSource =
-                                rcpEntities.UnitTypes.Where(u => u.UnitTypeID == 3).OrderBy(u => u.UnitTypeID).ToList();
+                                rcpEntities.UnitTypes.Where(u => u.UnitTypeID == (int)UnitTypes.Presence).OrderBy(u => u.UnitTypeID).ToList();
                             cmbSecondaryUnitType.DataSource =
-                                rcpEntities.UnitTypes.Where(u => u.UnitTypeID == 3).OrderBy(u => u.UnitTypeID).ToList();
+                                rcpEntities.UnitTypes.Where(u => u.UnitTypeID == (int)UnitTypes.Presence).OrderBy(u => u.UnitTypeID).ToList();
                             break;
                     }
                 }
