@@ -1,127 +1,113 @@
+using System;
+using System.Data;
+using System.Data.Entity;
+using System.Linq;
 using System.Windows.Forms;
+using RCPData.Model;
+using RCPComponents;
+using RCPUtil;
 
 namespace RCP.View
 {
-    partial class UcEditPersonHoliday
+    public partial class UcEditPersonHoliday : EditUserControl
     {
-        private System.ComponentModel.IContainer components = null;
+        private int _personHolidayId;
+        private readonly int _personId;
 
-        protected override void Dispose(bool disposing)
+        /// <summary>
+        ///     Kontroler komponentu.
+        /// </summary>
+        public UcEditPersonHoliday(int personId)
         {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
+            _personId = personId;
+            InitializeComponent();
         }
 
-        #region Component Designer generated code
-        private void InitializeComponent()
+        #region abstract methods
+
+        /// <summary>
+        ///     Załadowanie obiektu przekazanego z kontrolera.
+        /// </summary>
+        /// <param name="editedObjectId">object, id edytowanego obiektu</param>
+        public override void LoadObject(int editedObjectId)
         {
-            this.dtpHolidayDateTo = new System.Windows.Forms.DateTimePicker();
-            this.cmbPersonHolidayType = new System.Windows.Forms.ComboBox();
-            this.dtpHolidayDateFrom = new System.Windows.Forms.DateTimePicker();
-            this.tbPersonName = new System.Windows.Forms.TextBox();
-            var lbHolidayDateTo = new System.Windows.Forms.Label();
-            var lbDayTypeID = new System.Windows.Forms.Label();
-            var lbHolidayDateFrom = new System.Windows.Forms.Label();
-            var lbPersonName = new System.Windows.Forms.Label();
-            this.SuspendLayout();
-            //
-            // lbHolidayDateTo
-            // 
-            lbHolidayDateTo.AutoSize = true;
-            lbHolidayDateTo.Location = new System.Drawing.Point(20, 178);
-            lbHolidayDateTo.Name = "lbHolidayDateTo";
-            lbHolidayDateTo.Size = new System.Drawing.Size(48, 13);
-            lbHolidayDateTo.TabIndex = 21;
-            lbHolidayDateTo.Text = "Data do:";
-            //
-            // lbDayTypeID
-            // 
-            lbDayTypeID.AutoSize = true;
-            lbDayTypeID.Location = new System.Drawing.Point(20, 108);
-            lbDayTypeID.Name = "lbDayTypeID";
-            lbDayTypeID.Size = new System.Drawing.Size(109, 13);
-            lbDayTypeID.TabIndex = 16;
-            lbDayTypeID.Text = "Rodzaj dnia wolnego:";
-            //
-            // lbHolidayDateFrom
-            // 
-            lbHolidayDateFrom.AutoSize = true;
-            lbHolidayDateFrom.Location = new System.Drawing.Point(20, 143);
-            lbHolidayDateFrom.Name = "lbHolidayDateFrom";
-            lbHolidayDateFrom.Size = new System.Drawing.Size(48, 13);
-            lbHolidayDateFrom.TabIndex = 17;
-            lbHolidayDateFrom.Text = "Data od:";
-            //
-            // lbPersonName
-            // 
-            lbPersonName.AutoSize = true;
-            lbPersonName.Location = new System.Drawing.Point(20, 38);
-            lbPersonName.Name = "lbPersonName";
-            lbPersonName.Size = new System.Drawing.Size(41, 13);
-            lbPersonName.TabIndex = 23;
-            lbPersonName.Text = "Osoba:";
-            // 
-            // dtpHolidayDateTo
-            // 
-            this.dtpHolidayDateTo.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpHolidayDateTo.Location = new System.Drawing.Point(160, 175);
-            this.dtpHolidayDateTo.Name = "dtpHolidayDateTo";
-            this.dtpHolidayDateTo.Size = new System.Drawing.Size(127, 20);
-            this.dtpHolidayDateTo.TabIndex = 2;
-            // 
-            // cmbPersonHolidayType
-            // 
-            this.cmbPersonHolidayType.DisplayMember = "DayTypeName";
-            this.cmbPersonHolidayType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbPersonHolidayType.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmbPersonHolidayType.FormattingEnabled = true;
-            this.cmbPersonHolidayType.Location = new System.Drawing.Point(160, 105);
-            this.cmbPersonHolidayType.Name = "cmbPersonHolidayType";
-            this.cmbPersonHolidayType.Size = new System.Drawing.Size(127, 21);
-            this.cmbPersonHolidayType.TabIndex = 0;
-            this.cmbPersonHolidayType.ValueMember = "PersonHolidayTypeID";
-            // 
-            // dtpHolidayDateFrom
-            // 
-            this.dtpHolidayDateFrom.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpHolidayDateFrom.Location = new System.Drawing.Point(160, 140);
-            this.dtpHolidayDateFrom.Name = "dtpHolidayDateFrom";
-            this.dtpHolidayDateFrom.Size = new System.Drawing.Size(127, 20);
-            this.dtpHolidayDateFrom.TabIndex = 1;
-            // 
-            // tbPersonName
-            // 
-            this.tbPersonName.Location = new System.Drawing.Point(160, 35);
-            this.tbPersonName.Name = "tbPersonName";
-            this.tbPersonName.ReadOnly = true;
-            this.tbPersonName.Size = new System.Drawing.Size(200, 20);
-            this.tbPersonName.TabIndex = 22;
-            this.tbPersonName.TabStop = false;
-            // 
-            // UcEditPersonHoliday
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(lbPersonName);
-            this.Controls.Add(this.tbPersonName);
-            this.Controls.Add(lbHolidayDateTo);
-            this.Controls.Add(this.dtpHolidayDateTo);
-            this.Controls.Add(this.cmbPersonHolidayType);
-            this.Controls.Add(lbDayTypeID);
-            this.Controls.Add(lbHolidayDateFrom);
-            this.Controls.Add(this.dtpHolidayDateFrom);
-            this.Name = "UcEditPersonHoliday";
-            this.Size = new System.Drawing.Size(733, 520);
-            this.ResumeLayout(false);
-            this.PerformLayout();
+            _personHolidayId = editedObjectId;
+            try
+            {
+                using (var dc = new RcpEntities(Program.RcpConnString))
+                {
+                    cmbPersonHolidayType.DataSource = dc.PersonHolidayTypes.Include(d => d.DayType).OrderBy(o => o.PersonHolidayTypeID).Select(d => new { d.PersonHolidayTypeID, d.DayTypeID, d.DayType.DayTypeName }).ToList();
+                    if (_personHolidayId == 0)
+                        cmbPersonHolidayType.SelectedValue = 6;
+                    var person = dc.People.FirstOrDefault(c => c.PersonID == _personId);
+                    if (person != null)
+                        tbPersonName.Text = person.PersonName;
+                    if (_personHolidayId > 0)
+                    {
+                        var personHoliday = dc.PersonHolidays.FirstOrDefault(ph => ph.PersonHolidayID == _personHolidayId);
+                        if (personHoliday != null)
+                        {
+                            cmbPersonHolidayType.SelectedValue = personHoliday.PersonHolidayTypeID;
+                            dtpHolidayDateFrom.Value = personHoliday.HolidayStart;
+                            dtpHolidayDateTo.Value = personHoliday.HolidayEnd;
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                var frmErr = new FormError();
+                frmErr.ShowDialog(ex);
+            }
+        }
+
+        /// <summary>
+        /// Walidacja danych w kontrolerze.
+        /// </summary>
+        /// <param name="personHoliday">PersonHoliday, obiekt do walidacji</param>
+        /// <returns></returns>
+        public bool ValidatePersonHoliday(PersonHoliday personHoliday)
+        {
+            return personHoliday.HolidayEnd >= personHoliday.HolidayStart;
+        }
+
+        /// <summary>
+        /// Operacja zapisu obiektu.
+        /// </summary>
+        /// <returns></returns>
+        public override bool SaveObject()
+        {
+            var personHoliday = new PersonHoliday { PersonHolidayID = _personHolidayId, PersonID = _personId, PersonHolidayTypeID = (int)cmbPersonHolidayType.SelectedValue, HolidayStart = dtpHolidayDateFrom.Value.Date, HolidayEnd = dtpHolidayDateTo.Value.Date };
+            if (!ValidatePersonHoliday(personHoliday))
+            {
+                Util.ShowWarning("Nieprawidłowe lub niekompletne dane.");
+                return false;
+            }
+            try
+            {
+                using (var dc = new RcpEntities(Program.RcpConnString))
+                {
+                    if (personHoliday.PersonHolidayID > 0)
+                    {
+                        dc.PersonHolidays.Attach(personHoliday);
+                        dc.Entry(personHoliday).State = EntityState.Modified;
+                    }
+                    else
+                    {
+                        dc.PersonHolidays.Add(personHoliday);
+                        dc.Entry(personHoliday).State = EntityState.Added;
+                    }
+                    dc.SaveChanges();
+                    return true;
+                }
+            }
+            catch (Exception ex)
+            {
+                var frmErr = new FormError();
+                frmErr.ShowDialog(ex);
+                return false;
+            }
         }
         #endregion
-        private System.Windows.Forms.ComboBox cmbPersonHolidayType;
-        private System.Windows.Forms.DateTimePicker dtpHolidayDateFrom;
-        private System.Windows.Forms.DateTimePicker dtpHolidayDateTo;
-        private System.Windows.Forms.TextBox tbPersonName;
     }
 }
