@@ -34,8 +34,8 @@ namespace RCP.View
           // Binding the list also raises SelectedIndexChanged. Only these four type IDs are
           // offered, so other stored types cannot be chosen here.
           cmbSourceType.DataSource =
-            ctx.SourceTypes.Where(x => x.SourceTypeID == 1 || x.SourceTypeID == 2 || x.SourceTypeID == 3
-                                       || x.SourceTypeID == 6).ToList();
+            ctx.SourceTypes.Where(x => x.SourceTypeID == (int)SourceTypes.ProxNetDb || x.SourceTypeID == (int)SourceTypes.Oc500Db
+                                       || x.SourceTypeID == (int)SourceTypes.Oc500Lan || x.SourceTypeID == (int)SourceTypes.VerdeDb).ToList();
 
           // A new source has no record to load and starts as active.
           if (_sourceId <= 0)
@@ -148,7 +148,7 @@ namespace RCP.View
           !Int32.TryParse(tbDeviceID.Text, out deviceId))
         deviceId = -1;
 
-      var s = new Source
+      return new Source
       {
         SourceID = _sourceId,
         SourceName = tbSourceName.Text,
@@ -163,7 +163,6 @@ namespace RCP.View
         IsRemote = cbIsRemote.Checked,
         ServerName = tbServerName.Text
       };
-      return s;
     }
 
 

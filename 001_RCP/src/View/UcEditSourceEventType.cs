@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using RCPComponents;
 using RCPData.Model;
 using RCPUtil;
+using SourceTypes = RCPData.SourceTypes;
 
 namespace RCP.View
 {
@@ -76,7 +77,8 @@ namespace RCP.View
                         _sourceRecordTypes.Add(o);
                     }
                     // ustawienie danych dla typu źródła
-                    cmbSourceType.DataSource = db.SourceTypes.Where(x => x.SourceTypeID == 1 || x.SourceTypeID == 2 || x.SourceTypeID == 3 || x.SourceTypeID == 6).ToList();
+                    cmbSourceType.DataSource = db.SourceTypes.Where(x => x.SourceTypeID == (int)SourceTypes.ProxNetDb || x.SourceTypeID == (int)SourceTypes.Oc500Db
+                        || x.SourceTypeID == (int)SourceTypes.Oc500Lan || x.SourceTypeID == (int)SourceTypes.VerdeDb).ToList();
                     // Pobranie rekordu źródła
                     var src = db.Sources.FirstOrDefault(s => s.SourceID == _sourceId);
                     // ustawienie zaznaczenia na liście
@@ -120,7 +122,7 @@ namespace RCP.View
                         _calcResults.Add(o);
                     }
                     // uzupełnienie danych metodami naliczania czasu pracy
-                    cmbCalcMethod.DataSource = db.CalcMethods.Where(c => c.CalcMethodID !=3).ToList(); 
+                    cmbCalcMethod.DataSource = db.CalcMethods.Where(c => c.CalcMethodID != (int)CalcMethods.Presence).ToList(); 
                     // wybranie bieżącej metody naliczania czasu pracy
                     if (cmbCalcMethod.Items.Count > 0)
                         cmbCalcMethod.SelectedIndex = 0;
@@ -324,7 +326,7 @@ namespace RCP.View
             {
                 #region ### Dodanie nowego identyfikatora zdarzenia do listy ###
                 // zapis do listy
-                SourceRecordType empRes = new SourceRecordType()
+                SourceRecordType newRecordType = new SourceRecordType()
                 {
                     SourceRecordTypeID = 0,
                     SourceTypeID = (int)cmbSourceType.SelectedValue,
@@ -339,9 +341,9 @@ namespace RCP.View
                 };
                 // The new row goes into the full cache as well as the grid. Switching source type
                 // rebuilds the grid from this cache, and SaveObject reads only the cache.
-                _sourceRecordTypes.Add(empRes);
+                _sourceRecordTypes.Add(newRecordType);
                 // wstaw element
-                olvSourceRecordType.AddObject(empRes);
+                olvSourceRecordType.AddObject(newRecordType);
                 // Redraws the grid so the new row's navigation-based columns (source type and
                 // event names) appear.
                 olvSourceRecordType.Refresh();
