@@ -204,8 +204,8 @@ namespace RCP.View
         PersonIdList = new SqlParameter("@personIDList", "0"),
         DayTypeIdList = new SqlParameter("@dayTypeIDList", "1,2,3,4,5,6,7"),
         WorkTimeSchemeId = new SqlParameter("@workTimeSchemeID", "0"),
-        DateFrom = new SqlParameter("@workTimeSchemeID", filterMultiList.Min(x => x.DateFrom)),
-        DateTo = new SqlParameter("@workTimeSchemeID", filterMultiList.Max(x => x.DateTo))
+        DateFrom = new SqlParameter("@dateFrom", filterMultiList.Min(x => x.DateFrom)),
+        DateTo = new SqlParameter("@dateTo", filterMultiList.Max(x => x.DateTo))
       };
     }
 
